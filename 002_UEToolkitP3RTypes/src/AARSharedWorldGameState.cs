@@ -1,0 +1,15 @@
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+
+namespace UE.Toolkit.P3RTypes;
+
+public partial class AARSharedWorldGameState : AGameState, ITypeRepr<AARSharedWorldGameState_Repr>
+{
+    /// <summary>
+    /// Cast the inner UObject to this representation.
+    /// </summary>
+    public unsafe AARSharedWorldGameState_Repr* Repr => (AARSharedWorldGameState_Repr*)Inner.Ptr;
+}

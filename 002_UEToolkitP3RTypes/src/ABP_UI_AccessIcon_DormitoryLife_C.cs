@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.IO;
+using UE.Toolkit.Core.Types.Unreal.NameTypes;
+using UE.Toolkit.Core.Extensions;
+using System.Runtime.CompilerServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+public unsafe partial class ABP_UI_AccessIcon_DormitoryLife_C : AActor, ITypeRepr<ABP_UI_AccessIcon_DormitoryLife_C_Repr>
+{
+	static Dictionary<string, int> FieldOffsets = null;
+	/// <summary>
+	/// false stops the base from building its own offset table.
+	/// </summary>
+	public ABP_UI_AccessIcon_DormitoryLife_C(IUObject inner, bool genOffsets = true) : base(inner,false) {
+		// Built once and shared across instances; genOffsets false skips building it.
+		if (genOffsets && FieldOffsets == null) {
+			FieldOffsets = CreateFieldOffsets();
+		}
+	}
+
+	/// <summary>
+	/// An unknown name throws KeyNotFoundException.
+	/// </summary>
+	protected override int GetFieldOffset(string Name) {
+		return FieldOffsets[Name];
+	}
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.IO;
+using UE.Toolkit.Core.Types.Unreal.NameTypes;
+using UE.Toolkit.Core.Extensions;
+using System.Runtime.CompilerServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+public unsafe partial class ABP_UI_AccessIcon_Listen_Read_C : AActor, ITypeRepr<ABP_UI_AccessIcon_Listen_Read_C_Repr>
+{
+	static Dictionary<string, int> FieldOffsets = null;
+	/// <summary>
+	/// false stops the base from building a table, since this class keeps its own.
+	/// </summary>
+	public ABP_UI_AccessIcon_Listen_Read_C(IUObject inner, bool genOffsets = true) : base(inner,false) {
+		// The table is built only once and shared; with genOffsets false, GetFieldOffset fails
+		// until it exists.
+		if (genOffsets && FieldOffsets == null) {
+			FieldOffsets = CreateFieldOffsets();
+		}
+	}
+
+	/// <summary>
+	/// An unknown name throws KeyNotFoundException.
+	/// </summary>
+	protected override int GetFieldOffset(string Name) {
+		return FieldOffsets[Name];
+	}
+}

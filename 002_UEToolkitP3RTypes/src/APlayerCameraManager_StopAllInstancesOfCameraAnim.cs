@@ -1,0 +1,26 @@
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+
+namespace UE.Toolkit.P3RTypes;
+
+partial class APlayerCameraManager
+{
+    /// <summary>
+    /// A null animation becomes a zero pointer; the flag uses a full-byte mask.
+    /// </summary>
+    public void StopAllInstancesOfCameraAnim(UCameraAnim Anim, bool bImmediate)
+    {
+        IntPtr Anim_inner = Anim?.Inner.Ptr ?? new IntPtr();
+        unsafe
+        {
+            List<IFunctionParam> paramList =
+            [
+                new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Anim_inner), null),
+                new FunctionParam.BoolParam(new Ptr<bool>(&bImmediate), 255, null)
+            ];
+            Inner.ProcessEvent("StopAllInstancesOfCameraAnim", paramList, out var returnValue);
+        }
+    }
+}

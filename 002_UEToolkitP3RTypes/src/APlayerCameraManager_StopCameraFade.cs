@@ -1,0 +1,18 @@
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+
+namespace UE.Toolkit.P3RTypes;
+
+partial class APlayerCameraManager
+{
+    /// <summary>
+    /// Takes no arguments.
+    /// </summary>
+    public void StopCameraFade()
+    {
+        List<IFunctionParam> paramList =
+        [
+        ];
+        Inner.ProcessEvent("StopCameraFade", paramList, out var returnValue);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types;
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// A single TArray of int points, 16 bytes.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x10, Pack = 0x8)]
+public unsafe struct FHeroParameterTable
+{
+    /// <summary>
+    /// Points for hero parameter table
+    ///
+    /// CPP Type: TArray[int32]
+    /// </summary>
+    [FieldOffset(0)]
+    public TArray<int> Points;
+}

@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// One byte of packed flags, like the settings struct; change single bits with a mask rather than a
+/// whole-byte write.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 1, Pack = 1)]
+public struct FRootMotionSourceStatus
+{
+    [FieldOffset(0)] public byte flags;
+}

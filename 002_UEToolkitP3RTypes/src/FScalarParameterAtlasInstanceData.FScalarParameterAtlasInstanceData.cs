@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// The bool is padded out to 8 bytes; each soft pointer takes 40 bytes, at 8 and 48.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 88, Pack = 8)]
+public struct FScalarParameterAtlasInstanceData
+{
+    [FieldOffset(0)]  public bool bIsUsedAsAtlasPosition;
+    [FieldOffset(8)]  public UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<nint> Curve;
+    [FieldOffset(48)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<nint> Atlas;
+}

@@ -1,0 +1,22 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// An 8-byte FName followed by a 160-byte channel, giving 168 bytes.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 168, Pack = 8)]
+public struct FScalarParameterNameAndCurve
+{
+    [FieldOffset(0)] public FName ParameterName;
+    [FieldOffset(8)] public FMovieSceneFloatChannel ParameterCurve;
+}

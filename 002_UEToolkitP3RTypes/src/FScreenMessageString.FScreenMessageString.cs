@@ -1,0 +1,27 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// An 8-byte key, a 16-byte string, a 4-byte colour, two floats and an 8-byte 2D vector end exactly
+/// at 44; the last 4 bytes are padding.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 48, Pack = 8)]
+public struct FScreenMessageString
+{
+    [FieldOffset(0)]  public ulong Key;
+    [FieldOffset(8)]  public FString ScreenMessage;
+    [FieldOffset(24)] public FColor DisplayColor;
+    [FieldOffset(28)] public float TimeToDisplay;
+    [FieldOffset(32)] public float CurrentTimeDisplayed;
+    [FieldOffset(36)] public FVector2D TextScale;
+}

@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// An 8-byte base plus two 136-byte brushes: 8 + 2 × 136 = 280.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 280, Pack = 8)]
+public struct FScrollBorderStyle
+{
+    [FieldOffset(0)]   public FSlateWidgetStyle Super;
+    [FieldOffset(8)]   public FSlateBrush TopShadowBrush;
+    [FieldOffset(144)] public FSlateBrush BottomShadowBrush;
+}

@@ -1,0 +1,30 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.TypeManagement.Generics;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
+using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
+using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
+using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// The 2040-byte text box style ends at 2048; the four brushes at 2136 to 2679 are followed by a
+/// 16-byte margin and a bool, padded out to 2704.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 2704, Pack = 8)]
+public struct FSearchBoxStyle
+{
+    [FieldOffset(0)]    public FSlateWidgetStyle Super;
+    [FieldOffset(8)]    public FEditableTextBoxStyle TextBoxStyle;
+    [FieldOffset(2048)] public FSlateFontInfo ActiveFontInfo;
+    [FieldOffset(2136)] public FSlateBrush UpArrowImage;
+    [FieldOffset(2272)] public FSlateBrush DownArrowImage;
+    [FieldOffset(2408)] public FSlateBrush GlassImage;
+    [FieldOffset(2544)] public FSlateBrush ClearImage;
+    [FieldOffset(2680)] public FMargin ImagePadding;
+    [FieldOffset(2696)] public bool bLeftAlignButtons;
+}

@@ -1,0 +1,18 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes
+{
+    /// <summary>
+    /// Three 12-byte vectors come first, so Mass sits at 36.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit, Pack = 4, Size = 48)]
+    public struct FSolverBreakingData
+    {
+        [FieldOffset(0)] public FVector Location;
+        [FieldOffset(12)] public FVector Velocity;
+        [FieldOffset(24)] public FVector AngularVelocity;
+        [FieldOffset(36)] public float Mass;
+        [FieldOffset(40)] public int ParticleIndex;
+        [FieldOffset(44)] public int ParticleIndexMesh;
+    }
+}

@@ -1,0 +1,1 @@
+namespace UE.Toolkit.P3RTypes;

@@ -1,0 +1,57 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.P3RTypes;
+using UE.Toolkit.P3RTypes.Functions;
+
+namespace UE.Toolkit.P3RTypes;
+
+// Size: 0x58 | Inherits: UMaterialExpression
+public class UMaterialExpressionArccosineFast : UMaterialExpression, ITypeRepr<UMaterialExpressionArccosineFast_Repr>
+{
+    /// <summary>
+    /// Filled once per type by the first wrapper built with genOffsets true; a missing name makes
+    /// GetFieldOffset throw.
+    /// </summary>
+    static private Dictionary<string, int> FieldOffsets;
+    /// <summary>
+    /// Passes false to the base so only this type's table is built here.
+    /// </summary>
+    public UMaterialExpressionArccosineFast(IUObject inner, bool genOffsets = true) : base(inner, false)
+    {
+        if (genOffsets)
+        {
+            if (FieldOffsets == null)
+            {
+                FieldOffsets = CreateFieldOffsets();
+            }
+        }
+    }
+    protected override int GetFieldOffset(string Name)
+    {
+        return FieldOffsets[Name];
+    }
+
+    public unsafe UMaterialExpressionArccosineFast_Repr* Repr => (UMaterialExpressionArccosineFast_Repr*)Inner.Ptr;
+    /// <summary>
+    /// Points into native memory, so writes change the engine object directly; 0x40 in the struct
+    /// below.
+    /// </summary>
+    public unsafe FExpressionInput* Input => (FExpressionInput*)(Inner.Ptr + GetFieldOffset("Input"));
+}
+
+[StructLayout(LayoutKind.Explicit, Size = 0x58, Pack = 0x8)]
+public unsafe partial struct UMaterialExpressionArccosineFast_Repr
+{
+    [FieldOffset(0x0)] public UMaterialExpression_Repr Super;
+    [FieldOffset(0x40)] public FExpressionInput Input;
+    public UMaterialExpressionArccosineFast ToManaged(IUnrealFactory factory) 
+    { 
+        // Only meaningful for a struct that lives in native memory; a stack copy's address is gone
+        // once this returns.
+        fixed(UMaterialExpressionArccosineFast_Repr* ReprPtr = &this) 
+        { 
+            return new UMaterialExpressionArccosineFast(factory.CreateUObject((nint)ReprPtr)); 
+        } 
+    }
+}

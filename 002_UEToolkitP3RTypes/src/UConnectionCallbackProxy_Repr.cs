@@ -1,0 +1,33 @@
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UObject = UE.Toolkit.P3RTypes.UObject;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0x78 is 0x30 inherited plus 0x48 of its own, so it extends past the second delegate, which
+/// ends at 0x50.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 0x78)]
+public unsafe struct UConnectionCallbackProxy_Repr
+{
+    #region Fields
+
+    [FieldOffset(0x0)] public UOnlineBlueprintCallProxyBase_Repr Super;
+    /// <summary>
+    /// The delegates take 0x10 bytes each, starting right after the 0x30-byte base.
+    /// </summary>
+    [FieldOffset(0x30)] public FMulticastScriptDelegate OnSuccess;
+    [FieldOffset(0x40)] public FMulticastScriptDelegate OnFailure;
+
+    #endregion
+
+    public UConnectionCallbackProxy ToManaged(IUnrealFactory factory)
+    {
+        // Pins this struct so its address can serve as the object pointer; this holds only for a
+        // struct inside game memory.
+        fixed (UConnectionCallbackProxy_Repr* reprPtr = &this)
+            return new UConnectionCallbackProxy(factory.CreateUObject((nint)reprPtr));
+    }
+}

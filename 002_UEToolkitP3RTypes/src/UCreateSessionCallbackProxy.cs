@@ -1,0 +1,89 @@
+using System.Runtime.CompilerServices;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.Factories.UE.UE5_4_4;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UObject = UE.Toolkit.P3RTypes.UObject;
+using System.Collections.Generic;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <code>
+/// // Size: 0x98 (Inherited: 0x30, Single: 0x68)
+/// class UCreateSessionCallbackProxy : public UOnlineBlueprintCallProxyBase
+/// {
+/// public:
+///     FMulticastScriptDelegate OnSuccess; // 0x30(0x10)
+///     FMulticastScriptDelegate OnFailure; // 0x40(0x10)
+/// };
+/// </code>
+public class UCreateSessionCallbackProxy : UOnlineBlueprintCallProxyBase, ITypeRepr<UCreateSessionCallbackProxy_Repr>
+{
+    /// <summary>
+    /// Offsets are cached once per type and shared by all instances.
+    /// </summary>
+    private static Dictionary<string, int>? FieldOffsets;
+
+    /// <summary>
+    /// Passes false to the base so only this type's table is built.
+    /// </summary>
+    public UCreateSessionCallbackProxy(IUObject inner, bool genOffsets = true) : base(inner, false)
+    {
+        // The first instance made with genOffsets false leaves the table null, and field access
+        // then throws.
+        if (genOffsets)
+            FieldOffsets ??= CreateFieldOffsets();
+    }
+
+    // ReSharper disable once UnusedMember.Global
+    // ReSharper disable once ParameterHidesMember
+    protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
+
+    /// <summary>
+    /// Views the object through the fixed struct layout.
+    /// </summary>
+    public unsafe UCreateSessionCallbackProxy_Repr* Repr => (UCreateSessionCallbackProxy_Repr*)Inner.Ptr;
+
+    #region Fields
+
+    /// <summary>
+    /// These lookups need entries named OnSuccess and OnFailure in the table.
+    /// </summary>
+    public unsafe FMulticastScriptDelegate* OnSuccess => (FMulticastScriptDelegate*)(Inner.Ptr + GetFieldOffset(nameof(OnSuccess)));
+    public unsafe FMulticastScriptDelegate* OnFailure => (FMulticastScriptDelegate*)(Inner.Ptr + GetFieldOffset(nameof(OnFailure)));
+
+    #endregion
+
+    #region Methods
+
+    /// <code>
+    /// UCreateSessionCallbackProxy* CreateSession(struct UObject* WorldContextObject, struct APlayerController* PlayerController, int PublicConnections, bool bUseLAN, struct UCreateSessionCallbackProxy* ReturnValue);
+    /// </code>
+    /// <summary>Original Name: CreateSession</summary>
+    public unsafe UCreateSessionCallbackProxy? CreateSession(UObject? WorldContextObject, APlayerController? PlayerController, int PublicConnections, bool bUseLAN)
+    {
+        // A null wrapper is sent to the game as a zero pointer.
+        nint ptr0 = WorldContextObject != null 
+            ? WorldContextObject.Inner.Ptr
+            : nint.Zero;
+        nint ptr1 = PlayerController != null 
+            ? PlayerController.Inner.Ptr
+            : nint.Zero;
+        // Arguments must follow the game's parameter order; the bool is passed with the mask value
+        // 255.
+        Inner.ProcessEvent("CreateSession", 
+        [
+            new ObjectParam(new Ptr<nint>(&ptr0)),
+            new ObjectParam(new Ptr<nint>(&ptr1)),
+            new IntParam(new Ptr<int>(&PublicConnections)),
+            new BoolParam(new Ptr<bool>(&bUseLAN), 255)
+        ], out var retVal);
+        // A zero return gives null rather than a wrapper around address zero.
+        return ((ObjectParam)retVal).Value == nint.Zero ? null : new UCreateSessionCallbackProxy(Inner.GetFactory().CreateUObject(((ObjectParam)retVal).Value));
+    }
+
+    #endregion
+}

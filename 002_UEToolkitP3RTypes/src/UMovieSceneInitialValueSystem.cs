@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// UMovieSceneInitialValueSystem
+/// </summary>
+public unsafe partial class UMovieSceneInitialValueSystem : UMovieSceneEntityInstantiatorSystem, ITypeRepr<UMovieSceneInitialValueSystem_Repr>
+{
+    /// <summary>
+    /// Required constructor for dynamic instantiation within the SDK.
+    /// </summary>
+    public UMovieSceneInitialValueSystem(IUObject inner, bool genOffsets = true) : base(inner, false)
+    {
+        // Built once per type; the instantiator base is passed false.
+        if (genOffsets && FieldOffsets == null) {
+            FieldOffsets = CreateFieldOffsets();
+        }
+    }
+    /// <summary>
+    /// Separate static table for this class.
+    /// </summary>
+    private static System.Collections.Generic.Dictionary<string, int>? FieldOffsets;
+    /// <summary>
+    /// Throws on a missing name or unbuilt table.
+    /// </summary>
+    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
+
+    /// <summary>
+    /// Gets the underlying unmanaged representation of this instance.
+    /// </summary>
+    public UMovieSceneInitialValueSystem_Repr* Repr => (UMovieSceneInitialValueSystem_Repr*)Inner.Ptr;
+
+}
+
+[StructLayout(LayoutKind.Explicit, Size = 0x40, Pack = 8)]
+public unsafe partial struct UMovieSceneInitialValueSystem_Repr
+{
+    /// <summary>
+    /// Adds no fields beyond the 0x40-byte instantiator layout.
+    /// </summary>
+    [FieldOffset(0x0000)] public UMovieSceneEntityInstantiatorSystem_Repr Super;
+    /// <summary>
+    /// Valid only at the object's real address.
+    /// </summary>
+    public UMovieSceneInitialValueSystem ToManaged(IUnrealFactory factory)
+    {
+        fixed (UMovieSceneInitialValueSystem_Repr* repr = &this)
+        {
+            return new UMovieSceneInitialValueSystem(factory.CreateUObject((nint)repr));
+        }
+    }
+}

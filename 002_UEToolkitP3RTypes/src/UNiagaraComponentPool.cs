@@ -1,0 +1,27 @@
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Attributes;
+using System.Collections.Generic;
+
+namespace UE.Toolkit.P3RTypes;
+
+public unsafe class UNiagaraComponentPool : UObject, ITypeRepr<UNiagaraComponentPool_Repr>
+{
+    private static Dictionary<string, int>? FieldOffsets;
+    public UNiagaraComponentPool(IUObject inner, bool genOffsets = true) : base(inner, false)
+    {
+        if (genOffsets && FieldOffsets == null)
+        {
+            FieldOffsets = CreateFieldOffsets();
+        }
+    }
+    
+    
+    protected override int GetFieldOffset(string name) => FieldOffsets[name];
+    
+    public UNiagaraComponentPool_Repr* Repr => (UNiagaraComponentPool_Repr*) Inner.Ptr;
+    public TMap<Ptr<UNiagaraSystem_Repr>, FNCPool>* WorldParticleSystemPools => (TMap<Ptr<UNiagaraSystem_Repr>, FNCPool>*) (Inner.Ptr + GetFieldOffset("WorldParticleSystemPools"));
+}

@@ -1,0 +1,23 @@
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Attributes;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 128)]
+public unsafe struct UNiagaraComponentPool_Repr
+{
+    [FieldOffset(0)] public UObject_Repr Super;
+    [FieldOffset(40)] public TMap<nint, FNCPool> WorldParticleSystemPools;
+
+    public UNiagaraComponentPool ToManaged(IUnrealFactory factory)
+    {
+        var inner = factory.CreateUObject((nint) Unsafe.AsPointer(ref this));
+        return new UNiagaraComponentPool(inner, true);
+    }
+}

@@ -1,0 +1,25 @@
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Attributes;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 280)]
+public unsafe struct UNiagaraComponentSettings_Repr
+{
+    [FieldOffset(0)] public UObject_Repr Super;
+    [FieldOffset(40)] public TSet<FName> SuppressActivationList;
+    [FieldOffset(120)] public TSet<FName> ForceAutoPooolingList;
+    [FieldOffset(200)] public TSet<FNiagaraEmitterNameSettingsRef> SuppressEmitterList;
+
+    public UNiagaraComponentSettings ToManaged(IUnrealFactory factory)
+    {
+        var inner = factory.CreateUObject((nint) Unsafe.AsPointer(ref this));
+        return new UNiagaraComponentSettings(inner, true);
+    }
+}

@@ -1,0 +1,40 @@
+using UE.Toolkit.Core;
+using UE.Toolkit.Core.Attributes;
+using UE.Toolkit.Core.Extensions;
+using UE.Toolkit.Core.Factories;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Enums;
+using UE.Toolkit.Core.Types.Interfaces;
+using UE.Toolkit.Core.Types.Unreal;
+using UE.Toolkit.Core.Types.Unreal.Common;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UAssetAPI;
+using UE.Toolkit.Core.Types.Unreal.UE4_26;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Only the 40 byte base object record is present.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 40, Pack = 8)]
+public unsafe struct USoundfieldEffectSettingsBase_Repr
+{
+    /// <summary>
+    /// <para>Property Info:</para>
+    /// <para>Offset: 0 bytes</para>
+    /// <para>Type Alignment: 8 bytes</para>
+    /// <para>Size of Property: 40 bytes</para>
+    /// <para>Bit Mask: N/A</para>
+    /// </summary>
+    [FieldOffset(0)] public UObject_Repr Super;
+    
+    /// <summary>
+    /// Must be called on the record in place in engine memory.
+    /// </summary>
+    public USoundfieldEffectSettingsBase ToManaged(IUnrealFactory factory) => new USoundfieldEffectSettingsBase(factory.CreateUObject((nint)Unsafe.AsPointer(ref this)));
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.P3RTypes;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Property-scaling evaluator system view; adds no mapped fields beyond the base.
+/// </summary>
+public class UTemplateSequencePropertyScalingEvaluatorSystem : UMovieSceneEntitySystem, ITypeRepr<UTemplateSequencePropertyScalingEvaluatorSystem_Repr>
+{
+    #region Static
+    private static Dictionary<string, int>? FieldOffsets = null!;
+    #endregion
+    #region Constructor
+    /// <summary>
+    /// Fills this class's static offset table once, on the first instance with genOffsets true.
+    /// </summary>
+    public UTemplateSequencePropertyScalingEvaluatorSystem(IUObject inner, bool genOffsets = true) : base(inner, false)
+    { if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets(); }
+    #endregion
+    protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
+
+    public unsafe UTemplateSequencePropertyScalingEvaluatorSystem_Repr* Repr => (UTemplateSequencePropertyScalingEvaluatorSystem_Repr*)Inner.Ptr;
+}

@@ -22,9 +22,9 @@ public unsafe struct TArray<T> where T : unmanaged
 }
 
 /// <summary>An engine hash set, kept opaque: 80 bytes as the layouts that embed it show.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 80)]
+[StructLayout(LayoutKind.Sequential, Size = 80)] // a generic type with explicit layout fails to load
 public struct TSet<T>;
 
 /// <summary>An engine map, kept opaque: 80 bytes as the layouts that embed it show.</summary>
-[StructLayout(LayoutKind.Explicit, Size = 80)]
+[StructLayout(LayoutKind.Sequential, Size = 80)] // a generic type with explicit layout fails to load
 public struct TMap<K, V>;

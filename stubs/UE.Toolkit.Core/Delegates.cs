@@ -21,11 +21,11 @@ public struct FMulticastScriptDelegate
 }
 
 /// <summary>A path to an asset that may not be loaded, kept opaque (40 bytes).</summary>
-[StructLayout(LayoutKind.Explicit, Size = 40)]
+[StructLayout(LayoutKind.Sequential, Size = 40)] // a generic type with explicit layout fails to load
 public struct TSoftObjectPtr<T>;
 
 /// <summary>A path to a class that may not be loaded, kept opaque (40 bytes).</summary>
-[StructLayout(LayoutKind.Explicit, Size = 40)]
+[StructLayout(LayoutKind.Sequential, Size = 40)] // a generic type with explicit layout fails to load
 public struct TSoftClassPtr<T>;
 
 /// <summary>An object and the address of the interface it implements.</summary>

@@ -11,9 +11,6 @@ namespace UE.Toolkit.Core.Types.Unreal.Factories.Interfaces
         nint Ptr { get; }
     }
 
-    /// <summary>A wrapper class whose memory is laid out as <typeparamref name="T"/>.</summary>
-    public interface ITypeRepr<T>;
-
     /// <summary>One reflected property of a class: its name and its byte offset in the object.</summary>
     public interface IUProperty
     {

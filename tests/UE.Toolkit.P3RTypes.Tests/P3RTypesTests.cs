@@ -1,0 +1,169 @@
+using UE.Toolkit.Core.Engine;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using Xunit;
+
+namespace UE.Toolkit.P3RTypes.Tests;
+
+// Offset tables are static per wrapper class, so the tests run in one class (one at a time) and
+// each wrapper class keeps to one kind of object: AAIController, UBlackboardComponent and
+// UAIPerceptionComponent wrap objects of their own _Repr's class; AController, AActor and
+// UBrainComponent are wrapped only in the test that makes their classes.
+public unsafe class P3RTypesTests
+{
+    readonly EngineHost engine = new();
+
+    AAIController NewController() => new(engine.NewObject<AAIController_Repr>());
+
+    static T At<T>(IUObject obj, string name) where T : unmanaged =>
+        *(T*)(obj.Ptr + obj.ClassPrivate.PropertyLink.First(p => p.NamePrivate == name).Offset_Internal);
+
+    static AAIController_Repr* Repr(IUObject self) => (AAIController_Repr*)self.Ptr;
+
+    /// <summary>Reaches ObjectImpl.CreateFieldOffsets without a wrapper's static table.</summary>
+    class Probe(IUObject inner) : ObjectImpl(inner)
+    {
+        public Dictionary<string, int> Table => CreateFieldOffsets();
+        protected override int GetFieldOffset(string name) => Table[name];
+    }
+
+    [Fact]
+    public void Job3_properties_read_and_write_the_object_at_its_class_offsets()
+    {
+        var controller = NewController();
+        var blackboard = new UBlackboardComponent(engine.NewObject<UBlackboardComponent_Repr>());
+
+        controller.InitialLifeSpan = 2.5f;
+        controller.bAllowStrafe = true;
+        controller.Blackboard = blackboard;
+
+        Assert.Equal((2.5f, (byte)16, blackboard.Inner.Ptr), (At<float>(controller.Inner, "InitialLifeSpan"), At<byte>(controller.Inner, "bAllowStrafe"), At<nint>(controller.Inner, "Blackboard")));
+        Assert.Equal((2.5f, true, blackboard.Inner.Ptr), (controller.InitialLifeSpan, controller.bAllowStrafe, controller.Blackboard.Inner.Ptr));
+        Assert.Equal(controller.Inner.Ptr + 0x310, (nint)controller.ReceiveMoveCompleted);
+    }
+
+    [Fact]
+    public void Job4_functions_get_their_params_in_order_and_give_back_the_return_value()
+    {
+        var (controller, goal) = (NewController(), NewController());
+        var type = engine.ClassOf<AAIController_Repr>();
+        object seen = null;
+        type.Register("MoveToActor", (self, f) =>
+        {
+            seen = (f.Get<nint>(0), f.Get<float>(1), f.Get<bool>(2), f.Get<bool>(3), f.Get<bool>(4), f.Get<nint>(5), f.Get<bool>(6));
+            f.Return(f.GetObject(0) is null ? EPathFollowingRequestResult.Failed : EPathFollowingRequestResult.RequestSuccessful);
+        });
+        type.Register("HasPartialPath", (self, f) => f.Return(Repr(self)->Super.Super.InitialLifeSpan > 1));
+        type.Register("GetFocalPoint", (self, f) => f.Return(new FVector(1, 2, Repr(self)->Super.Super.InitialLifeSpan)));
+        type.Register("GetAIPerceptionComponent", (self, f) => f.Return((nint)Repr(self)->PerceptionComponent));
+        controller.InitialLifeSpan = 3;
+
+        Assert.Equal(EPathFollowingRequestResult.RequestSuccessful, controller.MoveToActor(goal, 5, true, false, true, null, true));
+        Assert.Equal((goal.Inner.Ptr, 5f, true, false, true, (nint)0, true), seen);
+        Assert.Equal(EPathFollowingRequestResult.Failed, controller.MoveToActor(null, 5, true, false, true, null, true));
+        Assert.True(controller.HasPartialPath());
+        Assert.Equal(new FVector(1, 2, 3), controller.GetFocalPoint());
+        Assert.Null(controller.GetAIPerceptionComponent());
+        controller.PerceptionComponent = new UAIPerceptionComponent(engine.NewObject<UAIPerceptionComponent_Repr>());
+        Assert.Equal(controller.PerceptionComponent.Inner.Ptr, controller.GetAIPerceptionComponent().Inner.Ptr);
+    }
+
+    [Fact]
+    public void Job5_Repr_views_the_same_memory_and_ToManaged_wraps_its_address()
+    {
+        var controller = NewController();
+        var repr = controller.Repr;
+
+        controller.InitialLifeSpan = 4;
+        repr->bLOSflag = true; // the whole flag byte: 1 is bit 0
+
+        Assert.Equal(4, repr->Super.Super.InitialLifeSpan);
+        Assert.True(controller.bStartAILogicOnPossess);
+        Assert.Equal((nint)repr, (nint)(&repr->Super));
+        Assert.Equal((nint)repr, (nint)(&repr->Super.Super.Super));
+        var again = repr->ToManaged(engine);
+        Assert.Equal((controller.Inner.Ptr, 4f), (again.Inner.Ptr, again.InitialLifeSpan));
+    }
+
+    [Fact]
+    public void CreateFieldOffsets_keeps_the_first_offset_of_a_repeated_name()
+    {
+        var type = new EngineClass("Repeats", 32, [new EngineProperty("A", 8), new EngineProperty("B", 16), new EngineProperty("A", 24)]);
+
+        Assert.Equal(new Dictionary<string, int> { ["A"] = 8, ["B"] = 16 }, new Probe(engine.NewObject(type)).Table);
+    }
+
+    [Fact]
+    public void The_table_is_built_once_per_class_and_not_by_a_base_given_false()
+    {
+        EngineObject Laying(int offset) => (EngineObject)engine.NewObject(new EngineClass("Actor", 64, [new EngineProperty("InitialLifeSpan", offset)]));
+        var (first, second, actor) = (Laying(8), Laying(16), Laying(24));
+
+        new AController(first).InitialLifeSpan = 1; // builds AController's table; AActor is given false
+        new AController(second).InitialLifeSpan = 2;
+        new AActor(actor).InitialLifeSpan = 3;
+
+        Assert.Equal((2f, 0f), (*(float*)(second.Ptr + 8), *(float*)(second.Ptr + 16)));
+        Assert.Equal(3f, *(float*)(actor.Ptr + 24));
+    }
+
+    [Theory]
+    [InlineData(0b0000_0000)]
+    [InlineData(0b1111_1111)]
+    [InlineData(0b1010_1010)]
+    public void A_bit_flag_reads_its_bit_and_its_setter_leaves_the_other_bits(byte start)
+    {
+        var controller = NewController();
+        var flags = (byte*)&controller.Repr->bLOSflag;
+        *flags = start;
+
+        Assert.Equal(((start & 4) != 0, (start & 16) != 0), (controller.bLOSflag, controller.bAllowStrafe));
+        controller.bLOSflag = true;
+        Assert.Equal(start | 4, *flags);
+        controller.bAllowStrafe = false;
+        Assert.Equal(start & ~16 | 4, *flags);
+        controller.bLOSflag = false;
+        Assert.Equal(start & ~16 & ~4, *flags);
+    }
+
+    [Fact]
+    public void A_zero_pointer_reads_as_null_and_null_writes_zero()
+    {
+        var controller = NewController();
+        Assert.Null(controller.Blackboard);
+
+        controller.Blackboard = new UBlackboardComponent(engine.NewObject<UBlackboardComponent_Repr>());
+        Assert.NotEqual(0, At<nint>(controller.Inner, "Blackboard"));
+        controller.Blackboard = null;
+
+        Assert.Equal(0, At<nint>(controller.Inner, "Blackboard"));
+        Assert.Null(controller.Blackboard);
+    }
+
+    [Fact]
+    public void A_ref_param_that_the_body_writes_comes_back_to_the_caller()
+    {
+        var controller = NewController();
+        var made = engine.NewObject<UBlackboardComponent_Repr>();
+        var type = engine.ClassOf<AAIController_Repr>();
+        type.Register("UseBlackboard", (self, f) => { f.SetObject(1, f.GetObject(0) is null ? null : made); f.Return(f.GetObject(0) is not null); });
+        type.Register("MoveToLocation", (self, f) => { f.Set(0, f.Get<FVector>(0) with { Z = 0 }); f.Return(EPathFollowingRequestResult.RequestSuccessful); });
+        UBlackboardComponent component = null;
+        var dest = new FVector(1, 2, 3);
+
+        Assert.True(controller.UseBlackboard(new UBlackboardData(engine.NewObject<UBlackboardData_Repr>()), ref component));
+        Assert.Equal(made.Ptr, component.Inner.Ptr);
+        Assert.False(controller.UseBlackboard(null, ref component));
+        Assert.Null(component);
+        controller.MoveToLocation(ref dest, 1, false, false, false, false, null, false);
+        Assert.Equal(new FVector(1, 2, 0), dest);
+    }
+
+    [Fact]
+    public void An_unknown_field_name_throws()
+    {
+        var brain = new UBrainComponent(engine.NewObject(new EngineClass("NoFields", 64, [])));
+
+        Assert.Throws<KeyNotFoundException>(() => brain.BlackboardComp);
+    }
+}

@@ -39,7 +39,7 @@ public unsafe class P3RTypesTests
 
         Assert.Equal((2.5f, (byte)16, blackboard.Inner.Ptr), (At<float>(controller.Inner, "InitialLifeSpan"), At<byte>(controller.Inner, "bAllowStrafe"), At<nint>(controller.Inner, "Blackboard")));
         Assert.Equal((2.5f, true, blackboard.Inner.Ptr), (controller.InitialLifeSpan, controller.bAllowStrafe, controller.Blackboard.Inner.Ptr));
-        Assert.Equal(controller.Inner.Ptr + 0x310, (nint)controller.ReceiveMoveCompleted);
+        Assert.Equal((nint)(&controller.Repr->ReceiveMoveCompleted), (nint)controller.ReceiveMoveCompleted); // in place
     }
 
     [Fact]

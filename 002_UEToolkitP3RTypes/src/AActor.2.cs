@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Engine;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;

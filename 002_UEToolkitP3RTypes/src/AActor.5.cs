@@ -3,13 +3,9 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.Collections.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Utils;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -47,7 +47,7 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe bool bNetTemporary
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetTemporary"))) & ((byte)1)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetTemporary"))) & ((byte)1)) != 0;
             // The setter flips the mask bit with XOR only when the getter's current result differs
             // from the value being set. Setting the same value twice leaves the byte unchanged.
             set
@@ -60,7 +60,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bNetStartup
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetStartup"))) & ((byte)2)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetStartup"))) & ((byte)2)) != 0;
             set
             {
                 nint bNetStartupAddr = Inner.Ptr + (int)GetFieldOffset("bNetStartup");
@@ -70,7 +70,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bOnlyRelevantToOwner
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bOnlyRelevantToOwner"))) & ((byte)4)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bOnlyRelevantToOwner"))) & ((byte)4)) != 0;
             set
             {
                 nint bOnlyRelevantToOwnerAddr = Inner.Ptr + (int)GetFieldOffset("bOnlyRelevantToOwner");
@@ -80,7 +80,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bAlwaysRelevant
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAlwaysRelevant"))) & ((byte)8)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAlwaysRelevant"))) & ((byte)8)) != 0;
             set
             {
                 nint bAlwaysRelevantAddr = Inner.Ptr + (int)GetFieldOffset("bAlwaysRelevant");
@@ -90,7 +90,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bReplicateMovement
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplicateMovement"))) & ((byte)16)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplicateMovement"))) & ((byte)16)) != 0;
             set
             {
                 nint bReplicateMovementAddr = Inner.Ptr + (int)GetFieldOffset("bReplicateMovement");
@@ -100,7 +100,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bHidden
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bHidden"))) & ((byte)32)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bHidden"))) & ((byte)32)) != 0;
             set
             {
                 nint bHiddenAddr = Inner.Ptr + (int)GetFieldOffset("bHidden");
@@ -110,7 +110,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bTearOff
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bTearOff"))) & ((byte)64)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bTearOff"))) & ((byte)64)) != 0;
             set
             {
                 nint bTearOffAddr = Inner.Ptr + (int)GetFieldOffset("bTearOff");
@@ -120,7 +120,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bForceNetAddressable
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bForceNetAddressable"))) & ((byte)128)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bForceNetAddressable"))) & ((byte)128)) != 0;
             set
             {
                 nint bForceNetAddressableAddr = Inner.Ptr + (int)GetFieldOffset("bForceNetAddressable");
@@ -134,7 +134,7 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe bool bExchangedRoles
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bExchangedRoles"))) & ((byte)1)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bExchangedRoles"))) & ((byte)1)) != 0;
             set
             {
                 nint bExchangedRolesAddr = Inner.Ptr + (int)GetFieldOffset("bExchangedRoles");
@@ -144,7 +144,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bNetLoadOnClient
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetLoadOnClient"))) & ((byte)2)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetLoadOnClient"))) & ((byte)2)) != 0;
             set
             {
                 nint bNetLoadOnClientAddr = Inner.Ptr + (int)GetFieldOffset("bNetLoadOnClient");
@@ -154,7 +154,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bNetUseOwnerRelevancy
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetUseOwnerRelevancy"))) & ((byte)4)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bNetUseOwnerRelevancy"))) & ((byte)4)) != 0;
             set
             {
                 nint bNetUseOwnerRelevancyAddr = Inner.Ptr + (int)GetFieldOffset("bNetUseOwnerRelevancy");
@@ -164,7 +164,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bRelevantForNetworkReplays
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bRelevantForNetworkReplays"))) & ((byte)8)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bRelevantForNetworkReplays"))) & ((byte)8)) != 0;
             set
             {
                 nint bRelevantForNetworkReplaysAddr = Inner.Ptr + (int)GetFieldOffset("bRelevantForNetworkReplays");
@@ -174,7 +174,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bRelevantForLevelBounds
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bRelevantForLevelBounds"))) & ((byte)16)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bRelevantForLevelBounds"))) & ((byte)16)) != 0;
             set
             {
                 nint bRelevantForLevelBoundsAddr = Inner.Ptr + (int)GetFieldOffset("bRelevantForLevelBounds");
@@ -184,7 +184,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bReplayRewindable
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplayRewindable"))) & ((byte)32)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplayRewindable"))) & ((byte)32)) != 0;
             set
             {
                 nint bReplayRewindableAddr = Inner.Ptr + (int)GetFieldOffset("bReplayRewindable");
@@ -194,7 +194,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bAllowTickBeforeBeginPlay
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAllowTickBeforeBeginPlay"))) & ((byte)64)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAllowTickBeforeBeginPlay"))) & ((byte)64)) != 0;
             set
             {
                 nint bAllowTickBeforeBeginPlayAddr = Inner.Ptr + (int)GetFieldOffset("bAllowTickBeforeBeginPlay");
@@ -204,7 +204,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bAutoDestroyWhenFinished
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAutoDestroyWhenFinished"))) & ((byte)128)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAutoDestroyWhenFinished"))) & ((byte)128)) != 0;
             set
             {
                 nint bAutoDestroyWhenFinishedAddr = Inner.Ptr + (int)GetFieldOffset("bAutoDestroyWhenFinished");
@@ -214,7 +214,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bCanBeDamaged
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCanBeDamaged"))) & ((byte)1)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCanBeDamaged"))) & ((byte)1)) != 0;
             set
             {
                 nint bCanBeDamagedAddr = Inner.Ptr + (int)GetFieldOffset("bCanBeDamaged");
@@ -224,7 +224,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bBlockInput
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bBlockInput"))) & ((byte)2)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bBlockInput"))) & ((byte)2)) != 0;
             set
             {
                 nint bBlockInputAddr = Inner.Ptr + (int)GetFieldOffset("bBlockInput");
@@ -234,7 +234,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bCollideWhenPlacing
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCollideWhenPlacing"))) & ((byte)4)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCollideWhenPlacing"))) & ((byte)4)) != 0;
             set
             {
                 nint bCollideWhenPlacingAddr = Inner.Ptr + (int)GetFieldOffset("bCollideWhenPlacing");
@@ -244,7 +244,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bFindCameraComponentWhenViewTarget
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bFindCameraComponentWhenViewTarget"))) & ((byte)8)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bFindCameraComponentWhenViewTarget"))) & ((byte)8)) != 0;
             set
             {
                 nint bFindCameraComponentWhenViewTargetAddr = Inner.Ptr + (int)GetFieldOffset("bFindCameraComponentWhenViewTarget");
@@ -254,7 +254,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bGenerateOverlapEventsDuringLevelStreaming
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bGenerateOverlapEventsDuringLevelStreaming"))) & ((byte)16)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bGenerateOverlapEventsDuringLevelStreaming"))) & ((byte)16)) != 0;
             set
             {
                 nint bGenerateOverlapEventsDuringLevelStreamingAddr = Inner.Ptr + (int)GetFieldOffset("bGenerateOverlapEventsDuringLevelStreaming");
@@ -264,7 +264,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bIgnoresOriginShifting
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bIgnoresOriginShifting"))) & ((byte)32)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bIgnoresOriginShifting"))) & ((byte)32)) != 0;
             set
             {
                 nint bIgnoresOriginShiftingAddr = Inner.Ptr + (int)GetFieldOffset("bIgnoresOriginShifting");
@@ -274,7 +274,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bEnableAutoLODGeneration
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bEnableAutoLODGeneration"))) & ((byte)64)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bEnableAutoLODGeneration"))) & ((byte)64)) != 0;
             set
             {
                 nint bEnableAutoLODGenerationAddr = Inner.Ptr + (int)GetFieldOffset("bEnableAutoLODGeneration");
@@ -284,7 +284,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bIsEditorOnlyActor
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bIsEditorOnlyActor"))) & ((byte)128)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bIsEditorOnlyActor"))) & ((byte)128)) != 0;
             set
             {
                 nint bIsEditorOnlyActorAddr = Inner.Ptr + (int)GetFieldOffset("bIsEditorOnlyActor");
@@ -294,7 +294,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bActorSeamlessTraveled
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorSeamlessTraveled"))) & ((byte)1)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorSeamlessTraveled"))) & ((byte)1)) != 0;
             set
             {
                 nint bActorSeamlessTraveledAddr = Inner.Ptr + (int)GetFieldOffset("bActorSeamlessTraveled");
@@ -304,7 +304,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bReplicates
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplicates"))) & ((byte)2)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bReplicates"))) & ((byte)2)) != 0;
             set
             {
                 nint bReplicatesAddr = Inner.Ptr + (int)GetFieldOffset("bReplicates");
@@ -314,7 +314,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bCanBeInCluster
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCanBeInCluster"))) & ((byte)4)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bCanBeInCluster"))) & ((byte)4)) != 0;
             set
             {
                 nint bCanBeInClusterAddr = Inner.Ptr + (int)GetFieldOffset("bCanBeInCluster");
@@ -324,7 +324,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bAllowReceiveTickEventOnDedicatedServer
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAllowReceiveTickEventOnDedicatedServer"))) & ((byte)8)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bAllowReceiveTickEventOnDedicatedServer"))) & ((byte)8)) != 0;
             set
             {
                 nint bAllowReceiveTickEventOnDedicatedServerAddr = Inner.Ptr + (int)GetFieldOffset("bAllowReceiveTickEventOnDedicatedServer");
@@ -334,7 +334,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bActorEnableCollision
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorEnableCollision"))) & ((byte)8)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorEnableCollision"))) & ((byte)8)) != 0;
             set
             {
                 nint bActorEnableCollisionAddr = Inner.Ptr + (int)GetFieldOffset("bActorEnableCollision");
@@ -344,7 +344,7 @@ namespace UE.Toolkit.P3RTypes
 
         public unsafe bool bActorIsBeingDestroyed
         {
-            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorIsBeingDestroyed"))) & ((byte)16)) == 0;
+            get => ((*(byte*)(Inner.Ptr + (int)GetFieldOffset("bActorIsBeingDestroyed"))) & ((byte)16)) != 0;
             set
             {
                 nint bActorIsBeingDestroyedAddr = Inner.Ptr + (int)GetFieldOffset("bActorIsBeingDestroyed");

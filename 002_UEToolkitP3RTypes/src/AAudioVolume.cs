@@ -46,7 +46,7 @@ public class AAudioVolume : AVolume, ITypeRepr<AAudioVolume_Repr> {
     /// </summary>
     public unsafe bool bEnabled {
         get {
-            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bEnabled")))) & 1) == 0;
+            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bEnabled")))) & 1) != 0;
         }
 
         set {

@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.UClass;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Interfaces.Common;
 using UE.Toolkit.P3RTypes;
 using static System.Runtime.CompilerServices.Unsafe;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,10 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.BaseTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.BaseTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,10 +1,10 @@
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.InternalUtils.Parameters;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using System;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
     public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAlloutFinishActor_C_Repr>

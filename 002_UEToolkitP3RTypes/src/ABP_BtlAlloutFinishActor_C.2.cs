@@ -1,8 +1,7 @@
 using System;
-using UE.Toolkit.Core.Memory.Collections;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,26 +1,8 @@
-using UE.Toolkit.Core.Types.UObject;
-using UE.Toolkit.Core.Interfaces.Tbl;
-using UE.Toolkit.P3RTypes.Structs;
-using UE.Toolkit.Core.Traits;
-using UE.Toolkit.Core.Types.Engine;
-using UE.Toolkit.Core.Types.Enums;
-using UE.Toolkit.Core.Types.Maths;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Diagnostics;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Framework;
-using UE.Toolkit.Core.Types.Unreal.Factories.Implementation;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Interfaces;
-using UE.Toolkit.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Implementations.Memory;
-using UE.Toolkit.P3RTypes.Enums;
-using FSoftObjectPath_UE5 = UE.Toolkit.P3RTypes.Structs.FSoftObjectPath_UE5;
-using UInterface = UE.Toolkit.P3RTypes.Classes.UInterface;
-using UE.Toolkit.Core.Types.Unreal.Fortnite;
-using UE.Toolkit.Core.ReClassDotNet;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

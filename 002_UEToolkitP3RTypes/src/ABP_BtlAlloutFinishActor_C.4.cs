@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAlloutFinishActor_C_Repr>
 {

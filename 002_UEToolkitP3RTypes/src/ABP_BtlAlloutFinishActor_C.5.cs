@@ -1,18 +1,13 @@
 using System;
 using System.Numerics;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Factories;
-using UE.Toolkit.Core.Managed;
-using UE.Toolkit.Core.Structs;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.InteropTypes;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.RuntimeObj;
 
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS1591
 

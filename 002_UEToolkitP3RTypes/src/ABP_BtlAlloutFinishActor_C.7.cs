@@ -2,19 +2,10 @@ namespace UE.Toolkit.P3RTypes;
 
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Misc;
-using UE.Toolkit.Core.Containers;
-using UE.Toolkit.Core.Misc.Enums;
-using UE.Toolkit.Core.Misc.Structs;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common.Structs;
-using UE.Toolkit.Core.Types.Common.Structs.FMath;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Structs;
-using UE.Toolkit.Core.Types.Unreal.Common.Structs.FMath;
-using UE.Toolkit.Core.Types.Unreal.Factories.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAlloutFinishActor_C_Repr>

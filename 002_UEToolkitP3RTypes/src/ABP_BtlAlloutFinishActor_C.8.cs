@@ -1,13 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Delegates;
-using UE.Toolkit.Core.IO.UProperty;
-using UE.Toolkit.Core.Runtime;
-using UE.Toolkit.Core.Types.Structs;
-using UE.Toolkit.Core.Unreal;
-using UE.Toolkit.Core.Unreal.Utility;
-using UE.Toolkit.Core.Types.Memory;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.P3RTypes;
 

@@ -1,8 +1,6 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System;
-using UE.Toolkit.Core.Native.Attributes;
-using UE.Toolkit.Core.Native;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -1,7 +1,5 @@
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Enums;
-using UE.Toolkit.P3RTypes.Structs;
-using UE.Toolkit.P3RTypes.Classes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,22 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Unreal.Factories.Aot;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.IR.Property.Container;
-using UE.Toolkit.Core.Types.Unreal.IR.Property.Simple;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Camera.Conversion.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Camera.Conversion.RealToGame;
-using UE.Toolkit.Core.Types.Unreal.Camera.Conversion.RealToGame.TDA;
-using UE.Toolkit.Core.Types.Unreal.Camera.Conversion.RealToGame.TGR;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Internals;
-using UE.Toolkit.Core.Types.Unreal.Factories.Internals;
-using UE.Toolkit.Core.Types.Unreal.Settings;
 using UE.Toolkit.P3RTypes;
 
 #pragma warning disable CS0108

@@ -1,8 +1,6 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Collections.Generic;

@@ -6,14 +6,10 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Wrappers;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {

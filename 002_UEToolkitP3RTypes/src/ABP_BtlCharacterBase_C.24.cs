@@ -1,19 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Memory.Buffers.Collections;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
-using UE.Toolkit.Core.Types.Hashing;
-using UE.Toolkit.Core.Types.Memory.Buffers;
-using UE.Toolkit.Core.Types.Memory.Buffers.Readers.Intefaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Memory.Buffers.Writers.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Defaults;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Memory.Buffers.Writers;
 
 namespace UE.Toolkit.P3RTypes;
 

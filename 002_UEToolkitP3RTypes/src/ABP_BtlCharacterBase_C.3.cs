@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Collections;
-using UE.Toolkit.Core.Types.Delegates;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Containers;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Object;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Common;
 namespace UE.Toolkit.P3RTypes;
 
 public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharacterBase_C_Repr>

@@ -1,20 +1,10 @@
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Object;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Object;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.SoftPtr;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Struct.Arr;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Struct.Enum;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Struct.Map;
-using UE.Toolkit.Core.Types.Unreal.UE4_24;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct.Delegate;
-using ABP_BtlCharacterBase_C_Repr = UE.Toolkit.Core.Types.Unreal.UE5_4_4.TypesInfo.UE.Toolkit.P3RTypes.Types.BP.ABP_BtlCharacterBase_C;
+using ABP_BtlCharacterBase_C_Repr = UE.Toolkit.P3RTypes.ABP_BtlCharacterBase_C_Repr;
 namespace UE.Toolkit.P3RTypes;
 public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharacterBase_C_Repr>
 {

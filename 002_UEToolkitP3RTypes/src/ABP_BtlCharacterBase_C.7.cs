@@ -1,4 +1,4 @@
-using UE.Toolkit.Core.Types;using UE.Toolkit.Core.Types.Unreal;using UE.Toolkit.Core.Types.Unreal.Common;using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;using UE.Toolkit.Core.Types.Exceptions;using UE.Toolkit.Core.Types.Interfaces;using System;using System.Numerics;using System.Collections.Generic;using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types;using UE.Toolkit.Core.Types.Unreal;using UE.Toolkit.Core.Types.Unreal.Common;using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;using UE.Toolkit.Core.Types.Interfaces;using System;using System.Numerics;using System.Collections.Generic;using System.Runtime.InteropServices;
 #nullable enable
 
 namespace UE.Toolkit.P3RTypes

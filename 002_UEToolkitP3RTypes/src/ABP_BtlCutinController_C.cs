@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Interfaces.UnrealFactory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.UE5_4_4.Engine;
-using UE.Toolkit.P3RTypes.UE5_4_4.Niagara;
 
 #pragma warning disable 1591
 

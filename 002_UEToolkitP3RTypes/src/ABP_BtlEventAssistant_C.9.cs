@@ -10,7 +10,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes;
 
 public partial class ABP_BtlEventAssistant_C : AAppActor, ITypeRepr<ABP_BtlEventAssistant_C_Repr> {
-    public unsafe void ConvertTransformFromCharaCylinder(ref UE.Toolkit.P3RTypes.FTransform Transform, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName CallFunc_Conv_StringToName_ReturnValue, ABP_BtlPerformer_C? CallFunc_GetTargetPerformer_Performer, UE.Toolkit.P3RTypes.FTransform CallFunc_GetPerformerTransform_Transform, UE.Toolkit.P3RTypes.FTransform CallFunc_GetSocketTransform_output, UE.Toolkit.P3RTypes.FVector CallFunc_CalcCylinderLocation_Return_Value, UE.Toolkit.P3RTypes.FTransform CallFunc_Conv_VectorToTransform_ReturnValue, UE.Toolkit.P3RTypes.FRotator CallFunc_CalcLookAtRotate_Rotator, float CallFunc_BreakRotator_Roll, float CallFunc_BreakRotator_Pitch, float CallFunc_BreakRotator_Yaw, float CallFunc_Add_FloatFloat_ReturnValue, UE.Toolkit.P3RTypes.FRotator CallFunc_MakeRotator_ReturnValue, UE.Toolkit.P3RTypes.FTransform CallFunc_MakeTransform_ReturnValue) {
+    public unsafe void ConvertTransformFromCharaCylinder(ref UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform Transform, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName CallFunc_Conv_StringToName_ReturnValue, ABP_BtlPerformer_C? CallFunc_GetTargetPerformer_Performer, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform CallFunc_GetPerformerTransform_Transform, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform CallFunc_GetSocketTransform_output, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector CallFunc_CalcCylinderLocation_Return_Value, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform CallFunc_Conv_VectorToTransform_ReturnValue, UE.Toolkit.P3RTypes.FRotator CallFunc_CalcLookAtRotate_Rotator, float CallFunc_BreakRotator_Roll, float CallFunc_BreakRotator_Pitch, float CallFunc_BreakRotator_Yaw, float CallFunc_Add_FloatFloat_ReturnValue, UE.Toolkit.P3RTypes.FRotator CallFunc_MakeRotator_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform CallFunc_MakeTransform_ReturnValue) {
         // A null performer becomes a zero pointer, so the event receives a null object reference
         // instead of the call failing on the managed side.
         var CallFunc_GetTargetPerformer_Performer_new = CallFunc_GetTargetPerformer_Performer is not null ? CallFunc_GetTargetPerformer_Performer.Inner.Ptr : IntPtr.Zero;
@@ -82,7 +82,7 @@ public partial class ABP_BtlEventAssistant_C : AAppActor, ITypeRepr<ABP_BtlEvent
     /// The hit result slot is 136 bytes; its size must match the engine struct exactly because it
     /// is copied as raw memory.
     /// </summary>
-    public unsafe void SetSequenceCharaRoot(UE.Toolkit.P3RTypes.FTransform Transform, AActor? CallFunc_GetCharaCameraRoot_CharaCameraRoot, UE.Toolkit.P3RTypes.FHitResult CallFunc_K2_SetActorTransform_SweepHitResult, bool CallFunc_K2_SetActorTransform_ReturnValue) {
+    public unsafe void SetSequenceCharaRoot(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform Transform, AActor? CallFunc_GetCharaCameraRoot_CharaCameraRoot, UE.Toolkit.P3RTypes.FHitResult CallFunc_K2_SetActorTransform_SweepHitResult, bool CallFunc_K2_SetActorTransform_ReturnValue) {
         var CallFunc_GetCharaCameraRoot_CharaCameraRoot_new = CallFunc_GetCharaCameraRoot_CharaCameraRoot is not null ? CallFunc_GetCharaCameraRoot_CharaCameraRoot.Inner.Ptr : IntPtr.Zero;
 
         // Transform is passed by value, so the caller does not see any change the event makes to

@@ -1,5 +1,4 @@
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Engine;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

@@ -1,7 +1,7 @@
 using System;
-using UE.Toolkit.Core.Interfaces.Objects;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

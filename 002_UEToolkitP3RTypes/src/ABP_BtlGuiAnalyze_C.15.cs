@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using IPtr = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IPtr;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

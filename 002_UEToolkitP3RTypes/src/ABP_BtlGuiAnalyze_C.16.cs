@@ -8,12 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject.Classes; /* Package: CoreUObject */
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.DeveloperSettings.Classes; /* Package: DeveloperSettings */
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine.Classes; /* Package: Engine */
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.InputCore.Classes; /* Package: InputCore */
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.PhysicsCore.Classes; /* Package: PhysicsCore */
-using UE.Toolkit.P3RTypes.P3R;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.FString;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types;

@@ -3,6 +3,7 @@ namespace UE.Toolkit.P3RTypes
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
     public partial class ABP_BtlGuiAnalyze_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiAnalyze_C_Repr>
     {

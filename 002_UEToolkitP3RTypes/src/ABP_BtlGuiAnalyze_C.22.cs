@@ -3,12 +3,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Enums;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Game.StaticFunctions;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 public partial class ABP_BtlGuiAnalyze_C: ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiAnalyze_C_Repr>
 {

@@ -7,13 +7,10 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Values;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Extensions;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Containers;
-using UE.Toolkit.Core.Types.Unreal.Common.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 
 public partial class ABP_BtlGuiAnalyze_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiAnalyze_C_Repr> {

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Containers;
-using UE.Toolkit.Core.Delegates;
-using UE.Toolkit.Core.Exceptions;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
@@ -14,11 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Delegates;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Names;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Types;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.UClasses;
 using UE.Toolkit.P3RTypes;
 
 // ReSharper disable once CheckNamespace

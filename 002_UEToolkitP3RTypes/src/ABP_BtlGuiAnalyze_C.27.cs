@@ -5,18 +5,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
-using UE.Toolkit.Core.Types.Structs.Array;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Common.Enums;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Containers;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.UnrealEngine;
-using UE.Toolkit.Core.Interfaces;
-using UE.Toolkit.Core.Implementations;
 
 namespace UE.Toolkit.P3RTypes;
 

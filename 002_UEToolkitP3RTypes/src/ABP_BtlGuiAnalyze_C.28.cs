@@ -1,20 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Classes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Root;
-using UE.Toolkit.Core.Types.Unreal.Objects;
-using UE.Toolkit.P3RTypes.Structs;
-using UE.Toolkit.P3RTypes.Enums;
-using UE.Toolkit.P3RTypes.Classes;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Objects.Specialized;
-using UE.Toolkit.Core.Types.Unreal.Factories.SDK;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,6 +4,7 @@ using Ptr = UE.Toolkit.Core.Types;
 using Interfaces = UE.Toolkit.Core.Types.Interfaces;
 using Functions = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using Factories = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Unsafe;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Structs.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Structs;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,9 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Mappings;
-using UE.Toolkit.Core.Types.Unreal.Memory;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
-using Reloaded.Memory;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;

@@ -5,11 +5,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.P3RTYpes.Structs;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Structs1;
-using UE.Toolkit.P3RTypes.BehaviorTree.Tasks;
-using UE.Toolkit.P3RTypes.P3RTYpes.Enums;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -6,9 +6,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.P3R.Factories;
-using UE.Toolkit.Core.Types.Unreal.P3R.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.P3R.FTOptional;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes

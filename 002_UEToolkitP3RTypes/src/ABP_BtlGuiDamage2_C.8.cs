@@ -4,13 +4,10 @@ using System.Buffers.Binary;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Attributes;
-using UE.Toolkit.Core.Types.HighLevel;
-using UE.Toolkit.Core.Types.HighLevel.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Native;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

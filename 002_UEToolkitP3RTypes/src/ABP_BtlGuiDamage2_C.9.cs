@@ -1,11 +1,10 @@
-using UE.Toolkit.Core.Types.Unreal.Core;
-using UE.Toolkit.Core.Types.Unreal.Core.Containers;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

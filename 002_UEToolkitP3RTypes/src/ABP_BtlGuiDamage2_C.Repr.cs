@@ -1,11 +1,6 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Manager.P3R;
-using UE.Toolkit.Core.Types.Native;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using UE.Toolkit.Core.Interfaces.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;

@@ -3,7 +3,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.MacroTypes;
 using UE.Toolkit.P3RTypes;
 
 #pragma warning disable CS8618, IDE1006

@@ -4,11 +4,9 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Down;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using Factory = UE.Toolkit.Core.Types.Unreal.Factories.UTypeFactories;
 
 
 namespace UE.Toolkit.P3RTypes;

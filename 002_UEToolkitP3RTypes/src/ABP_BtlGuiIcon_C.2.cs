@@ -3,19 +3,13 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Loader;
-using UE.Toolkit.Core.OnlyFuncCopy;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Classes.RobinHoodHashTable;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_5;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes

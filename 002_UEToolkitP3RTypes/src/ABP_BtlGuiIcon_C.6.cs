@@ -3,11 +3,12 @@
 #pragma warning disable CS0105
 #pragma warning disable 8669
 
-using ABP_BtlGuiIcon_C_Repr = UE.Toolkit.P3RTypes.Repr.ABP_BtlGuiIcon_C_Repr;
+using ABP_BtlGuiIcon_C_Repr = UE.Toolkit.P3RTypes.ABP_BtlGuiIcon_C_Repr;
 
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Color;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
     public class ABP_BtlGuiLifeBar_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiLifeBar_C_Repr>

@@ -1,12 +1,8 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Additions;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Common.Classes;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Common.ScriptStructs;
-using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam;
 using System.Numerics;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Common.ScriptStructs;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using ParamFactory = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ParamFactory;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 

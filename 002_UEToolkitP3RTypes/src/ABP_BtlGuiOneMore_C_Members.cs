@@ -1,20 +1,11 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Interfaces.UE5_4_4.Class;
-using UE.Toolkit.Core.Interfaces.UE5_4_4.Struct;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Structs.Math;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Math;
-using UE.Toolkit.P3RTypes.Custom;
-using UE.Toolkit.P3RTypes.Custom.Unreal.Classes;
-using UE.Toolkit.P3RTypes.Custom.Unreal.Unions;
-using UE.Toolkit.P3RTypes.Enums;
-using UE.Toolkit.P3RTypes.Structs;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,9 +1,7 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Down;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using Factory = UE.Toolkit.Core.Types.Unreal.Factories.UTypeFactories;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Reloaded.Memory;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.UE5_1_2;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;

@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Types.Core;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Strategies;
-using UE.Toolkit.Core.Types.Unreal.BaseStructs;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Common.BaseTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Tracking;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
 

@@ -4,9 +4,8 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Structs;
-using UE.Toolkit.Core.Types.Unreal.Structs.DataTables;
 using IFunctionObject = UE.Toolkit.Core.Types.Interfaces.IFunctionParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 
 namespace UE.Toolkit.P3RTypes;

@@ -3,8 +3,6 @@ namespace UE.Toolkit.P3RTypes;
 using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Converter.Common;
-using UE.Toolkit.Core.Types.Extension.Instanced;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;

@@ -5,13 +5,10 @@ using System.Runtime.CompilerServices;
 
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common;
-using UE.Toolkit.Core.Types.Exceptions;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.ObjectsIterators;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS8618,CA1823,CS8981,CS0649

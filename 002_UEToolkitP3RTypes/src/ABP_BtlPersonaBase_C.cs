@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Classes;
-using UE.Toolkit.Core.Structs;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Containers;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_4;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 

@@ -1,6 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.NativeTypes;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System;
 using System.Diagnostics.CodeAnalysis;

@@ -1,18 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.FieldPath;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_0_X_UE5_5_X.Unreal_Object_Runtime.Internationalization.Int;
-using UE.Toolkit.Core.Enums;
-using Core_Enums = UE.Toolkit.Core.Enums;
-using Unreal_Factory_Abstractions = UE.Toolkit.Core.Types.Unreal.Factories.Abstractions;
 namespace UE.Toolkit.P3RTypes {
     /// <summary>
     /// Mirrors the object's memory layout byte for byte, so each FieldOffset must match the game's

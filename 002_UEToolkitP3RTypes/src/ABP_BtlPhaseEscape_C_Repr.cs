@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.P3RTypes.UELib;
 
 namespace UE.Toolkit.P3RTypes;
 

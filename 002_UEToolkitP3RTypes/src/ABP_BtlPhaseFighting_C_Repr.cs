@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Engine;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.P3RTypes.Enums;
 
 namespace UE.Toolkit.P3RTypes;
 

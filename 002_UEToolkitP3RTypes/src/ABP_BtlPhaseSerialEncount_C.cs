@@ -1,11 +1,9 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Binder.Attributes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Util;
 namespace UE.Toolkit.P3RTypes;
 
 public partial class ABP_BtlPhaseSerialEncount_C : ABP_BtlPhaseBase_C, ITypeRepr<ABP_BtlPhaseSerialEncount_C_Repr>

@@ -2,13 +2,9 @@ using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Exceptions;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.UnrealContainerHelpers;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Logging;
-using UE.Toolkit.Core.Utilities.Logging;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,10 +1,8 @@
 namespace UE.Toolkit.P3RTypes;
 
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Memory;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Extensions;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Functions.FunctionLibrary;
 
 public partial class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTacticsCheck_C_Repr>
 {

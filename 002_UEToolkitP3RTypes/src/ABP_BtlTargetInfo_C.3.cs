@@ -3,14 +3,11 @@ namespace UE.Toolkit.P3RTypes;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.CSharp;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Options;
-using UE.Toolkit.Core.Types.Unreal.UE;
 
 
 public partial class ABP_BtlTargetInfo_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTargetInfo_C_Repr> {

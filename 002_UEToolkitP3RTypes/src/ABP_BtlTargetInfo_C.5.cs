@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Specialized;
-using UE.Toolkit.Core.Types.Unreal.Common.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Common.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Interfaces;
-using UE.Toolkit.Core.Types.Interop.Serialization;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Attributes;
 
 
 #pragma warning disable CS0108

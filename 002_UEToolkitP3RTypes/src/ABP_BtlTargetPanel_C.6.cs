@@ -3,7 +3,6 @@ using UE.Toolkit.P3RTypes;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.P3R;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Objects;
-using UE.Toolkit.Core.Types.Unreal.Structs;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Diagnostics.CodeAnalysis;
 

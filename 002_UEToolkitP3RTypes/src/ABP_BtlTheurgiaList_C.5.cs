@@ -3,11 +3,8 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
-using UE.Toolkit.Core.Types.Unreal.UE5_3;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structures;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Contexts;
 using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
 using FText = UE.Toolkit.Core.Types.Unreal.UE4_27_2.FText;
 

@@ -2,22 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Properties.Container;
-using UE.Toolkit.Core.Types.Unreal.Properties.Format;
-using UE.Toolkit.Core.Types.Unreal.Properties.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Properties.Primitive;
-using UE.Toolkit.Core.Types.Unreal.Properties.Special;
-using UE.Toolkit.Core.Types.Unreal.Searcher.ReferenceSearcher;
-using UE.Toolkit.Core.Unreal;
-using UE.Toolkit.Core.Internal.NativeFunctions;
-using UE.Toolkit.Core.Internal.NativeFunctions.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Objects;
-using UE.Toolkit.Core.Types.Unreal.Objects.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
     public partial class ABP_BtlTopUI_C: ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTopUI_C_Repr>

@@ -1,15 +1,12 @@
 namespace UE.Toolkit.P3RTypes;
 
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.EClasses;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.SDK;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 public partial class ABP_BtlTopUI_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTopUI_C_Repr>
 {

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Unreal.Classes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Classes.Factory;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using static UE.Toolkit.Core.Common.FunctionParamHelper;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes
 {

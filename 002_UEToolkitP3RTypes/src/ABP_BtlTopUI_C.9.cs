@@ -1,4 +1,3 @@
-using Reloaded.Memory.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -13,11 +12,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Native;
-using UE.Toolkit.P3RTypes.Delegates;
-using UE.Toolkit.P3RTypes.Delegates.Interfaces;
-using UE.Toolkit.P3RTypes.Delegates.Native;
-using UE.Toolkit.P3RTypes.Implementation;
 
 namespace UE.Toolkit.P3RTypes{
 public partial class ABP_BtlTopUI_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTopUI_C_Repr>{

@@ -3,15 +3,9 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Factories.Marshallers;
-using UE.Toolkit.Core.Types.Unreal.Common.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Mappings.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Mappings;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Accessors;
-using UE.Toolkit.Core.Types.Unreal.Common.Accessors.Interfaces;
 using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 public partial class ABP_BtlUICameraRoot_C : AAppActor, ITypeRepr<ABP_BtlUICameraRoot_C_Repr> {

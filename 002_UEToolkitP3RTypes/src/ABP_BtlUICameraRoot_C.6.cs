@@ -3,7 +3,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Base;
 
 namespace UE.Toolkit.P3RTypes {
 	public unsafe partial class ABP_BtlUICameraRoot_C : AAppActor , ITypeRepr<ABP_BtlUICameraRoot_C_Repr>

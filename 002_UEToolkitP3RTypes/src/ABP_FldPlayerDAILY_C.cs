@@ -8,7 +8,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.O2Gen;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,13 +2,9 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Primitive;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.COREUObject;
-using UE.Toolkit.Core.Types.Unreal.Engine;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.UE5;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 
@@ -419,14 +415,14 @@ public struct ABP_FldPlayerDUNGEON_C_Repr
     /// right after it.
     /// </summary>
     [FieldOffset(0x0000)] public global::UE.Toolkit.P3RTypes.ABP_FldPlayer_C_Repr Super;
-    [FieldOffset(0x0950)] public global::UE.Toolkit.Core.Types.Unreal.COREUObject.FPointerToUberGraphFrame UberGraphFrame;
-    [FieldOffset(0x0958)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UStaticMeshComponent_Repr* SizeCheck;
-    [FieldOffset(0x0960)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* DashAttackArea;
-    [FieldOffset(0x0968)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* ObjectAutoDestroyArea;
-    [FieldOffset(0x0970)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* TargetDetectAreaLongRange;
-    [FieldOffset(0x0978)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* AttackAreaLongRange;
-    [FieldOffset(0x0980)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* SearchArea;
-    [FieldOffset(0x0988)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UPostProcessComponent_Repr* PostProcess;
+    [FieldOffset(0x0950)] public global::UE.Toolkit.P3RTypes.FPointerToUberGraphFrame UberGraphFrame;
+    [FieldOffset(0x0958)] public unsafe global::UE.Toolkit.P3RTypes.UStaticMeshComponent_Repr* SizeCheck;
+    [FieldOffset(0x0960)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* DashAttackArea;
+    [FieldOffset(0x0968)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* ObjectAutoDestroyArea;
+    [FieldOffset(0x0970)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* TargetDetectAreaLongRange;
+    [FieldOffset(0x0978)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* AttackAreaLongRange;
+    [FieldOffset(0x0980)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* SearchArea;
+    [FieldOffset(0x0988)] public unsafe global::UE.Toolkit.P3RTypes.UPostProcessComponent_Repr* PostProcess;
     [FieldOffset(0x0990)] public unsafe global::UE.Toolkit.P3RTypes.UFldPartnerStartPointComp_Repr* FldPartnerStartPointComp2;
     [FieldOffset(0x0998)] public unsafe global::UE.Toolkit.P3RTypes.UFldPartnerStartPointComp_Repr* FldPartnerStartPointComp1;
     [FieldOffset(0x09A0)] public unsafe global::UE.Toolkit.P3RTypes.UFldPartnerStartPointComp_Repr* FldPartnerStartPointComp0;
@@ -437,7 +433,7 @@ public struct ABP_FldPlayerDUNGEON_C_Repr
     [FieldOffset(0x09C8)] public unsafe global::UE.Toolkit.P3RTypes.UFldPartnerPointComp_Repr* FldPartnerPointComp1;
     [FieldOffset(0x09D0)] public unsafe global::UE.Toolkit.P3RTypes.UFldPartnerPointComp_Repr* FldPartnerPointComp_6;
     [FieldOffset(0x09D8)] public unsafe global::UE.Toolkit.P3RTypes.UFldPlayerDungeonComp_Repr* FldPlayerDungeonComp;
-    [FieldOffset(0x09E0)] public unsafe global::UE.Toolkit.Core.Types.Unreal.Engine.UChildActorComponent_Repr* AttackArea_2;
+    [FieldOffset(0x09E0)] public unsafe global::UE.Toolkit.P3RTypes.UChildActorComponent_Repr* AttackArea_2;
     /// <summary>
     /// The managed wrapper is built from the address of this struct value. It therefore refers to
     /// wherever this instance lives, not to a separate copy.

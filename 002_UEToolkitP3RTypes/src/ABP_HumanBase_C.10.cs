@@ -1,12 +1,12 @@
 namespace UE.Toolkit.P3RTypes;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Structures;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 /// <summary>
 /// Super Class: ABP_CharacterBase_C

@@ -5,11 +5,11 @@ using System.Runtime.CompilerServices;
 
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 
 ///  Parent: @ABP_CharacterBase_C 

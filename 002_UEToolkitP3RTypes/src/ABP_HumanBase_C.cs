@@ -1,10 +1,7 @@
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Generics;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Metadata.Reader;
-using UE.Toolkit.Core.Types.Unreal.Metadata.Unrealm.Attributes;
-using UE.Toolkit.P3RTypes.Enums.Unrealm;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS8981
 

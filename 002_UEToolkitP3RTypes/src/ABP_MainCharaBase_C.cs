@@ -3,8 +3,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Utils.Collections;
-using UE.Toolkit.Core.Utils.Extensions;
 namespace UE.Toolkit.P3RTypes;
 
 /* *

@@ -5,8 +5,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.IO;
-using UE.Toolkit.Core.Types.Unreal.NameTypes;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,18 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common.Func.Converted;
-using UE.Toolkit.Core.Common.Func.Partial.ScriptStruct;
-using UE.Toolkit.Core.Interfaces.Func;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.EngineTypes.CoreUObject;
-using UE.Toolkit.Core.Types.EngineTypes.Engine;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.PersonaRoyal.DataAsset.Spr;
-using UE.Toolkit.P3RTypes.PersonaRoyal.ScriptStruct.UIConfigurationCore;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,16 +4,13 @@ using System.Collections.Frozen;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text.Unicode;
-using Reloaded.Memory;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Half_Life;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.Types;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 #pragma warning disable CS0169 // Field is never used warning (structs may pad).
 
 namespace UE.Toolkit.P3RTypes {

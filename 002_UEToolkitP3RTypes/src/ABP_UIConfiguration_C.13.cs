@@ -1,6 +1,7 @@
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
-    public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, UE.Toolkit.Core.Types.ITypeRepr<ABP_UIConfiguration_C_Repr>
+    public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<ABP_UIConfiguration_C_Repr>
     {
         /// <summary>
         /// This wraps the blueprint's Draw Equalizer function. The twelve floats are the temporary
@@ -170,7 +171,7 @@ namespace UE.Toolkit.P3RTypes
         /// This wraps the blueprint's GetEqualizerPosParam function, which derives an equalizer box
         /// from BasePos, inW and inH.
         /// </summary>
-        public unsafe void GetEqualizerPosParam(UE.Toolkit.P3RTypes.FVector2D BasePos, float inW, float inH, ref float X, ref float Y, ref float W, ref float H, UE.Toolkit.P3RTypes.FVector2D CallFunc_MakeVector2D_ReturnValue, UE.Toolkit.P3RTypes.FVector2D CallFunc_Divide_Vector2DFloat_ReturnValue, UE.Toolkit.P3RTypes.FVector2D CallFunc_Subtract_Vector2DVector2D_ReturnValue, float CallFunc_BreakVector2D_X, float CallFunc_BreakVector2D_Y)
+        public unsafe void GetEqualizerPosParam(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D BasePos, float inW, float inH, ref float X, ref float Y, ref float W, ref float H, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_MakeVector2D_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_Divide_Vector2DFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_Subtract_Vector2DVector2D_ReturnValue, float CallFunc_BreakVector2D_X, float CallFunc_BreakVector2D_Y)
         {
             var obj = Inner;
             var funcName = "GetEqualizerPosParam";

@@ -4,15 +4,11 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.Base;
 
 // ReSharper disable RedundantUsingDirective
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Container;
-using UE.Toolkit.Core.Types.Unreal.Delegate;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
-using UE.Toolkit.P3RTypes.Enum;
-using UE.Toolkit.P3RTypes.Struct;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -2,14 +2,11 @@ using System;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Engine.Algo;
-using UE.Toolkit.Core.Types.Unreal.Engine.CoreUObject;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Memory;
-using UE.Toolkit.Core.Types.Unreal.Memory.Attribute;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

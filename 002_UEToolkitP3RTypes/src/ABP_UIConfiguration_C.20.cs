@@ -1,9 +1,9 @@
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

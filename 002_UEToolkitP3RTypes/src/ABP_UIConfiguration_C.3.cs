@@ -2,15 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Constants;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Hooks;
-using UE.Toolkit.Core.Meta.Interfaces;
-using UE.Toolkit.Core.Reloaded.Hooks.Definitions.Enums;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE4_27;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Constants.MemoryConstants;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -198,7 +198,7 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
     /// each FLinearColor. The CallFunc and K2Node arguments are the script's internal locals, laid
     /// out after the real parameters; callers may pass default values.
     /// </summary>
-    public unsafe void GetAlphaRateColor(UE.Toolkit.P3RTypes.FColor InColor, float B, ref UE.Toolkit.P3RTypes.FColor OutColor, UE.Toolkit.P3RTypes.FLinearColor CallFunc_Conv_ColorToLinearColor_ReturnValue, float CallFunc_Multiply_FloatFloat_ReturnValue, UE.Toolkit.P3RTypes.FLinearColor K2Node_MakeStruct_LinearColor, UE.Toolkit.P3RTypes.FColor CallFunc_Conv_LinearColorToColor_ReturnValue)
+    public unsafe void GetAlphaRateColor(UE.Toolkit.P3RTypes.FColor InColor, float B, ref UE.Toolkit.P3RTypes.FColor OutColor, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FLinearColor CallFunc_Conv_ColorToLinearColor_ReturnValue, float CallFunc_Multiply_FloatFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FLinearColor K2Node_MakeStruct_LinearColor, UE.Toolkit.P3RTypes.FColor CallFunc_Conv_LinearColorToColor_ReturnValue)
     {
         // OutColor is passed by address through the ref, so the engine writes the result straight
         // into the caller's variable.

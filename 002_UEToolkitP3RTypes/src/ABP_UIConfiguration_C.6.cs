@@ -1,29 +1,12 @@
 using System;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Delegates;
-using UE.Toolkit.Core.Structs;
-using UE.Toolkit.Core.Traits;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Diff;
-using UE.Toolkit.Core.Types.Diff.Modifiers;
-using UE.Toolkit.Core.Types.Diff.PropertyModifications;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.AvailableTypes;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.AvailableOffsetters;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Enums;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Safe;
-using UE.Toolkit.Core.Types.Unreal.Safe.Arrays;
-using UE.Toolkit.Core.Types.Unreal.Safe.Maps;
-using UE.Toolkit.Core.Types.Unreal.Safe.Sets;
-using UE.Toolkit.Core.Types.Unreal.Safe.Strings;
-using UE.Toolkit.Core.Unsafe.Types.Unreal.Safe.Arrays;
-using UE.Toolkit.Core.Unsafe.Types.Unreal.Safe.Maps.Key;
-using UE.Toolkit.Core.Unsafe.Types.Unreal.Safe.Maps.Value;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CA1050
 namespace UE.Toolkit.P3RTypes {

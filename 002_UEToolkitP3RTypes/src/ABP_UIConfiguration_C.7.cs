@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Ark.Helpers;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.PersonaUI;
 namespace UE.Toolkit.P3RTypes
 {
     public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Structs;
-using UE.Toolkit.Core.Types.PointerHelpers;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Container;
-using UE.Toolkit.Core.Functions;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.Engine;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Mid;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,9 +5,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.IO;
-using UE.Toolkit.Core.Types.Unreal.NameTypes;
-using UE.Toolkit.Core.Extensions;
 using System.Runtime.CompilerServices;
 
 namespace UE.Toolkit.P3RTypes;

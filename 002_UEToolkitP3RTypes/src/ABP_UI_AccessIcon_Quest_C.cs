@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Engine.FactoryMethods;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Json.Unreal.Derived;
 
 namespace UE.Toolkit.P3RTypes;
 

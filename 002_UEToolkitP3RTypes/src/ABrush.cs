@@ -47,24 +47,24 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe Boolean bColored
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bColored")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bColored")) & 0x1) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bColored")); *ptr ^= (byte)(Convert.ToByte(!(bColored == value)) << (0)); }
         }
         public unsafe Boolean bSolidWhenSelected
         {
             // Four flags share one byte, using masks 0x1, 0x2, 0x4 and 0x8 for bit positions 0 to
             // 3. A setter changes only its own bit.
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSolidWhenSelected")) & 0x2) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSolidWhenSelected")) & 0x2) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bSolidWhenSelected")); *ptr ^= (byte)(Convert.ToByte(!(bSolidWhenSelected == value)) << (1)); }
         }
         public unsafe Boolean bPlaceableFromClassBrowser
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bPlaceableFromClassBrowser")) & 0x4) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bPlaceableFromClassBrowser")) & 0x4) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bPlaceableFromClassBrowser")); *ptr ^= (byte)(Convert.ToByte(!(bPlaceableFromClassBrowser == value)) << (2)); }
         }
         public unsafe Boolean bNotForClientOrServer
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNotForClientOrServer")) & 0x8) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNotForClientOrServer")) & 0x8) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bNotForClientOrServer")); *ptr ^= (byte)(Convert.ToByte(!(bNotForClientOrServer == value)) << (3)); }
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // This flag sits at offset 576 on bit 0 of its own byte, separate from the four flags
             // at 556.
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bInManipulation")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bInManipulation")) & 0x1) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bInManipulation")); *ptr ^= (byte)(Convert.ToByte(!(bInManipulation == value)) << (0)); }
         }
         public unsafe TArray<FGeomSelection>* SavedSelections

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Mem.Impl;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Exceptions;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

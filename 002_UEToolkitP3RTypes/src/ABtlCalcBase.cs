@@ -10,13 +10,8 @@ namespace UE.Toolkit.P3RTypes;
 
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Types.Interfaces.Attributes;
-using UE.Toolkit.Core.Types.Map;
-using UE.Toolkit.Core.Types.Map.Strong;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete;
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete.UnrealClasses;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 /// <summary>

@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Helpers;
-using UE.Toolkit.Core.Memory.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UClasses;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Impl.Unreal.Factories;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;

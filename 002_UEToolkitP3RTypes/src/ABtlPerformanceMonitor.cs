@@ -2,14 +2,12 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.AppActor;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

@@ -1,7 +1,6 @@
 namespace UE.Toolkit.P3RTypes;
 
 using System.Runtime.InteropServices;
-using UE.Toolkit.P3RTypes.Object;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -2,13 +2,10 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Log;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// Mirrors the native object byte for byte, so every FieldOffset must match the engine layout; Size

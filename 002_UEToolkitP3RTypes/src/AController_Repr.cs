@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Containers;
-using UE.Toolkit.Core.Types.Containers.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

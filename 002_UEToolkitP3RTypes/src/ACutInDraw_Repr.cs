@@ -3,7 +3,6 @@ namespace UE.Toolkit.P3RTypes;
 using System;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Managed;
 using System.Runtime.InteropServices;
 
 /// <summary>

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Core.Interfaces;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 

@@ -2,11 +2,7 @@ using UE.Toolkit.P3RTypes;
 using System.Runtime.InteropServices;
 
 using UE.Toolkit.Core;
-using UE.Toolkit.Unreal.Cpp;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Interfaces.Containers;
-using UE.Toolkit.Core.Types.Unreal.Types.Containers;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 

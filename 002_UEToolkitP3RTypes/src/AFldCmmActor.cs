@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

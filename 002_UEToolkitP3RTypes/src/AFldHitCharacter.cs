@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;

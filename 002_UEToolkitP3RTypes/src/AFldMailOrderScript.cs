@@ -1,8 +1,6 @@
 using System.Runtime.InteropServices;
 using UE. Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.ReprReplacements;
-using UE.Toolkit.Core.Types.Unreal.UE4SS;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,8 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Unreal_Meta;
-using UE.Toolkit.Core.Types.Unreal.Containers;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.P3RTypes;
 

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Memory;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using _root_ = UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
-using static UE.Toolkit.Core.TypeRepr;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 

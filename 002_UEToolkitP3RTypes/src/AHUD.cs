@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
@@ -53,25 +51,25 @@ public unsafe partial class AHUD : AActor, ITypeRepr<AHUD_Repr>
     /// differs from the requested one. Setting the same value twice leaves the byte unchanged, and
     /// the other bit flags in that byte are never touched.
     /// </summary>
-    public bool bLostFocusPaused { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bLostFocusPaused")) & 0x01) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bLostFocusPaused")) ^= (byte)Convert.ToByte(!(bLostFocusPaused == value)); }
+    public bool bLostFocusPaused { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bLostFocusPaused")) & 0x01) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bLostFocusPaused")) ^= (byte)Convert.ToByte(!(bLostFocusPaused == value)); }
     /// <summary>
     /// Same byte pattern with mask 0x02. The 0 or 1 from Convert.ToByte times the mask gives either
     /// 0x00 or 0x02 to XOR in.
     /// </summary>
-    public bool bShowHUD { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowHUD")) & 0x02) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowHUD")) ^= (byte)(Convert.ToByte(!(bShowHUD == value)) * 0x02); }
+    public bool bShowHUD { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowHUD")) & 0x02) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowHUD")) ^= (byte)(Convert.ToByte(!(bShowHUD == value)) * 0x02); }
     /// <summary>
     /// Mask 0x04. With the 0x01 and 0x02 masks, three flags can share one byte, each using its own
     /// offset entry.
     /// </summary>
-    public bool bShowDebugInfo { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowDebugInfo")) & 0x04) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowDebugInfo")) ^= (byte)(Convert.ToByte(!(bShowDebugInfo == value)) * 0x04); }
+    public bool bShowDebugInfo { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowDebugInfo")) & 0x04) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowDebugInfo")) ^= (byte)(Convert.ToByte(!(bShowDebugInfo == value)) * 0x04); }
     public int CurrentTargetIndex { get => *(int*)(Inner.Ptr + GetFieldOffset("CurrentTargetIndex")); set => *(int*)(Inner.Ptr + GetFieldOffset("CurrentTargetIndex")) = value; }
     /// <summary>
     /// The mask restarts at 0x01 here. These flags are read at their own offsets, so they may sit
     /// in a different byte from the three above.
     /// </summary>
-    public bool bShowHitBoxDebugInfo { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowHitBoxDebugInfo")) & 0x01) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowHitBoxDebugInfo")) ^= (byte)Convert.ToByte(!(bShowHitBoxDebugInfo == value)); }
-    public bool bShowOverlays { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowOverlays")) & 0x02) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowOverlays")) ^= (byte)(Convert.ToByte(!(bShowOverlays == value)) * 0x02); }
-    public bool bEnableDebugTextShadow { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bEnableDebugTextShadow")) & 0x04) == 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnableDebugTextShadow")) ^= (byte)(Convert.ToByte(!(bEnableDebugTextShadow == value)) * 0x04); }
+    public bool bShowHitBoxDebugInfo { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowHitBoxDebugInfo")) & 0x01) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowHitBoxDebugInfo")) ^= (byte)Convert.ToByte(!(bShowHitBoxDebugInfo == value)); }
+    public bool bShowOverlays { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowOverlays")) & 0x02) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bShowOverlays")) ^= (byte)(Convert.ToByte(!(bShowOverlays == value)) * 0x02); }
+    public bool bEnableDebugTextShadow { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bEnableDebugTextShadow")) & 0x04) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnableDebugTextShadow")) ^= (byte)(Convert.ToByte(!(bEnableDebugTextShadow == value)) * 0x04); }
     /// <summary>
     /// Returns a pointer into the live object rather than a copy. Changes through it change the
     /// engine's array directly, and it is only valid while the object is alive.

@@ -1,4 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Utilities.Unreal;
 
 /// <summary>
 /// <para>Base class for AI related subsystems that are game instance, world and engine subsystems.</para>

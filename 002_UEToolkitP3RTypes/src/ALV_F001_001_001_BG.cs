@@ -2,24 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Enums;
-using UE.Toolkit.Core.ManualTypes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Reflection.Meta;
-using UE.Toolkit.Core.Types.Unreal.Common.Reflection.Meta.Engine;
-using UE.Toolkit.Core.Types.Unreal.Default;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Lazy;
-using UE.Toolkit.Core.Types.Unreal.Reflection;
-using UE.Toolkit.Core.Types.Unreal.Reflection.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.ScriptStruct;
-using UE.Toolkit.Core.Types.Unreal.StructLinks;
-using UE.Toolkit.Core.Types.Unreal.Unreal.GlobalObjects;
-using UE.Toolkit.Core.Types.Unreal.Utility.FName;
 
 namespace UE.Toolkit.P3RTypes
 {

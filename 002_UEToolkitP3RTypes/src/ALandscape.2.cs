@@ -674,7 +674,7 @@ public unsafe class ULandscapeGrassType: UObject, ITypeRepr<ULandscapeGrassType_
     /// only when the requested value differs from what the getter reports, so the other bits in the
     /// byte keep their values.
     /// </summary>
-    public bool bEnableDensityScaling { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableDensityScaling")) & 1) == 0; set { var bitField = (byte*)(Inner.Ptr + GetFieldOffset("bEnableDensityScaling")); *bitField = (byte)(*bitField ^ Convert.ToByte(!(bEnableDensityScaling == value))); } }
+    public bool bEnableDensityScaling { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableDensityScaling")) & 1) != 0; set { var bitField = (byte*)(Inner.Ptr + GetFieldOffset("bEnableDensityScaling")); *bitField = (byte)(*bitField ^ Convert.ToByte(!(bEnableDensityScaling == value))); } }
 
     /// <summary>
     /// A zero pointer in engine memory becomes null here, and assigning null writes zero back.

@@ -84,30 +84,29 @@ namespace UE.Toolkit.P3RTypes
         public unsafe bool bHasLandscapeGrass { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bHasLandscapeGrass"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bHasLandscapeGrass")) = value; }
         public unsafe float StaticLightingResolution { get => *(float*) (Inner.Ptr + GetFieldOffset("StaticLightingResolution")); set => *(float*) (Inner.Ptr + GetFieldOffset("StaticLightingResolution")) = value; }
         /// <summary>
-        /// The getter reports true when the masked bit is clear, so the stored bit is the inverse
-        /// of the returned value; the setter flips the bit with XOR only when the requested value
+        /// The getter reports true when the masked bit is set; the setter flips the bit with XOR only when the requested value
         /// differs from the current getter result, leaving every other bit in the byte untouched.
         /// </summary>
-        public unsafe bool CastShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("CastShadow"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("CastShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(CastShadow == value)))); } }
+        public unsafe bool CastShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("CastShadow"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("CastShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(CastShadow == value)))); } }
         /// <summary>
-        /// Same inverted convention as CastShadow but on mask 2: the getter returns true when bit 1
-        /// is clear, and the setter XORs 2 into the byte only when the value changes, so setting
+        /// Same convention as CastShadow but on mask 2: the getter returns true when bit 1
+        /// is set, and the setter XORs 2 into the byte only when the value changes, so setting
         /// true twice leaves the byte as it was after the first call.
         /// </summary>
-        public unsafe bool bCastDynamicShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastDynamicShadow"))) & 2) == 0; set { var b = Inner.Ptr + GetFieldOffset("bCastDynamicShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastDynamicShadow == value)) * 2)); } }
-        public unsafe bool bCastStaticShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastStaticShadow"))) & 4) == 0; set { var b = Inner.Ptr + GetFieldOffset("bCastStaticShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastStaticShadow == value)) * 4)); } }
+        public unsafe bool bCastDynamicShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastDynamicShadow"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bCastDynamicShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastDynamicShadow == value)) * 2)); } }
+        public unsafe bool bCastStaticShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastStaticShadow"))) & 4) != 0; set { var b = Inner.Ptr + GetFieldOffset("bCastStaticShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastStaticShadow == value)) * 4)); } }
         /// <summary>
         /// Several flags in this group use mask 1 at their own offsets; each resolves its own field
         /// offset, so two flags sharing a byte differ only by mask, and writes to one never alter
         /// the other's bit.
         /// </summary>
-        public unsafe bool bCastFarShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastFarShadow"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bCastFarShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastFarShadow == value)))); } }
-        public unsafe bool bCastHiddenShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastHiddenShadow"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bCastHiddenShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastHiddenShadow == value)))); } }
-        public unsafe bool bCastShadowAsTwoSided { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastShadowAsTwoSided"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bCastShadowAsTwoSided"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastShadowAsTwoSided == value)))); } }
-        public unsafe bool bAffectDistanceFieldLighting { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bAffectDistanceFieldLighting"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bAffectDistanceFieldLighting"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bAffectDistanceFieldLighting == value)))); } }
+        public unsafe bool bCastFarShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastFarShadow"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bCastFarShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastFarShadow == value)))); } }
+        public unsafe bool bCastHiddenShadow { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastHiddenShadow"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bCastHiddenShadow"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastHiddenShadow == value)))); } }
+        public unsafe bool bCastShadowAsTwoSided { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bCastShadowAsTwoSided"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bCastShadowAsTwoSided"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bCastShadowAsTwoSided == value)))); } }
+        public unsafe bool bAffectDistanceFieldLighting { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bAffectDistanceFieldLighting"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bAffectDistanceFieldLighting"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bAffectDistanceFieldLighting == value)))); } }
         public unsafe FLightingChannels* LightingChannels => (FLightingChannels*) (Inner.Ptr + GetFieldOffset("LightingChannels"));
-        public unsafe bool bUseMaterialPositionOffsetInStaticLighting { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUseMaterialPositionOffsetInStaticLighting == value)))); } }
-        public unsafe bool bRenderCustomDepth { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bRenderCustomDepth"))) & 2) == 0; set { var b = Inner.Ptr + GetFieldOffset("bRenderCustomDepth"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bRenderCustomDepth == value)) * 2)); } }
+        public unsafe bool bUseMaterialPositionOffsetInStaticLighting { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUseMaterialPositionOffsetInStaticLighting == value)))); } }
+        public unsafe bool bRenderCustomDepth { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bRenderCustomDepth"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bRenderCustomDepth"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bRenderCustomDepth == value)) * 2)); } }
         public unsafe ERendererStencilMask CustomDepthStencilWriteMask { get => (ERendererStencilMask) *(byte*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask")); set => *(ERendererStencilMask*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask")) = value; }
         public unsafe int CustomDepthStencilValue { get => *(int*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilValue")); set => *(int*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilValue")) = value; }
         public unsafe float LDMaxDrawDistance { get => *(float*) (Inner.Ptr + GetFieldOffset("LDMaxDrawDistance")); set => *(float*) (Inner.Ptr + GetFieldOffset("LDMaxDrawDistance")) = value; }
@@ -117,16 +116,16 @@ namespace UE.Toolkit.P3RTypes
         public unsafe float CollisionThickness { get => *(float*) (Inner.Ptr + GetFieldOffset("CollisionThickness")); set => *(float*) (Inner.Ptr + GetFieldOffset("CollisionThickness")) = value; }
         public unsafe FBodyInstance* BodyInstance => (FBodyInstance*) (Inner.Ptr + GetFieldOffset("BodyInstance"));
         /// <summary>
-        /// Same inverted read and XOR toggle as the shadow flags: a byte of 0x00 reads as true,
-        /// 0x01 reads as false.
+        /// Same read and XOR toggle as the shadow flags: a byte of 0x00 reads as false,
+        /// 0x01 reads as true.
         /// </summary>
-        public unsafe bool bGenerateOverlapEvents { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bGenerateOverlapEvents"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bGenerateOverlapEvents"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bGenerateOverlapEvents == value)))); } }
-        public unsafe bool bBakeMaterialPositionOffsetIntoCollision { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bBakeMaterialPositionOffsetIntoCollision"))) & 2) == 0; set { var b = Inner.Ptr + GetFieldOffset("bBakeMaterialPositionOffsetIntoCollision"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bBakeMaterialPositionOffsetIntoCollision == value)) * 2)); } }
+        public unsafe bool bGenerateOverlapEvents { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bGenerateOverlapEvents"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bGenerateOverlapEvents"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bGenerateOverlapEvents == value)))); } }
+        public unsafe bool bBakeMaterialPositionOffsetIntoCollision { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bBakeMaterialPositionOffsetIntoCollision"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bBakeMaterialPositionOffsetIntoCollision"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bBakeMaterialPositionOffsetIntoCollision == value)) * 2)); } }
         public unsafe int ComponentSizeQuads { get => *(int*) (Inner.Ptr + GetFieldOffset("ComponentSizeQuads")); set => *(int*) (Inner.Ptr + GetFieldOffset("ComponentSizeQuads")) = value; }
         public unsafe int SubsectionSizeQuads { get => *(int*) (Inner.Ptr + GetFieldOffset("SubsectionSizeQuads")); set => *(int*) (Inner.Ptr + GetFieldOffset("SubsectionSizeQuads")) = value; }
         public unsafe int NumSubsections { get => *(int*) (Inner.Ptr + GetFieldOffset("NumSubsections")); set => *(int*) (Inner.Ptr + GetFieldOffset("NumSubsections")) = value; }
-        public unsafe bool bUsedForNavigation { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUsedForNavigation"))) & 1) == 0; set { var b = Inner.Ptr + GetFieldOffset("bUsedForNavigation"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUsedForNavigation == value)))); } }
-        public unsafe bool bFillCollisionUnderLandscapeForNavmesh { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"))) & 2) == 0; set { var b = Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bFillCollisionUnderLandscapeForNavmesh == value)) * 2)); } }
+        public unsafe bool bUsedForNavigation { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUsedForNavigation"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bUsedForNavigation"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUsedForNavigation == value)))); } }
+        public unsafe bool bFillCollisionUnderLandscapeForNavmesh { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bFillCollisionUnderLandscapeForNavmesh == value)) * 2)); } }
         public unsafe bool bUseDynamicMaterialInstance { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseDynamicMaterialInstance"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bUseDynamicMaterialInstance")) = value; }
         public unsafe ENavDataGatheringMode NavigationGeometryGatheringMode { get => (ENavDataGatheringMode) *(byte*) (Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode")); set => *(ENavDataGatheringMode*) (Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode")) = value; }
         public unsafe bool bUseLandscapeForCullingInvisibleHLODVertices { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseLandscapeForCullingInvisibleHLODVertices"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bUseLandscapeForCullingInvisibleHLODVertices")) = value; }

@@ -1,15 +1,10 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.LibCpp.Unreal;
-using UE.Toolkit.Core.Types.LibCpp.Unreal.Common;
-using UE.Toolkit.Core.Types.LibCpp.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.LibCpp.Unreal.UE5_4_4.AbilitySystemModule;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.AbilitySystemModule;
 using FunctionParam = System.Collections.Generic.List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>;
 
 namespace UE.Toolkit.P3RTypes;

@@ -6,8 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Game_P3R.Structures.InGameMail;
-using UE.Toolkit.P3RTypes.Game_P3R.Structures.Scr;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -42,8 +42,8 @@ public class ANavigationObjectBase : AActor,ITypeRepr<ANavigationObjectBase_Repr
     }
     public unsafe bool bIsPIEPlayerStart
     {
-        // Only bit 0 of the byte is read. The property reports true when that bit is clear.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsPIEPlayerStart")) & 1) == 0;
+        // Only bit 0 of the byte is read. The property reports true when that bit is set.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsPIEPlayerStart")) & 1) != 0;
         // The low bit is flipped only when the current reading differs from value. The other seven
         // bits of the byte are left unchanged.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bIsPIEPlayerStart")) ^= Convert.ToByte(!(this.bIsPIEPlayerStart == value));

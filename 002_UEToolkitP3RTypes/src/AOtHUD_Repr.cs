@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 [StructLayout(LayoutKind.Explicit, Size = 0x310, Pack = 0x8)]

@@ -20,10 +20,10 @@ public unsafe class APainCausingVolume : APhysicsVolume, ITypeRepr<APainCausingV
 	public APainCausingVolume_Repr* Repr => (APainCausingVolume_Repr*)Inner.Ptr;
 	
 	/// <summary>
-	/// The get returns true when bit 0 is clear, so it gives the opposite of the stored bit.
+	/// The get returns true when bit 0 is set.
 	/// </summary>
 	public bool bPainCausing {
-		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bPainCausing)))) >> 0 & 1) != 0 ? false : true;
+		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bPainCausing)))) >> 0 & 1) != 0 ? true : false;
 		// The set XORs bit 0 only when the current get differs from value, so the other bits of
 		// the byte stay as they are.
 		set => *((byte*)(Inner.Ptr + GetFieldOffset(nameof(bPainCausing)))) ^= (byte)(Convert.ToByte(!(bPainCausing == value)) << 0);
@@ -47,15 +47,15 @@ public unsafe class APainCausingVolume : APhysicsVolume, ITypeRepr<APainCausingV
 	}
 	
 	public bool bEntryPain {
-		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEntryPain)))) >> 0 & 1) != 0 ? false : true;
+		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEntryPain)))) >> 0 & 1) != 0 ? true : false;
 		set => *((byte*)(Inner.Ptr + GetFieldOffset(nameof(bEntryPain)))) ^= (byte)(Convert.ToByte(!(bEntryPain == value)) << 0);
 	}
 	
 	/// <summary>
-	/// This flag is bit 1 of the same byte as bEntryPain, read the same inverted way as bit 0.
+	/// This flag is bit 1 of the same byte as bEntryPain, read the same way as bit 0.
 	/// </summary>
 	public bool BACKUP_bPainCausing {
-		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(BACKUP_bPainCausing)))) >> 1 & 1) != 0 ? false : true;
+		get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(BACKUP_bPainCausing)))) >> 1 & 1) != 0 ? true : false;
 		set => *((byte*)(Inner.Ptr + GetFieldOffset(nameof(BACKUP_bPainCausing)))) ^= (byte)(Convert.ToByte(!(BACKUP_bPainCausing == value)) << 1);
 	}
 	

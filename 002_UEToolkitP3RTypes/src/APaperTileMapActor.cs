@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Mappings;
-using UE.Toolkit.Core.Mappings.Implementations;
-using UE.Toolkit.Core.Mappings.Interfaces;
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;

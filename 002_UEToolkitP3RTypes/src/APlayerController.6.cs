@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Default;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

@@ -3,10 +3,8 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Basic;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Ex;
 
 namespace UE.Toolkit.P3RTypes;
 

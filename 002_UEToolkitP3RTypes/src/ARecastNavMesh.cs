@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -48,8 +49,8 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bDrawTriangleEdges
     {
-        // The getter result is true when the masked bit is clear.
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTriangleEdges")) & (1)) == 0;
+        // The getter result is true when the masked bit is set.
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTriangleEdges")) & (1)) != 0;
         set
         {
             // The setter flips the bit only when the getter's current result differs from value,
@@ -63,7 +64,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawPolyEdges
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolyEdges")) & (2)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolyEdges")) & (2)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawPolyEdges");
@@ -74,7 +75,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawFilledPolys
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawFilledPolys")) & (4)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawFilledPolys")) & (4)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawFilledPolys");
@@ -85,7 +86,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawNavMeshEdges
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawNavMeshEdges")) & (8)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawNavMeshEdges")) & (8)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawNavMeshEdges");
@@ -96,7 +97,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawTileBounds
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTileBounds")) & (16)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTileBounds")) & (16)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawTileBounds");
@@ -107,7 +108,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawPathCollidingGeometry
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPathCollidingGeometry")) & (32)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPathCollidingGeometry")) & (32)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawPathCollidingGeometry");
@@ -118,7 +119,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawTileLabels
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTileLabels")) & (64)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawTileLabels")) & (64)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawTileLabels");
@@ -129,7 +130,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawPolygonLabels
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolygonLabels")) & (128)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolygonLabels")) & (128)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawPolygonLabels");
@@ -143,7 +144,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bDrawDefaultPolygonCost
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawDefaultPolygonCost")) & (1)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawDefaultPolygonCost")) & (1)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawDefaultPolygonCost");
@@ -154,7 +155,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawPolygonFlags
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolygonFlags")) & (2)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawPolygonFlags")) & (2)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawPolygonFlags");
@@ -165,7 +166,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawLabelsOnPathNodes
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawLabelsOnPathNodes")) & (4)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawLabelsOnPathNodes")) & (4)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawLabelsOnPathNodes");
@@ -176,7 +177,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawNavLinks
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawNavLinks")) & (8)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawNavLinks")) & (8)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawNavLinks");
@@ -187,7 +188,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawFailedNavLinks
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawFailedNavLinks")) & (16)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawFailedNavLinks")) & (16)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawFailedNavLinks");
@@ -198,7 +199,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawClusters
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawClusters")) & (32)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawClusters")) & (32)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawClusters");
@@ -209,7 +210,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawOctree
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawOctree")) & (64)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawOctree")) & (64)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawOctree");
@@ -220,7 +221,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDrawOctreeDetails
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawOctreeDetails")) & (128)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawOctreeDetails")) & (128)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawOctreeDetails");
@@ -234,7 +235,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bDrawMarkedForbiddenPolys
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawMarkedForbiddenPolys")) & (1)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDrawMarkedForbiddenPolys")) & (1)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDrawMarkedForbiddenPolys");
@@ -245,7 +246,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDistinctlyDrawTilesBeingBuilt
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDistinctlyDrawTilesBeingBuilt")) & (2)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDistinctlyDrawTilesBeingBuilt")) & (2)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDistinctlyDrawTilesBeingBuilt");
@@ -269,7 +270,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bFixedTilePoolSize
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFixedTilePoolSize")) & (1)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFixedTilePoolSize")) & (1)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bFixedTilePoolSize");
@@ -457,7 +458,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bSortNavigationAreasByCost
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bSortNavigationAreasByCost")) & (1)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bSortNavigationAreasByCost")) & (1)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bSortNavigationAreasByCost");
@@ -468,7 +469,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bPerformVoxelFiltering
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bPerformVoxelFiltering")) & (2)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bPerformVoxelFiltering")) & (2)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bPerformVoxelFiltering");
@@ -479,7 +480,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bMarkLowHeightAreas
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bMarkLowHeightAreas")) & (4)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bMarkLowHeightAreas")) & (4)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bMarkLowHeightAreas");
@@ -490,7 +491,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bUseExtraTopCellWhenMarkingAreas
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseExtraTopCellWhenMarkingAreas")) & (8)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseExtraTopCellWhenMarkingAreas")) & (8)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bUseExtraTopCellWhenMarkingAreas");
@@ -501,7 +502,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bFilterLowSpanSequences
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFilterLowSpanSequences")) & (16)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFilterLowSpanSequences")) & (16)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bFilterLowSpanSequences");
@@ -512,7 +513,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bFilterLowSpanFromTileCache
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFilterLowSpanFromTileCache")) & (32)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bFilterLowSpanFromTileCache")) & (32)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bFilterLowSpanFromTileCache");
@@ -523,7 +524,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bDoFullyAsyncNavDataGathering
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDoFullyAsyncNavDataGathering")) & (64)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bDoFullyAsyncNavDataGathering")) & (64)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bDoFullyAsyncNavDataGathering");
@@ -534,7 +535,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bUseBetterOffsetsFromCorners
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseBetterOffsetsFromCorners")) & (128)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseBetterOffsetsFromCorners")) & (128)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bUseBetterOffsetsFromCorners");
@@ -548,7 +549,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
     /// </summary>
     public unsafe bool bStoreEmptyTileLayers
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bStoreEmptyTileLayers")) & (1)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bStoreEmptyTileLayers")) & (1)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bStoreEmptyTileLayers");
@@ -559,7 +560,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bUseVirtualFilters
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseVirtualFilters")) & (2)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseVirtualFilters")) & (2)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bUseVirtualFilters");
@@ -570,7 +571,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bAllowNavLinkAsPathEnd
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bAllowNavLinkAsPathEnd")) & (4)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bAllowNavLinkAsPathEnd")) & (4)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bAllowNavLinkAsPathEnd");
@@ -581,7 +582,7 @@ public class ARecastNavMesh : ANavigationData, ITypeRepr<ARecastNavMesh_Repr>
 
     public unsafe bool bUseVoxelCache
     {
-        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseVoxelCache")) & (8)) == 0;
+        get => (*(Byte*)(Inner.Ptr + GetFieldOffset("bUseVoxelCache")) & (8)) != 0;
         set
         {
             var addr = Inner.Ptr + GetFieldOffset("bUseVoxelCache");

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Internal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Memory.Unreal.AllocateUtils;
-using static UE.Toolkit.Core.Memory.Unreal.OffsetUtils;
 
 namespace UE.Toolkit.P3RTypes;
 

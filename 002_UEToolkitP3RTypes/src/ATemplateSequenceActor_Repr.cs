@@ -2,12 +2,6 @@ namespace UE.Toolkit.P3RTypes;
 
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Enums;
-using UE.Toolkit.Core.Functions;
-using UE.Toolkit.Core.Props;
-using UE.Toolkit.Core.Structs;
-using UE.Toolkit.Core.Types.CustomDataTypes.RefTypes;
-using UE.Toolkit.Core.Types.CustomDataTypes.SafeRefs;
 using UE.Toolkit.Core.Types.Unreal;
 
 /*

@@ -3,18 +3,10 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Converters;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Structs;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Interfaces.Ptr;
-using UE.Toolkit.Core.Types.Reflection;
-using UE.Toolkit.Core.Helpers;
-using UE.Toolkit.Core.Types.Delegates;
-using UE.Toolkit.P3RTypes.Enums;
-using UE.Toolkit.P3RTypes.Unreal;
 
 namespace UE.Toolkit.P3RTypes 
 {

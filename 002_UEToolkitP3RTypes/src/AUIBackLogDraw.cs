@@ -5,8 +5,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.TypeRepr.Defines.P3R;
-using UE.Toolkit.Core.TypeRepr.ContainersRepr;
 using System.Collections.Generic;
 using Array = System.Array;
 

@@ -3,10 +3,8 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.BaseTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Generated;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.TypeWrappers;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

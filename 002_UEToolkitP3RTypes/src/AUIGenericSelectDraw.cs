@@ -4,11 +4,10 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ParamHelpers;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class AUIGenericSelectDraw : AUIDrawBaseActor, Core.Types.ITypeRepr<AUIGenericSelectDraw_Repr>
+public class AUIGenericSelectDraw : AUIDrawBaseActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AUIGenericSelectDraw_Repr>
 {
     /// <summary>
     /// Offsets are shared by every instance and filled once, by the first wrapper built with

@@ -1,6 +1,4 @@
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Types.Unreal.Attributes;
-using UE.Toolkit.Core.Types.Unreal.Bindings;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Collections.Generic;

@@ -4,8 +4,8 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 // TypeRepr Source Generator Namespace
-using UE.Toolkit.Core.Types.SrcGen;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,8 +1,5 @@
-using UE.Toolkit.Core.Types.Unreal.Core;
-using UE.Toolkit.Core.Types.Unreal.Engine;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.MinHook;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 

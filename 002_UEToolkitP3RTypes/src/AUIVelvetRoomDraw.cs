@@ -7,7 +7,7 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UObject_Repr = UE.Toolkit.Core.Types.Unreal.UE5_4_4.UObject_Repr;
+using UObject_Repr = UE.Toolkit.P3RTypes.UObject_Repr;
 
 namespace UE.Toolkit.P3RTypes;
 

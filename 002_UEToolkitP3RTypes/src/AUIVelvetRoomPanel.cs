@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1.StructParam;
 
 namespace UE.Toolkit.P3RTypes;
 

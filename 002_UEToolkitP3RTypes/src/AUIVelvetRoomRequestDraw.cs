@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1.StructParam;
 
 namespace UE.Toolkit.P3RTypes;
 

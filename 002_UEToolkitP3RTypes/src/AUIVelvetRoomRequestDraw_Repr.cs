@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1.StructParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -3,9 +3,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.ContainerTypes.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Hooking;
 using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;
@@ -74,7 +72,7 @@ public class AWorldSettings : AInfo, ITypeRepr<AWorldSettings_Repr>
     /// </summary>
     public unsafe bool bPrecomputeVisibility
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bPrecomputeVisibility")) & 1) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bPrecomputeVisibility")) & 1) != 0; }
         // The XOR flips the bit only when the current reported value differs from the one
         // requested. For example, if the byte is 0b0000_0101 and this bit must change, it becomes
         // 0b0000_0100 and the other seven bits are kept. If the value already matches, the byte is
@@ -84,7 +82,7 @@ public class AWorldSettings : AInfo, ITypeRepr<AWorldSettings_Repr>
     
     public unsafe bool bPlaceCellsOnlyAlongCameraTracks
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bPlaceCellsOnlyAlongCameraTracks")) & 2) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bPlaceCellsOnlyAlongCameraTracks")) & 2) != 0; }
         // The result of the comparison is scaled by the mask, which is 2 here, so that only this
         // flag's bit is toggled.
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bPlaceCellsOnlyAlongCameraTracks")) ^= (byte) (Convert.ToByte(!(bPlaceCellsOnlyAlongCameraTracks == value)) * 2); }
@@ -92,37 +90,37 @@ public class AWorldSettings : AInfo, ITypeRepr<AWorldSettings_Repr>
     
     public unsafe bool bEnableWorldBoundsChecks
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldBoundsChecks")) & 4) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldBoundsChecks")) & 4) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldBoundsChecks")) ^= (byte) (Convert.ToByte(!(bEnableWorldBoundsChecks == value)) * 4); }
     }
     
     public unsafe bool bEnableNavigationSystem
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableNavigationSystem")) & 8) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableNavigationSystem")) & 8) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableNavigationSystem")) ^= (byte) (Convert.ToByte(!(bEnableNavigationSystem == value)) * 8); }
     }
     
     public unsafe bool bEnableAISystem
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableAISystem")) & 16) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableAISystem")) & 16) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableAISystem")) ^= (byte) (Convert.ToByte(!(bEnableAISystem == value)) * 16); }
     }
     
     public unsafe bool bEnableWorldComposition
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldComposition")) & 32) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldComposition")) & 32) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldComposition")) ^= (byte) (Convert.ToByte(!(bEnableWorldComposition == value)) * 32); }
     }
     
     public unsafe bool bUseClientSideLevelStreamingVolumes
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bUseClientSideLevelStreamingVolumes")) & 64) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bUseClientSideLevelStreamingVolumes")) & 64) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bUseClientSideLevelStreamingVolumes")) ^= (byte) (Convert.ToByte(!(bUseClientSideLevelStreamingVolumes == value)) * 64); }
     }
     
     public unsafe bool bEnableWorldOriginRebasing
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldOriginRebasing")) & 128) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldOriginRebasing")) & 128) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bEnableWorldOriginRebasing")) ^= (byte) (Convert.ToByte(!(bEnableWorldOriginRebasing == value)) * 128); }
     }
     
@@ -132,7 +130,7 @@ public class AWorldSettings : AInfo, ITypeRepr<AWorldSettings_Repr>
     /// </summary>
     public unsafe bool bWorldGravitySet
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bWorldGravitySet")) & 1) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bWorldGravitySet")) & 1) != 0; }
         // The same toggle-on-difference rule applies. Setting the value that is already reported
         // leaves the byte untouched.
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bWorldGravitySet")) ^= Convert.ToByte(!(bWorldGravitySet == value)); }
@@ -140,37 +138,37 @@ public class AWorldSettings : AInfo, ITypeRepr<AWorldSettings_Repr>
     
     public unsafe bool bGlobalGravitySet
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bGlobalGravitySet")) & 2) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bGlobalGravitySet")) & 2) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bGlobalGravitySet")) ^= (byte) (Convert.ToByte(!(bGlobalGravitySet == value)) * 2); }
     }
     
     public unsafe bool bMinimizeBSPSections
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bMinimizeBSPSections")) & 4) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bMinimizeBSPSections")) & 4) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bMinimizeBSPSections")) ^= (byte) (Convert.ToByte(!(bMinimizeBSPSections == value)) * 4); }
     }
     
     public unsafe bool bForceNoPrecomputedLighting
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bForceNoPrecomputedLighting")) & 8) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bForceNoPrecomputedLighting")) & 8) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bForceNoPrecomputedLighting")) ^= (byte) (Convert.ToByte(!(bForceNoPrecomputedLighting == value)) * 8); }
     }
     
     public unsafe bool bHighPriorityLoading
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoading")) & 16) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoading")) & 16) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoading")) ^= (byte) (Convert.ToByte(!(bHighPriorityLoading == value)) * 16); }
     }
     
     public unsafe bool bHighPriorityLoadingLocal
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoadingLocal")) & 32) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoadingLocal")) & 32) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bHighPriorityLoadingLocal")) ^= (byte) (Convert.ToByte(!(bHighPriorityLoadingLocal == value)) * 32); }
     }
     
     public unsafe bool bOverrideDefaultBroadphaseSettings
     {
-        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bOverrideDefaultBroadphaseSettings")) & 64) == 0; }
+        get { return (*(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bOverrideDefaultBroadphaseSettings")) & 64) != 0; }
         set { *(byte*) (((IPtr)Inner).Ptr + GetFieldOffset("bOverrideDefaultBroadphaseSettings")) ^= (byte) (Convert.ToByte(!(bOverrideDefaultBroadphaseSettings == value)) * 64); }
     }
     

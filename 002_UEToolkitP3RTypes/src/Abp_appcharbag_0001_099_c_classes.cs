@@ -1,10 +1,6 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Interfaces;
-using UE.Toolkit.Core.Primitives;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Delegate.Single;
-using UE.Toolkit.Core.Types.Unreal.Common.Delegate.MultiCast;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

@@ -4,12 +4,9 @@ using System.Text.Json;
 using System.Text.Json.Serialization;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Attributes;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Math;
-using UE.Toolkit.Core.Types.Unreal.UE5_2.Engine;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Interfaces;
-using FPointerToUberGraphFrame_t = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FPointerToUberGraphFrame;
+using FPointerToUberGraphFrame_t = UE.Toolkit.P3RTypes.FPointerToUberGraphFrame;
 
 namespace UE.Toolkit.P3RTypes;
 

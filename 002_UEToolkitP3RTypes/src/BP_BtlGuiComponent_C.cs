@@ -1,14 +1,9 @@
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Core;
-using UE.Toolkit.P3RTypes.Custom;
 
-using UE.Toolkit.Core.Services.Exporter;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
-using UE.Toolkit.P3RTypes.UE5_4_4;
 using System.Runtime.InteropServices.Marshalling;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types;

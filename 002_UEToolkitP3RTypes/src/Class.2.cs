@@ -10,8 +10,6 @@ namespace UE.Toolkit.P3RTypes
     using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
     using UE.Toolkit.Core.Types.Unreal.Factories;
     using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-    using UE.Toolkit.Core.Types.Unreal.FNames;
-    using UE.Toolkit.Internal.Marshalling;
     using System.Collections.Concurrent;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;

@@ -9,8 +9,6 @@ using System.Text.Json.Serialization;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.EngineModule;
-using UE.Toolkit.Core.Types.EngineModule.OffsetMap;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

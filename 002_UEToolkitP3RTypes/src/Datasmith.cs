@@ -4,7 +4,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Runtime.InteropServices;
-using static UE.Toolkit.Core.Types.Unreal.MemoryUtil;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -9,7 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using FName = UE.Toolkit.P3RTypes.FName;
+using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
 using UObject = UE.Toolkit.P3RTypes.UObject;
 
 namespace UE.Toolkit.P3RTypes;

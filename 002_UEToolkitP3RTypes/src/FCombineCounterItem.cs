@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Native;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,5 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using FN = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
 using FS = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
 

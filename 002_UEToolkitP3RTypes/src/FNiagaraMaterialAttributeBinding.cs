@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using global::UE.Toolkit.Core.Unreal;
 
 namespace UE.Toolkit.P3RTypes;
 

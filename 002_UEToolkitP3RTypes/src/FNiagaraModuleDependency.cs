@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using global::UE.Toolkit.Core.Types.Unreal.UE4_27_2;
-using global::UE.Toolkit.Core.Unreal;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,11 +1,9 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.TypeManagement.Generics;
-using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence;
-using FText = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FText;
-using FSoftObjectPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftObjectPath;
-using FSoftClassPath = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FSoftClassPath;
-using FFallbackStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FFallbackStruct;
+using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence_Repr;
+using FText = UE.Toolkit.Core.Types.Unreal.UE4_27_2.FText;
+using FSoftObjectPath = UE.Toolkit.P3RTypes.FSoftObjectPath;
+using FSoftClassPath = UE.Toolkit.P3RTypes.FSoftClassPath;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
 using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
 

@@ -4,12 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Defaults;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.NativeMappings.EngineClasses;
-using UE.Toolkit.Core.Types.Unreal.NativeMappings.EngineTypes;
-using UE.Toolkit.Core.Types.Unreal.NativeMappings.Structures;
-using UE.Toolkit.Core.Types.Unreal.Utility;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>

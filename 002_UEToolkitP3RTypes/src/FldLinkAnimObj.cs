@@ -2,23 +2,13 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading.Channels;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Archetypes;
-using UE.Toolkit.Core.Archetypes.FName;
-using UE.Toolkit.Core.Archetypes.Reufleche;
-using UE.Toolkit.Core.Meta;
-using UE.Toolkit.Core.Meta.Structures;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.Collections.Set;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Reufleche;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
 namespace UE.Toolkit.P3RTypes;
     
 /// <summary>

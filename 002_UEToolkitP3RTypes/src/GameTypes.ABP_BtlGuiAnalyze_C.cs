@@ -1,14 +1,11 @@
 using System;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common.Fixed;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unsafe;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes
 {

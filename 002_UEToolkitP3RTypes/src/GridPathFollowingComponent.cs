@@ -1,9 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
-using UE.Toolkit.Core.Interop.Shared.Generated.P3R;
-using UE.Toolkit.Core.Interop.Shared.Generated.SDK;
-using UE.Toolkit.Core.Interop.Shared.Structs;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -5,7 +5,6 @@ using global::UE.Toolkit.Core.Types;
 using global::UE.Toolkit.Core.Types.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Factories;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using global::UE.Toolkit.Utility;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// 576 bytes, with the auto-start flag at 544 and the GUID at 556.

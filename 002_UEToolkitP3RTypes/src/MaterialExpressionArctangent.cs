@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Functions;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Common;
-using UE.Toolkit.Core.Types.Extensions;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Collections.Generic;

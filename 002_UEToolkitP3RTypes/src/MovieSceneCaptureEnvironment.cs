@@ -6,7 +6,6 @@ using global::UE.Toolkit.Core.Types.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Factories;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
-using global::UE.Toolkit.Utility;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// Native layout of the engine object: 40 bytes, with the base object at offset zero so a pointer

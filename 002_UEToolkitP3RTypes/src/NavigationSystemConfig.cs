@@ -4,15 +4,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UPrimitiveComponentType =
-	global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.UPrimitiveComponent_Base<
-		global::UE.Toolkit.P3RTypes.USceneComponent_Repr,
-		global::UE.Toolkit.P3RTypes.UPrimitiveComponent_Repr
-	>;
 namespace UE.Toolkit.P3RTypes;
 //  Class Engine.NavigationSystemModuleConfig
 // Size: 0x0058 (Inherited: 0x0050) 

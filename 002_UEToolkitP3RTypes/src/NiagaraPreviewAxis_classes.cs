@@ -10,7 +10,6 @@ namespace UE.Toolkit.P3RTypes {
 	using UE.Toolkit.Core.Types.Unreal.Factories;
 	using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 	using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-	using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Collections;
 
 	public class UNiagaraPreviewAxis : UObject, ITypeRepr<UNiagaraPreviewAxis_Repr> {
 		// super:UObject

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.ObjectRoots;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

@@ -1,9 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.FNames;
-using UE.Toolkit.Core.Types.Unreal.TArrays;
-using UE.Toolkit.Core.Types.Unreal.TPairs;
-using UE.Toolkit.Core.Types.Unreal.TSets;
 using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes {

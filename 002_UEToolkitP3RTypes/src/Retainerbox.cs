@@ -3,17 +3,12 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Analyzer;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.IO;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Interfaces.Unreal;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Common.Pointer;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Registry;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 #pragma warning disable CS8981, CS1591
 

@@ -5,15 +5,11 @@ namespace UE.Toolkit.P3RTypes
     using System.Runtime.InteropServices;
     using UE.Toolkit.Core.Types;
     using UE.Toolkit.Core.Types.Interfaces;
-    using UE.Toolkit.Core.Types.StructHelpers;
     using UE.Toolkit.Core.Types.Unreal;
-    using UE.Toolkit.Core.Types.Unreal.Blueprint;
     using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
     using UE.Toolkit.Core.Types.Unreal.Factories;
     using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
     using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-    using UE.Toolkit.Core.Types.Unreal.UEDependent;
-    using UE.Toolkit.P3RTypes.CommonVTables;
 
     /// <summary>
     /// Wraps a live engine object by pointer; reads and writes go straight to the game's memory.

@@ -5,19 +5,15 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Plugins;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 
-using static ClassOffsets;
 
-using static MemberGetSetMeta;
 using MemberMeta = (int offset, int size, string name);
 
 #region Classes

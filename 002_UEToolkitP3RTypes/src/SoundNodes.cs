@@ -6,7 +6,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
-using GUID = UE.Toolkit.Core.Types.Unreal.UE5_4_4.GUID;
 
 
 namespace UE.Toolkit.P3RTypes;

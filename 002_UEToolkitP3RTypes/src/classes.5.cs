@@ -3,11 +3,9 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using UE.Toolkit.Core.Types.Unreal.Managed.UCore.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.TypeGenerator.Shared.Attributes;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -190,7 +190,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBeVisible)));
             // Each flag shares one byte with the others and is read by testing a single mask bit.
             // Here that bit is 8, which is bit 3.
-            return (*bitfield8_0 & 8) == 0;
+            return (*bitfield8_0 & 8) != 0;
         }
         set
         {
@@ -206,7 +206,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBeLoaded)));
-            return (*bitfield8_0 & 16) == 0;
+            return (*bitfield8_0 & 16) != 0;
         }
         set
         {
@@ -222,7 +222,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bLocked)));
-            return (*bitfield8_0 & 32) == 0;
+            return (*bitfield8_0 & 32) != 0;
         }
         set
         {
@@ -238,7 +238,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsStatic)));
-            return (*bitfield8_0 & 64) == 0;
+            return (*bitfield8_0 & 64) != 0;
         }
         set
         {
@@ -254,7 +254,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBlockOnLoad)));
-            return (*bitfield8_0 & 128) == 0;
+            return (*bitfield8_0 & 128) != 0;
         }
         set
         {
@@ -270,7 +270,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBlockOnUnload)));
-            return (*bitfield8_0 & 1) == 0;
+            return (*bitfield8_0 & 1) != 0;
         }
         set
         {
@@ -286,7 +286,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisableDistanceStreaming)));
-            return (*bitfield8_0 & 2) == 0;
+            return (*bitfield8_0 & 2) != 0;
         }
         set
         {
@@ -302,7 +302,7 @@ public unsafe class ULevelStreaming : UObject, ITypeRepr<ULevelStreaming_Repr>
         get
         {
             var bitfield8_0 = (byte*)(Inner.Ptr + GetFieldOffset(nameof(bDrawOnLevelStatusMap)));
-            return (*bitfield8_0 & 4) == 0;
+            return (*bitfield8_0 & 4) != 0;
         }
         set
         {

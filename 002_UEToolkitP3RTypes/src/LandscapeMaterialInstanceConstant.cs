@@ -28,13 +28,13 @@ public class ULandscapeMaterialInstanceConstant : UMaterialInstanceConstant, ITy
     /// the new value differs from what the getter reports, so the neighbouring bits are never
     /// touched.
     /// </summary>
-    public unsafe bool bIsLayerThumbnail { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsLayerThumbnail))))[0] & 0b1) == 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsLayerThumbnail))))[0] ^= (byte)(Convert.ToByte(bIsLayerThumbnail != value) << 0); }
+    public unsafe bool bIsLayerThumbnail { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsLayerThumbnail))))[0] & 0b1) != 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsLayerThumbnail))))[0] ^= (byte)(Convert.ToByte(bIsLayerThumbnail != value) << 0); }
 
-    public unsafe bool bDisableTessellation { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisableTessellation))))[0] & 0b10) == 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisableTessellation))))[0] ^= (byte)(Convert.ToByte(bDisableTessellation != value) << 1); }
+    public unsafe bool bDisableTessellation { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisableTessellation))))[0] & 0b10) != 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisableTessellation))))[0] ^= (byte)(Convert.ToByte(bDisableTessellation != value) << 1); }
 
-    public unsafe bool bMobile { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bMobile))))[0] & 0b100) == 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bMobile))))[0] ^= (byte)(Convert.ToByte(bMobile != value) << 2); }
+    public unsafe bool bMobile { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bMobile))))[0] & 0b100) != 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bMobile))))[0] ^= (byte)(Convert.ToByte(bMobile != value) << 2); }
 
-    public unsafe bool bEditorToolUsage { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorToolUsage))))[0] & 0b1000) == 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorToolUsage))))[0] ^= (byte)(Convert.ToByte(bEditorToolUsage != value) << 3); }
+    public unsafe bool bEditorToolUsage { get => (((byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorToolUsage))))[0] & 0b1000) != 0; set => ((byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorToolUsage))))[0] ^= (byte)(Convert.ToByte(bEditorToolUsage != value) << 3); }
 
 }
 

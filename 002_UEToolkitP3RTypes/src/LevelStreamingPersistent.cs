@@ -130,12 +130,12 @@ public partial class ULevelStreamingDynamic : ULevelStreaming, ITypeRepr<ULevelS
     public unsafe ULevelStreamingDynamic_Repr* Repr => (ULevelStreamingDynamic_Repr*)Inner.Ptr;
 
     public unsafe bool bInitiallyLoaded {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyLoaded))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyLoaded))) & 1) != 0;
         // XOR changes bit 0 only when the requested value differs from the getter's result, so bit
         // 1 and the other bits stay untouched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyLoaded))) ^= Convert.ToByte(bInitiallyLoaded != value); }
     public unsafe bool bInitiallyVisible {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyVisible))) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyVisible))) & 2) != 0;
         // Same toggle, shifted left by one to reach bit 1.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bInitiallyVisible))) ^= (byte)(Convert.ToByte(bInitiallyVisible != value) << 1); }
 

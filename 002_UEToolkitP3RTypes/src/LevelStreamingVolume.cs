@@ -57,11 +57,11 @@ public partial class ALevelStreamingVolume : AVolume, ITypeRepr<ALevelStreamingV
     public unsafe TArray<FName>* StreamingLevelNames => (TArray<FName>*)(Inner.Ptr + GetFieldOffset(nameof(StreamingLevelNames)));
 
     public unsafe bool bEditorPreVisOnly {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorPreVisOnly))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorPreVisOnly))) & 1) != 0;
         // XOR changes bit 0 only when the new value differs from the current one.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEditorPreVisOnly))) ^= Convert.ToByte(bEditorPreVisOnly != value); }
     public unsafe bool bDisabled {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisabled))) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisabled))) & 2) != 0;
         // Same toggle for bit 1, shifted left by one.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bDisabled))) ^= (byte)(Convert.ToByte(bDisabled != value) << 1); }
 

@@ -45,14 +45,14 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bStrictlyStatic")) & 1) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bStrictlyStatic")) & 1) != 0);
 		}
 		set
 		{
 			// The setter reads, masks and writes back the byte so the neighbouring flag bits
 			// survive.
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bStrictlyStatic"));
-			bits = (byte)((bits & ~1) | (byte)((value ? 0 : 1) & 1));
+			bits = (byte)((bits & ~1) | (byte)((value ? 1 : 0) & 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bStrictlyStatic")) = bits;
 		}
 	}
@@ -60,14 +60,14 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bCreateOnClient")) & 2) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bCreateOnClient")) & 2) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bCreateOnClient"));
-			// Worked example for bit 1: bits 0b1111 with value true gives (0b1111 & ~0b10) | 0,
+			// Worked example for bit 1: bits 0b1111 with value false gives (0b1111 & ~0b10) | 0,
 			// which is 0b1101.
-			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 0 : 1) << 1));
+			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 1 : 0) << 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bCreateOnClient")) = bits;
 		}
 	}
@@ -75,12 +75,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bAutoSpawnMissingNavData")) & 4) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bAutoSpawnMissingNavData")) & 4) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bAutoSpawnMissingNavData"));
-			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 0 : 1) << 2));
+			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 1 : 0) << 2));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bAutoSpawnMissingNavData")) = bits;
 		}
 	}
@@ -88,12 +88,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnNavDataInNavBoundsLevel")) & 8) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnNavDataInNavBoundsLevel")) & 8) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bSpawnNavDataInNavBoundsLevel"));
-			bits = (byte)((bits & ~((1) << 3)) | (byte)((value ? 0 : 1) << 3));
+			bits = (byte)((bits & ~((1) << 3)) | (byte)((value ? 1 : 0) << 3));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnNavDataInNavBoundsLevel")) = bits;
 		}
 	}

@@ -77,12 +77,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bActAsNavigationInvoker")) & 1) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bActAsNavigationInvoker")) & 1) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bActAsNavigationInvoker"));
-			bits = (byte)((bits & ~1) | (byte)((value ? 0 : 1) & 1));
+			bits = (byte)((bits & ~1) | (byte)((value ? 1 : 0) & 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bActAsNavigationInvoker")) = bits;
 		}
 	}
@@ -115,12 +115,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bProjectedLocationValid")) & 1) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bProjectedLocationValid")) & 1) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bProjectedLocationValid"));
-			bits = (byte)((bits & ~1) | (byte)((value ? 0 : 1) & 1));
+			bits = (byte)((bits & ~1) | (byte)((value ? 1 : 0) & 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bProjectedLocationValid")) = bits;
 		}
 	}
@@ -128,12 +128,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSearchStart")) & 2) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSearchStart")) & 2) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bSearchStart"));
-			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 0 : 1) << 1));
+			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 1 : 0) << 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bSearchStart")) = bits;
 		}
 	}
@@ -167,12 +167,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bBacktracking")) & 1) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bBacktracking")) & 1) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bBacktracking"));
-			bits = (byte)((bits & ~1) | (byte)((value ? 0 : 1) & 1));
+			bits = (byte)((bits & ~1) | (byte)((value ? 1 : 0) & 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bBacktracking")) = bits;
 		}
 	}
@@ -180,12 +180,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseHierarchicalPathfinding")) & 2) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseHierarchicalPathfinding")) & 2) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bUseHierarchicalPathfinding"));
-			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 0 : 1) << 1));
+			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 1 : 0) << 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bUseHierarchicalPathfinding")) = bits;
 		}
 	}
@@ -193,12 +193,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bGatherDetailedInfo")) & 4) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bGatherDetailedInfo")) & 4) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bGatherDetailedInfo"));
-			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 0 : 1) << 2));
+			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 1 : 0) << 2));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bGatherDetailedInfo")) = bits;
 		}
 	}
@@ -206,12 +206,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bDrawDistanceToWall")) & 8) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bDrawDistanceToWall")) & 8) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bDrawDistanceToWall"));
-			bits = (byte)((bits & ~((1) << 3)) | (byte)((value ? 0 : 1) << 3));
+			bits = (byte)((bits & ~((1) << 3)) | (byte)((value ? 1 : 0) << 3));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bDrawDistanceToWall")) = bits;
 		}
 	}
@@ -219,12 +219,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowNodePool")) & 16) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowNodePool")) & 16) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bShowNodePool"));
-			bits = (byte)((bits & ~((1) << 4)) | (byte)((value ? 0 : 1) << 4));
+			bits = (byte)((bits & ~((1) << 4)) | (byte)((value ? 1 : 0) << 4));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bShowNodePool")) = bits;
 		}
 	}
@@ -232,12 +232,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowBestPath")) & 32) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowBestPath")) & 32) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bShowBestPath"));
-			bits = (byte)((bits & ~((1) << 5)) | (byte)((value ? 0 : 1) << 5));
+			bits = (byte)((bits & ~((1) << 5)) | (byte)((value ? 1 : 0) << 5));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bShowBestPath")) = bits;
 		}
 	}
@@ -245,12 +245,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowDiffWithPreviousStep")) & 64) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShowDiffWithPreviousStep")) & 64) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bShowDiffWithPreviousStep"));
-			bits = (byte)((bits & ~((1) << 6)) | (byte)((value ? 0 : 1) << 6));
+			bits = (byte)((bits & ~((1) << 6)) | (byte)((value ? 1 : 0) << 6));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bShowDiffWithPreviousStep")) = bits;
 		}
 	}
@@ -260,12 +260,12 @@ namespace UE.Toolkit.P3RTypes;
 		{
 			// For bit 7 the mask is 128. The setter shifts by 7 and truncates to a byte, so
 			// writing it leaves bits 0 to 6 unchanged.
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShouldBeVisibleInGame")) & 128) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bShouldBeVisibleInGame")) & 128) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bShouldBeVisibleInGame"));
-			bits = (byte)((bits & ~((1) << 7)) | (byte)((value ? 0 : 1) << 7));
+			bits = (byte)((bits & ~((1) << 7)) | (byte)((value ? 1 : 0) << 7));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bShouldBeVisibleInGame")) = bits;
 		}
 	}
@@ -293,12 +293,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathExist")) & 1) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathExist")) & 1) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bPathExist"));
-			bits = (byte)((bits & ~1) | (byte)((value ? 0 : 1) & 1));
+			bits = (byte)((bits & ~1) | (byte)((value ? 1 : 0) & 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bPathExist")) = bits;
 		}
 	}
@@ -306,12 +306,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathIsPartial")) & 2) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathIsPartial")) & 2) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bPathIsPartial"));
-			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 0 : 1) << 1));
+			bits = (byte)((bits & ~((1) << 1)) | (byte)((value ? 1 : 0) << 1));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bPathIsPartial")) = bits;
 		}
 	}
@@ -319,12 +319,12 @@ namespace UE.Toolkit.P3RTypes;
 	{
 		get
 		{
-			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathSearchOutOfNodes")) & 4) == 0);
+			return ((*(byte*)(Inner.Ptr + GetFieldOffset("bPathSearchOutOfNodes")) & 4) != 0);
 		}
 		set
 		{
 			byte bits = *(byte*)(Inner.Ptr + GetFieldOffset("bPathSearchOutOfNodes"));
-			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 0 : 1) << 2));
+			bits = (byte)((bits & ~((1) << 2)) | (byte)((value ? 1 : 0) << 2));
 			*(byte*)(Inner.Ptr + GetFieldOffset("bPathSearchOutOfNodes")) = bits;
 		}
 	}

@@ -39,7 +39,7 @@ public class UNetworkSettings : UDeveloperSettings, ITypeRepr<UNetworkSettings_R
     public unsafe bool bEnableMultiplayerWorldOriginRebasing {
         // This flag is bit 1, mask 2, of its byte. It may share a byte with the flag held in bit
         // 0.
-        get => (*(byte*)(this.Inner.Ptr + GetFieldOffset("bEnableMultiplayerWorldOriginRebasing")) & 2) == 0;
+        get => (*(byte*)(this.Inner.Ptr + GetFieldOffset("bEnableMultiplayerWorldOriginRebasing")) & 2) != 0;
         // Multiplying by 2 moves the toggle onto bit 1. For example, 0 or 1 becomes 0 or 2, so bit
         // 0 is never touched.
         set => *(byte*)(this.Inner.Ptr + GetFieldOffset("bEnableMultiplayerWorldOriginRebasing")) ^= (byte)(Convert.ToByte(bEnableMultiplayerWorldOriginRebasing != value) * 2);

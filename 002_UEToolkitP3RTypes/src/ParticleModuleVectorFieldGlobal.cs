@@ -46,7 +46,7 @@ public class UParticleModuleVectorFieldGlobal : UParticleModuleVectorFieldBase, 
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideGlobalVectorFieldTightness")) & (1 << 0)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideGlobalVectorFieldTightness")) & (1 << 0)) != 0;
         }
         // The bit is flipped only when the getter's reading differs from value. XOR leaves every
         // other bit in the shared byte unchanged.

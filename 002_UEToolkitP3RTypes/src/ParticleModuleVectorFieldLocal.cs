@@ -105,7 +105,7 @@ public class UParticleModuleVectorFieldLocal : UParticleModuleVectorFieldBase, I
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreComponentTransform")) & (1 << 0)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreComponentTransform")) & (1 << 0)) != 0;
         }
         // All five flags share one byte, as bits 0–4. XOR toggles only this flag's bit, and only
         // when the getter's reading differs from value.
@@ -119,7 +119,7 @@ public class UParticleModuleVectorFieldLocal : UParticleModuleVectorFieldBase, I
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileX")) & (1 << 1)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileX")) & (1 << 1)) != 0;
         }
         // Bit 1 of the shared flag byte, so the shift here must match the 1 << 1 in the getter.
         set
@@ -132,7 +132,7 @@ public class UParticleModuleVectorFieldLocal : UParticleModuleVectorFieldBase, I
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileY")) & (1 << 2)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileY")) & (1 << 2)) != 0;
         }
         set
         {
@@ -144,7 +144,7 @@ public class UParticleModuleVectorFieldLocal : UParticleModuleVectorFieldBase, I
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileZ")) & (1 << 3)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bTileZ")) & (1 << 3)) != 0;
         }
         set
         {
@@ -156,7 +156,7 @@ public class UParticleModuleVectorFieldLocal : UParticleModuleVectorFieldBase, I
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFixDT")) & (1 << 4)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFixDT")) & (1 << 4)) != 0;
         }
         set
         {

@@ -92,32 +92,3 @@ public class URetainerBox : UContentWidget, ITypeRepr<URetainerBox_Repr>
         ], out _);
     }
 }
-
-
-[StructLayout(LayoutKind.Explicit, Size = 800, Pack = 8)]
-public unsafe struct URetainerBox_Repr
-{
-    [FieldOffset(0)]
-    public UContentWidget_Repr Super;
-    [FieldOffset(256)]
-    public bool bRetainRender;
-    [FieldOffset(257)]
-    public bool RenderOnInvalidation;
-    /// <summary>
-    /// The three bools are packed into 256, 257 and 258. Byte 259 is padding so that phase is
-    /// 4-aligned at 260.
-    /// </summary>
-    [FieldOffset(258)]
-    public bool RenderOnPhase;
-    [FieldOffset(260)]
-    public int phase;
-    [FieldOffset(264)]
-    public int PhaseCount;
-    /// <summary>
-    /// The pointer is 8-aligned at 272, which leaves 268 to 271 as padding after PhaseCount.
-    /// </summary>
-    [FieldOffset(272)]
-    public UMaterialInterface_Repr* EffectMaterial;
-    [FieldOffset(280)]
-    public FName TextureParameter;
-}

@@ -22,5 +22,5 @@ public partial class USpectatorPawnMovement : UFloatingPawnMovement, ITypeRepr<U
     /// The setter changes only bit 0 of the byte, and only when the getter's result differs from
     /// value. Other bits in that byte are left as they are.
     /// </summary>
-    public unsafe bool bIgnoreTimeDilation { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 1) == 0; set { nint __ptr__ = Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"); *(byte*)__ptr__ = (byte)(*(byte*)__ptr__ ^ Convert.ToByte(!(bIgnoreTimeDilation == value))); } }
+    public unsafe bool bIgnoreTimeDilation { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 1) != 0; set { nint __ptr__ = Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"); *(byte*)__ptr__ = (byte)(*(byte*)__ptr__ ^ Convert.ToByte(!(bIgnoreTimeDilation == value))); } }
 }

@@ -8,24 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.AssetRegistry;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.AssetRegistry;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.Engine;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.Engine.Subclasses;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.Landscape;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.NavigationSystem;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CforgeGame.Niagara;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine.Subclasses;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.InputCore;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Landscape;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.NavigationSystem;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Niagara;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.PhysicsEngine;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.UMG;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.XmaAudio;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes {

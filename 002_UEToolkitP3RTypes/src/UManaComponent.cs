@@ -3,20 +3,12 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Text.Json;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Helpers;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Packages.Core.UObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Packages.InteractiveToolsFramework;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Packages.Engine;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Packages.AugmentedTesting;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Packages.AudioMixerCoreUtility;
-using UE.Toolkit.Core.Types.Unreal.Repr;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -63,11 +63,11 @@ public class UManaMovie : UManaSource, ITypeRepr<UManaMovie_Repr>
     }
 
     /// <summary>
-    /// Only bit 0 of the byte is read, and a clear bit reads as true.
+    /// Only bit 0 of the byte is read, and a set bit reads as true.
     /// </summary>
     unsafe public bool bIsAlpha
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bIsAlpha"))) & 0b00000001) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bIsAlpha"))) & 0b00000001) != 0;
         // Flips bit 0 only when the requested value differs from the current one, leaving the
         // other bits of the byte intact.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bIsAlpha")) ^= System.Convert.ToByte(!(this.bIsAlpha == value));

@@ -48,11 +48,11 @@ public unsafe class UMaterialExpressionComponentMask : UMaterialExpression, ITyp
         get
         {
             var address = Inner.Ptr + GetFieldOffset(nameof(R));
-            // Returns true when bit 0 is clear, and false when it is set.
-            return (*(byte*)(address) & 0x01) == 0x00; // bitmask
+            // Returns true when bit 0 is set, and false when it is clear.
+            return (*(byte*)(address) & 0x01) != 0x00; // bitmask
         }
         // The XOR mask is 1 only when the stored state differs from the requested one, so the
-        // other three bits are never touched. For example, byte 0x0E with R set to true stays
+        // other three bits are never touched. For example, byte 0x0E with R set to false stays
         // 0x0E.
         set
         {
@@ -66,7 +66,7 @@ public unsafe class UMaterialExpressionComponentMask : UMaterialExpression, ITyp
         get
         {
             var address = Inner.Ptr + GetFieldOffset(nameof(G));
-            return (*(byte*)(address) & 0x02) == 0x00; // bitmask
+            return (*(byte*)(address) & 0x02) != 0x00; // bitmask
         }
         set
         {
@@ -80,7 +80,7 @@ public unsafe class UMaterialExpressionComponentMask : UMaterialExpression, ITyp
         get
         {
             var address = Inner.Ptr + GetFieldOffset(nameof(B));
-            return (*(byte*)(address) & 0x04) == 0x00; // bitmask
+            return (*(byte*)(address) & 0x04) != 0x00; // bitmask
         }
         set
         {
@@ -94,7 +94,7 @@ public unsafe class UMaterialExpressionComponentMask : UMaterialExpression, ITyp
         get
         {
             var address = Inner.Ptr + GetFieldOffset(nameof(A));
-            return (*(byte*)(address) & 0x08) == 0x00; // bitmask
+            return (*(byte*)(address) & 0x08) != 0x00; // bitmask
         }
         set
         {

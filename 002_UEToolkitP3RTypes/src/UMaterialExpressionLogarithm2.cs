@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Unreal.Factories.Traits;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 

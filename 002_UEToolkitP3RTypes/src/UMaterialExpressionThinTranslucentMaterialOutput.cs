@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Unreal.Factories.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Collections.Generic;
 namespace UE.Toolkit.P3RTypes;

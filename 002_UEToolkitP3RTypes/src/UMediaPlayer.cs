@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Intrinsics;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Projections;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
@@ -76,17 +75,17 @@ public class UMediaPlayer : UObject, ITypeRepr<UMediaPlayer_Repr>
     public unsafe bool PlayOnOpen { get => (*(byte*)(Inner.Ptr + GetFieldOffset("PlayOnOpen"))) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("PlayOnOpen")) = value == true ? (byte)1 : (byte)0; }
     /// <summary>
     /// Shuffle lives in bit 0 of a byte that may hold other flags. The getter reads true when that
-    /// bit is clear. The setter XORs the bit only when the requested value differs from the current
-    /// reading, so the other bits of the byte are kept. Example: byte 0b11 reads false, and setting
-    /// true XORs 1, leaving 0b10.
+    /// bit is set. The setter XORs the bit only when the requested value differs from the current
+    /// reading, so the other bits of the byte are kept. Example: byte 0b11 reads true, and setting
+    /// false XORs 1, leaving 0b10.
     /// </summary>
-    public unsafe bool Shuffle { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("Shuffle"))) & 1) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("Shuffle")) ^= Convert.ToByte(Shuffle != value); }
+    public unsafe bool Shuffle { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("Shuffle"))) & 1) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("Shuffle")) ^= Convert.ToByte(Shuffle != value); }
     /// <summary>
     /// Loop uses bit 1 (mask 2) of its byte, and the toggle is multiplied by 2 to reach that bit.
-    /// As with Shuffle, the getter reads true when the bit is clear. Example: byte 0b00 reads true,
-    /// and setting false XORs 2, giving 0b10. Bit 0 is untouched.
+    /// As with Shuffle, the getter reads true when the bit is set. Example: byte 0b00 reads false,
+    /// and setting true XORs 2, giving 0b10. Bit 0 is untouched.
     /// </summary>
-    public unsafe bool Loop { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("Loop"))) & 2) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("Loop")) ^= (byte)(Convert.ToByte(Loop != value) * 2); }
+    public unsafe bool Loop { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("Loop"))) & 2) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("Loop")) ^= (byte)(Convert.ToByte(Loop != value) * 2); }
     /// <summary>
     /// A zero pointer reads as null, and every read builds a new wrapper, so two reads never give
     /// the same reference. Setting stores only the raw object pointer. Null stores zero.

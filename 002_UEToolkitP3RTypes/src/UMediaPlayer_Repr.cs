@@ -4,7 +4,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.GenHelper;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using System.Runtime.CompilerServices;
 

@@ -6,12 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs.Gameplay;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs.Core;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs.Slate;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs.Math;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Enums;
 
 namespace UE.Toolkit.P3RTypes;
 

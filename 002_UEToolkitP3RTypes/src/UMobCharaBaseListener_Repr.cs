@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Converters;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
-using UE.Toolkit.Core.Types.ScriptStructs;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Interfaces;

@@ -11,16 +11,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using BattlePowerupData = UE.Toolkit.P3RTypes.BattlePowerupData;
-using BattleResultData = UE.Toolkit.P3RTypes.BattleResultData;
-using BattleResultReportData = UE.Toolkit.P3RTypes.BattleResultReportData;
-using LearningSkillData = UE.Toolkit.P3RTypes.LearningSkillData;
-using MagazineContentsData = UE.Toolkit.P3RTypes.MagazineContentsData;
-using PersonaStatus = UE.Toolkit.P3RTypes.PersonaStatus;
-using RestudTableName = UE.Toolkit.P3RTypes.RestudTableName;
-using SaveSlotData = UE.Toolkit.P3RTypes.SaveSlotData;
-using StylishComboData = UE.Toolkit.P3RTypes.StylishComboData;
-using TutorialWindowDisplayData = UE.Toolkit.P3RTypes.TutorialWindowDisplayData;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,4 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -33,12 +34,12 @@ public partial class UMonoWaveTableSynthPreset : UObject, ITypeRepr<UMonoWaveTab
     public unsafe FString* PresetName => (FString*)(Inner.Ptr + GetFieldOffset(nameof(PresetName)));
 
     /// <summary>
-    /// Reads only bit 0 and returns true when that bit is clear.
+    /// Reads only bit 0 and returns true when that bit is set.
     /// </summary>
     public unsafe bool bLockKeyframesToGridBool
     {
         // Test of bit 0 against 0b0; both the getter and the setter must keep this same sense.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bLockKeyframesToGridBool)))) & 0b1) == 0b0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bLockKeyframesToGridBool)))) & 0b1) != 0b0;
         // Flips bit 0 only when the getter's current result differs from value, so the other bits
         // of the byte stay as they are.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bLockKeyframesToGridBool))) ^= (byte)(Convert.ToByte(!(bLockKeyframesToGridBool == value)) << 0);
@@ -69,12 +70,12 @@ public partial class UMonoWaveTableSynthPreset : UObject, ITypeRepr<UMonoWaveTab
     public unsafe TArray<FRuntimeFloatCurve>* WaveTable_2 => (TArray<FRuntimeFloatCurve>*)(Inner.Ptr + GetFieldOffset("WaveTable"));
 
     /// <summary>
-    /// Same bit-0 scheme as bLockKeyframesToGridBool: true reads back when the bit is clear, and
+    /// Same bit-0 scheme as bLockKeyframesToGridBool: true reads back when the bit is set, and
     /// the setter toggles only on a change.
     /// </summary>
     public unsafe bool bNormalizeWaveTables
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bNormalizeWaveTables)))) & 0b1) == 0b0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bNormalizeWaveTables)))) & 0b1) != 0b0;
         // XOR with 1 when the values differ and 0 when they match, so writing the current value
         // leaves the byte alone.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bNormalizeWaveTables))) ^= (byte)(Convert.ToByte(!(bNormalizeWaveTables == value)) << 0);

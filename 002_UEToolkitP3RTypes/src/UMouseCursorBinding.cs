@@ -4,16 +4,13 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Properties;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Private;
 
 namespace UE.Toolkit.P3RTypes;
 
-using static Factory.P3R;
 
 /// <summary>
 /// Binding that asks the engine for a cursor value; it adds no fields of its own beyond its base.

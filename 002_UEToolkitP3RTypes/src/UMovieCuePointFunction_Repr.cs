@@ -6,10 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.P3RTypes;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
-using UE.Toolkit.Core.Types.Unreal.Internals;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,15 +1,11 @@
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 
-using UE.Toolkit.Core.Types.Unreal.Structs;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.ComplexTypes;
 
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Interfaces.Collections;
 using System.Diagnostics.CodeAnalysis;
 
 namespace UE.Toolkit.P3RTypes;

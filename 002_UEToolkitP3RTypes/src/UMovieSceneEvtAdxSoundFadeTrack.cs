@@ -23,12 +23,12 @@ namespace UE.Toolkit.P3RTypes
         /// The setter flips the bit with XOR only when the getter disagrees with value. The other
         /// bits of the shared byte are never touched.
         /// </summary>
-        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
+        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
         /// <summary>
         /// This flag lives in bit 1 of the same byte as the forwards flag, so both setters must
         /// stay single-bit XORs.
         /// </summary>
-        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
+        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
         /// <summary>
         /// The array header is stored inside the object. Its elements are raw pointers to sections
         /// held elsewhere.

@@ -23,12 +23,12 @@ namespace UE.Toolkit.P3RTypes
         /// The setter flips bit 0 with XOR only when the getter disagrees with value, so the
         /// neighbouring bits are kept.
         /// </summary>
-        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
+        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
         /// <summary>
         /// This flag is bit 1 of the byte it shares with the forwards flag. Only XOR on that one
         /// bit keeps both flags intact.
         /// </summary>
-        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
+        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
         /// <summary>
         /// The array header lives inside the object. Its elements are raw pointers to sections held
         /// elsewhere.

@@ -25,8 +25,8 @@ namespace UE.Toolkit.P3RTypes
         /// The setter flips bit 0 with XOR only when the getter disagrees with value, so the other
         /// bits of the byte survive.
         /// </summary>
-        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
-        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) == 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
+        public unsafe bool bFireEventsWhenForwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1<<0) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")); if (bFireEventsWhenForwards != value) *(byte*)addr ^= 1<<0; } }
+        public unsafe bool bFireEventsWhenBackwards { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 1<<1) != 0; set { var addr = (Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")); if (bFireEventsWhenBackwards != value) *(byte*)addr ^= 1<<1; } }
         /// <summary>
         /// The getter reads a single byte, but the setter writes the full enum size. The two agree
         /// only while the enum is byte-sized.

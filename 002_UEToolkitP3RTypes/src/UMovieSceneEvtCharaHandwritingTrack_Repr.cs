@@ -1,12 +1,9 @@
 #pragma warning disable 1591
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UnrealTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Module.Interfaces;
 using System.Runtime.InteropServices;
-using static UE.Toolkit.Core.Types.Unreal.Methods;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -53,7 +50,7 @@ public class UMovieSceneEvtCharaHandwritingTrack : UMovieSceneEvtConditionalBran
     /// <para>Memory offset: 0x0C0(0, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenForwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) != 0;
 		// XOR flips the bit only when the current reported value differs from value, so the other
 		// bits sharing byte 0x0C0 are left as they were.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenForwards==value)) * 0b00000001) << 0);
@@ -65,7 +62,7 @@ public class UMovieSceneEvtCharaHandwritingTrack : UMovieSceneEvtConditionalBran
     /// <para>Memory offset: 0x0C0(1, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenBackwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) != 0;
 		// Mask 0b10 with no shift targets bit 1 only. Bit 0, the forwards flag, is untouched.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenBackwards==value)) * 0b00000010) << 0);
     }

@@ -1,12 +1,9 @@
 #pragma warning disable 1591
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UnrealTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Module.Interfaces;
 using System.Runtime.InteropServices;
-using static UE.Toolkit.Core.Types.Unreal.Methods;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -48,7 +45,7 @@ public class UMovieSceneEvtCharaOperationControllerTrack : UMovieSceneEvtConditi
     /// <para>Memory offset: 0x0C0(0, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenForwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) != 0;
 		// Changes only bit 0. The flip happens only when the getter's value differs from value, so
 		// the sibling flag in the same byte survives.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenForwards==value)) * 0b00000001) << 0);
@@ -60,7 +57,7 @@ public class UMovieSceneEvtCharaOperationControllerTrack : UMovieSceneEvtConditi
     /// <para>Memory offset: 0x0C0(1, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenBackwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) != 0;
 		// Changes only bit 1 of the shared byte, which also holds the forwards flag.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenBackwards==value)) * 0b00000010) << 0);
     }

@@ -1,12 +1,9 @@
 #pragma warning disable 1591
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UnrealTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Module.Interfaces;
 using System.Runtime.InteropServices;
-using static UE.Toolkit.Core.Types.Unreal.Methods;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,12 +1,9 @@
 #pragma warning disable 1591
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UnrealTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Module.Interfaces;
 using System.Runtime.InteropServices;
-using static UE.Toolkit.Core.Types.Unreal.Methods;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -46,7 +43,7 @@ public class UMovieSceneEvtCharaPropAttachTrack : UMovieSceneEvtConditionalBranc
     /// <para>Memory offset: 0x0C0(0, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenForwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) & 0b00000001) >> 0) != 0;
 		// Flips bit 0 only when the current value differs from value, leaving the rest of the byte
 		// as it was.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenForwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenForwards==value)) * 0b00000001) << 0);
@@ -58,7 +55,7 @@ public class UMovieSceneEvtCharaPropAttachTrack : UMovieSceneEvtConditionalBranc
     /// <para>Memory offset: 0x0C0(1, 1)</para>
     /// </summary>
     public unsafe bool bFireEventsWhenBackwards {
-		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) == 0;
+		get => ((*(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) & 0b00000010) >> 1) != 0;
 		// Same pattern for bit 1. Bit 0 is unaffected.
 		set => *(byte*)(Inner.Ptr+GetFieldOffset("bFireEventsWhenBackwards")) ^= (byte)((Convert.ToByte(!(bFireEventsWhenBackwards==value)) * 0b00000010) << 0);
     }

@@ -2,11 +2,9 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.UMap;
-using UE.Toolkit.P3R.Types;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using static UE.Toolkit.Core.Native.Methods;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -40,12 +38,12 @@ public class UMovieSceneEvtSeqControllerTrack : UMovieSceneEvtConditionalBranchT
 
     public unsafe bool bFireEventsWhenForwards
     {
-        get { return ((*((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards"))) & 0x1) == 0; }  
+        get { return ((*((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards"))) & 0x1) != 0; }  
         set { *((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) ^= Convert.ToByte(bFireEventsWhenForwards != value); }  
     }
     public unsafe bool bFireEventsWhenBackwards
     {
-        get { return ((*((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards"))) & 0x2) == 0; }  
+        get { return ((*((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards"))) & 0x2) != 0; }  
         set { *((byte*)Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) ^= (byte)(Convert.ToByte(bFireEventsWhenBackwards != value) * 0x02); }  
     }
     /// <summary>

@@ -2,11 +2,8 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.UMap;
-using UE.Toolkit.P3R.Types;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using static UE.Toolkit.Core.Native.Methods;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Objects;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -55,7 +54,7 @@ public class UMovieSceneHookSection : UMovieSceneSection, ITypeRepr<UMovieSceneH
         {
             // Bit 0 of the byte holds this flag. Bit 1 holds bRequiresTriggerHooks, which shares
             // the same byte.
-            return (!System.Convert.ToBoolean((*(byte*)((nint)Inner.Ptr + GetFieldOffset("bRequiresRangedHook"))) & 1));
+            return (System.Convert.ToBoolean((*(byte*)((nint)Inner.Ptr + GetFieldOffset("bRequiresRangedHook"))) & 1));
         }
         set
         {
@@ -70,7 +69,7 @@ public class UMovieSceneHookSection : UMovieSceneSection, ITypeRepr<UMovieSceneH
         get
         {
             // This reads bit 1 of the same byte that holds bRequiresRangedHook.
-            return (!System.Convert.ToBoolean((*(byte*)((nint)Inner.Ptr + GetFieldOffset("bRequiresTriggerHooks"))) & 2));
+            return (System.Convert.ToBoolean((*(byte*)((nint)Inner.Ptr + GetFieldOffset("bRequiresTriggerHooks"))) & 2));
         }
         set
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
@@ -9,7 +8,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.ManaComponents;
 namespace UE.Toolkit.P3RTypes
 {
 	public class UMovieSceneManaSection : UMovieSceneSection, ITypeRepr<UMovieSceneManaSection_Repr>

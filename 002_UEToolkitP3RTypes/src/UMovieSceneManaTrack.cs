@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
@@ -9,7 +8,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.ManaComponents;
 namespace UE.Toolkit.P3RTypes
 {
 	public class UMovieSceneManaTrack : UMovieSceneNameableTrack, ITypeRepr<UMovieSceneManaTrack_Repr>

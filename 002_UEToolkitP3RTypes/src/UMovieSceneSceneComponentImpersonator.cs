@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using static UE.Toolkit.Core.Types.Unreal.MemberHelper;
 namespace UE.Toolkit.P3RTypes;
 
 

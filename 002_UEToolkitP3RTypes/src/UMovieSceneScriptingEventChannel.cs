@@ -1,4 +1,3 @@
-using Handles = UE.Toolkit.Core.Types.Unreal.Factories.Handles;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -8,9 +7,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using FixedPoint = UE.Toolkit.Core.Types.FixedPoint;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Types.TypeHashTools;
 #nullable disable
 namespace UE.Toolkit.P3RTypes
 {

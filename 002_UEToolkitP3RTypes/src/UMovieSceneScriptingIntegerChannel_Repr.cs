@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.TypeHelper;
 using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Containers;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0649

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.TypeHelper;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

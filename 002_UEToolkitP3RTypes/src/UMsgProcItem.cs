@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Core;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.P3RTypes.Script;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

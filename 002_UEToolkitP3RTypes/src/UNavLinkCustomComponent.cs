@@ -10,7 +10,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
-using Unreal;
 
 namespace UE.Toolkit.P3RTypes
 {

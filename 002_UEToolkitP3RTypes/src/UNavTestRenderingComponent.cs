@@ -10,7 +10,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.NativeScript;
 using UE.Toolkit.Core.Types.Interfaces;
 namespace UE.Toolkit.P3RTypes;
 

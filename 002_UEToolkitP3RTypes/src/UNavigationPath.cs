@@ -1,3 +1,4 @@
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 
 using Core = UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -7,7 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Interfaces;
 
 /// <summary>
 /// Managed view over a native NavigationPath object; every field access reads or writes the native

@@ -6,7 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Interfaces;
 
 public unsafe class UNavigationQueryFilter : UObject, ITypeRepr<UNavigationQueryFilter_Repr>
 {

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Maths;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
@@ -51,7 +50,7 @@ public class UNiagaraBakerSettings : UObject, ITypeRepr<UNiagaraBakerSettings_Re
     /// only when the getter's current reading differs from the value, so the next read returns what
     /// was written. The same pattern is used for bUseCameraAspectRatio and bRenderComponentOnly.
     /// </summary>
-    public unsafe bool bPreviewLooping { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bPreviewLooping)))) & 1) == 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bPreviewLooping)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bPreviewLooping == value)))); } }
+    public unsafe bool bPreviewLooping { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bPreviewLooping)))) & 1) != 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bPreviewLooping)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bPreviewLooping == value)))); } }
     public unsafe FIntPoint* FramesPerDimension => (FIntPoint*) (Inner.Ptr + GetFieldOffset(nameof(FramesPerDimension)));
     public unsafe TArray<FNiagaraBakerTextureSettings>* OutputTextures => (TArray<FNiagaraBakerTextureSettings>*) (Inner.Ptr + GetFieldOffset(nameof(OutputTextures)));
     /// <summary>
@@ -64,9 +63,9 @@ public class UNiagaraBakerSettings : UObject, ITypeRepr<UNiagaraBakerSettings_Re
     public unsafe float CameraOrbitDistance { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrbitDistance))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrbitDistance))) = value; }
     public unsafe float CameraFOV { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraFOV))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraFOV))) = value; }
     public unsafe float CameraOrthoWidth { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrthoWidth))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrthoWidth))) = value; }
-    public unsafe bool bUseCameraAspectRatio { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseCameraAspectRatio)))) & 1) == 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bUseCameraAspectRatio)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bUseCameraAspectRatio == value)))); } }
+    public unsafe bool bUseCameraAspectRatio { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseCameraAspectRatio)))) & 1) != 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bUseCameraAspectRatio)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bUseCameraAspectRatio == value)))); } }
     public unsafe float CameraAspectRatio { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraAspectRatio))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraAspectRatio))) = value; }
-    public unsafe bool bRenderComponentOnly { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bRenderComponentOnly)))) & 1) == 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bRenderComponentOnly)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bRenderComponentOnly == value)))); } }
+    public unsafe bool bRenderComponentOnly { get => (*((byte*) (Inner.Ptr + GetFieldOffset(nameof(bRenderComponentOnly)))) & 1) != 0; set { nint addr = Inner.Ptr + GetFieldOffset(nameof(bRenderComponentOnly)); *((byte*) addr) = (byte)((*((byte*) addr) ^ System.Convert.ToByte(!(this.bRenderComponentOnly == value)))); } }
 
 }
 

@@ -84,14 +84,14 @@ public unsafe class UNiagaraDataInterfaceCurveBase : UNiagaraDataInterface, ITyp
     }
     public bool bUseLUT
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseLUT")) & 0x01) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseLUT")) & 0x01) != 0);
         // XOR flips the bit only when the stored state differs from the value asked for, so other
         // flags in the same byte are left untouched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bUseLUT")) ^= (byte)(Convert.ToByte(bUseLUT != value) << 0);
     }
     public bool bExposeCurve
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bExposeCurve")) & 0x02) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bExposeCurve")) & 0x02) != 0);
         // This shares its byte with bUseLUT and flips bit 1 only, so the two flags must keep
         // separate masks.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bExposeCurve")) ^= (byte)(Convert.ToByte(bExposeCurve != value) << 1);

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Traits;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

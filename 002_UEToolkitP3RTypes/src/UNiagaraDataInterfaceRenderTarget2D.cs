@@ -44,9 +44,9 @@ namespace UE.Toolkit.P3RTypes
         public unsafe ENiagaraMipMapGeneration MipMapGeneration { get => (ENiagaraMipMapGeneration)(*(byte*)(Inner.Ptr + GetFieldOffset("MipMapGeneration"))); set => *(ENiagaraMipMapGeneration*)(Inner.Ptr + GetFieldOffset("MipMapGeneration")) = value; }
         public unsafe ETextureRenderTargetFormat OverrideRenderTargetFormat { get => (ETextureRenderTargetFormat)(*(byte*)(Inner.Ptr + GetFieldOffset("OverrideRenderTargetFormat"))); set => *(ETextureRenderTargetFormat*)(Inner.Ptr + GetFieldOffset("OverrideRenderTargetFormat")) = value; }
         /// <summary> When true, we will inherit User Parameter Settings from the first output <br/> The RenderTarget User Parameter will always use this and is independent of this flag </summary>
-        public unsafe bool bInheritUserParameterSettings { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritUserParameterSettings")) & 0x1) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritUserParameterSettings")) ^= (byte)(Convert.ToByte(!(bInheritUserParameterSettings == value)) << 0); }
+        public unsafe bool bInheritUserParameterSettings { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritUserParameterSettings")) & 0x1) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritUserParameterSettings")) ^= (byte)(Convert.ToByte(!(bInheritUserParameterSettings == value)) << 0); }
         /// <summary> When true we will use OverrideRenderTargetFormat rather than the inherited rendertarget format </summary>
-        public unsafe bool bOverrideFormat { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideFormat")) & 0x2) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideFormat")) ^= (byte)(Convert.ToByte(!(bOverrideFormat == value)) << 1); }
+        public unsafe bool bOverrideFormat { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideFormat")) & 0x2) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideFormat")) ^= (byte)(Convert.ToByte(!(bOverrideFormat == value)) << 1); }
         public unsafe FNiagaraUserParameterBinding* RenderTargetUserParameter => (FNiagaraUserParameterBinding*)(Inner.Ptr + GetFieldOffset("RenderTargetUserParameter"));
         /// <summary>
         /// The map values are raw native pointers, seen here as Ptr to the render target layout.

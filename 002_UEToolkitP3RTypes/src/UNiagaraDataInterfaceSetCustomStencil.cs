@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Definitions.Unreal;
-using UE.Toolkit.Core.Types.Unreal.TypeExtensions;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Utilities.Unreal.Macros.PropertyDefiner;
 using UE.Toolkit.P3RTypes;
 using static UE.Toolkit.P3RTypes.UNiagaraDataInterfaceSetCustomStencil_Repr;
 

@@ -1,7 +1,5 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Bindings;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 

@@ -14,22 +14,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Attributes;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.Configuration;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct;  
-using UE.Toolkit.Core.Types.Unreal.Delegates;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.LiveCoding;
-using UE.Toolkit.Core.Types.Unreal.Object.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Platform;
-using UE.Toolkit.Core.Types.Unreal.Templates;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Interfaces.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes; 
 

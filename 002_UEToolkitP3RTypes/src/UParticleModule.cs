@@ -38,7 +38,7 @@ public class UParticleModule : UObject, ITypeRepr<UParticleModule_Repr> {
   /// next four share the following byte with masks 1 to 8.
   /// </summary>
   public unsafe bool bSpawnModule {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnModule")) & 1) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnModule")) & 1) != 0; }
     // XOR flips the bit only when the getter's reading differs from value, so the other flags
     // packed into the same byte are left untouched. Setting an equal value writes the byte back
     // unchanged.
@@ -46,63 +46,63 @@ public class UParticleModule : UObject, ITypeRepr<UParticleModule_Repr> {
   }
 
   public unsafe bool bUpdateModule {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdateModule")) & 2) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdateModule")) & 2) != 0; }
     // Convert.ToByte gives 0 or 1, and multiplying by the mask moves it onto this flag's bit. For
     // example, 1 * 2 toggles bit 1 only.
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bUpdateModule")); *ptr ^= (byte)(Convert.ToByte(!(bUpdateModule == value)) * 2); }
   }
 
   public unsafe bool bFinalUpdateModule {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bFinalUpdateModule")) & 4) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bFinalUpdateModule")) & 4) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bFinalUpdateModule")); *ptr ^= (byte)(Convert.ToByte(!(bFinalUpdateModule == value)) * 4); }
   }
 
   public unsafe bool bUpdateForGPUEmitter {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdateForGPUEmitter")) & 8) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdateForGPUEmitter")) & 8) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bUpdateForGPUEmitter")); *ptr ^= (byte)(Convert.ToByte(!(bUpdateForGPUEmitter == value)) * 8); }
   }
 
   public unsafe bool bCurvesAsColor {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bCurvesAsColor")) & 16) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bCurvesAsColor")) & 16) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bCurvesAsColor")); *ptr ^= (byte)(Convert.ToByte(!(bCurvesAsColor == value)) * 16); }
   }
 
   public unsafe bool b3DDrawMode {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("b3DDrawMode")) & 32) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("b3DDrawMode")) & 32) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("b3DDrawMode")); *ptr ^= (byte)(Convert.ToByte(!(b3DDrawMode == value)) * 32); }
   }
 
   public unsafe bool bSupported3DDrawMode {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSupported3DDrawMode")) & 64) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSupported3DDrawMode")) & 64) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bSupported3DDrawMode")); *ptr ^= (byte)(Convert.ToByte(!(bSupported3DDrawMode == value)) * 64); }
   }
 
   public unsafe bool bEnabled {
     // Mask 128 is the top bit of the first flag byte. The multiply result is cast back to byte, so
     // it fits.
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bEnabled")) & 128) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bEnabled")) & 128) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bEnabled")); *ptr ^= (byte)(Convert.ToByte(!(bEnabled == value)) * 128); }
   }
 
   public unsafe bool bEditable {
     // Mask 1 again, but the offset name resolves to the second flag byte, so this does not collide
     // with bSpawnModule.
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bEditable")) & 1) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bEditable")) & 1) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bEditable")); *ptr ^= Convert.ToByte(!(bEditable == value)); }
   }
 
   public unsafe bool LODDuplicate {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("LODDuplicate")) & 2) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("LODDuplicate")) & 2) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("LODDuplicate")); *ptr ^= (byte)(Convert.ToByte(!(LODDuplicate == value)) * 2); }
   }
 
   public unsafe bool bSupportsRandomSeed {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportsRandomSeed")) & 4) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportsRandomSeed")) & 4) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportsRandomSeed")); *ptr ^= (byte)(Convert.ToByte(!(bSupportsRandomSeed == value)) * 4); }
   }
 
   public unsafe bool bRequiresLoopingNotification {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bRequiresLoopingNotification")) & 8) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bRequiresLoopingNotification")) & 8) != 0; }
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bRequiresLoopingNotification")); *ptr ^= (byte)(Convert.ToByte(!(bRequiresLoopingNotification == value)) * 8); }
   }
 

@@ -27,7 +27,7 @@ public class UParticleModuleAcceleration : UParticleModuleAccelerationBase, ITyp
   }
 
   public unsafe bool bApplyOwnerScale {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyOwnerScale")) & 1) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyOwnerScale")) & 1) != 0; }
     // Flag in its own byte at offset 128, just after the 72-byte distribution, using mask 1.
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bApplyOwnerScale")); *ptr ^= Convert.ToByte(!(bApplyOwnerScale == value)); }
   }

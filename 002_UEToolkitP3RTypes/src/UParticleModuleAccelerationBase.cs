@@ -24,7 +24,7 @@ public class UParticleModuleAccelerationBase : UParticleModule, ITypeRepr<UParti
   protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
 
   public unsafe bool bAlwaysInWorldSpace {
-    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bAlwaysInWorldSpace")) & 1) == 0; }
+    get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bAlwaysInWorldSpace")) & 1) != 0; }
     // Mask 1 in the byte at offset 48. The XOR toggles it only when the requested value differs
     // from the current reading.
     set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bAlwaysInWorldSpace")); *ptr ^= Convert.ToByte(!(bAlwaysInWorldSpace == value)); }

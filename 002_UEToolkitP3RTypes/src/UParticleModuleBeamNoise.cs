@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
@@ -46,7 +45,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLowFreq_Enabled
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLowFreq_Enabled")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLowFreq_Enabled")) & (1 << 0)) != 0; }
 			// XOR flips bit 0 only when the current reading differs from the value, so the other
 			// flag bits sharing this byte are left alone.
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLowFreq_Enabled"); *(byte*)ptr ^= Convert.ToByte(!(this.bLowFreq_Enabled == value)); }
@@ -80,7 +79,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bNRScaleEmitterTime
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNRScaleEmitterTime")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNRScaleEmitterTime")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bNRScaleEmitterTime"); *(byte*)ptr ^= Convert.ToByte(!(this.bNRScaleEmitterTime == value)); }
 		}
 
@@ -91,7 +90,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bSmooth
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSmooth")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSmooth")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bSmooth"); *(byte*)ptr ^= Convert.ToByte(!(this.bSmooth == value)); }
 		}
 
@@ -103,7 +102,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bNoiseLock
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNoiseLock")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bNoiseLock")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bNoiseLock"); *(byte*)ptr ^= Convert.ToByte(!(this.bNoiseLock == value)); }
 		}
 
@@ -113,7 +112,7 @@ namespace UE.Toolkit.P3RTypes
 		/// </summary>
 		public unsafe bool bOscillate
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bOscillate")) & (1 << 1)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bOscillate")) & (1 << 1)) != 0; }
 			// Shifts the toggle into bit 1, so only this flag's bit is flipped.
 			set { var ptr = Inner.Ptr + GetFieldOffset("bOscillate"); *(byte*)ptr ^= (byte)(Convert.ToByte(!(this.bOscillate == value)) << 1); }
 		}
@@ -132,7 +131,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bUseNoiseTangents
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUseNoiseTangents")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bUseNoiseTangents")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bUseNoiseTangents"); *(byte*)ptr ^= Convert.ToByte(!(this.bUseNoiseTangents == value)); }
 		}
 
@@ -149,7 +148,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bTargetNoise
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bTargetNoise")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bTargetNoise")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bTargetNoise"); *(byte*)ptr ^= Convert.ToByte(!(this.bTargetNoise == value)); }
 		}
 
@@ -161,7 +160,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bApplyNoiseScale
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyNoiseScale")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyNoiseScale")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bApplyNoiseScale"); *(byte*)ptr ^= Convert.ToByte(!(this.bApplyNoiseScale == value)); }
 		}
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -49,7 +48,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bSourceAbsolute
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSourceAbsolute")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSourceAbsolute")) & (1 << 0)) != 0; }
 			// Flips bit 0 only when the value changes, so neighbouring bits in the byte are kept.
 			set { var ptr = Inner.Ptr + GetFieldOffset("bSourceAbsolute"); *(byte*)ptr ^= Convert.ToByte(!(this.bSourceAbsolute == value)); }
 		}
@@ -65,7 +64,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLockSource
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSource")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSource")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockSource"); *(byte*)ptr ^= Convert.ToByte(!(this.bLockSource == value)); }
 		}
 
@@ -85,7 +84,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLockSourceTangent
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSourceTangent")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSourceTangent")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockSourceTangent"); *(byte*)ptr ^= Convert.ToByte(!(this.bLockSourceTangent == value)); }
 		}
 
@@ -96,7 +95,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLockSourceStength
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSourceStength")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockSourceStength")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockSourceStength"); *(byte*)ptr ^= Convert.ToByte(!(this.bLockSourceStength == value)); }
 		}
 	}

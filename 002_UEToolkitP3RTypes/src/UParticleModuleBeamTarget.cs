@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -50,7 +49,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bTargetAbsolute
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bTargetAbsolute")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bTargetAbsolute")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bTargetAbsolute"); *(byte*)ptr ^= Convert.ToByte(!(this.bTargetAbsolute == value)); }
 		}
 
@@ -60,7 +59,7 @@ namespace UE.Toolkit.P3RTypes
 		/// </summary>
 		public unsafe bool bLockTarget
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTarget")) & (1 << 1)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTarget")) & (1 << 1)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockTarget"); *(byte*)ptr ^= (byte)(Convert.ToByte(!(this.bLockTarget == value)) << 1); }
 		}
 
@@ -80,7 +79,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLockTargetTangent
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTargetTangent")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTargetTangent")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockTargetTangent"); *(byte*)ptr ^= Convert.ToByte(!(this.bLockTargetTangent == value)); }
 		}
 
@@ -91,7 +90,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bLockTargetStength
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTargetStength")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bLockTargetStength")) & (1 << 0)) != 0; }
 			set { var ptr = Inner.Ptr + GetFieldOffset("bLockTargetStength"); *(byte*)ptr ^= Convert.ToByte(!(this.bLockTargetStength == value)); }
 		}
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes
@@ -35,7 +34,7 @@ namespace UE.Toolkit.P3RTypes
 
 		public unsafe bool bSpawnTimeOnly
 		{
-			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnTimeOnly")) & (1 << 0)) == 0; }
+			get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bSpawnTimeOnly")) & (1 << 0)) != 0; }
 			// Toggles bit 0 only when the requested value differs from the current reading,
 			// leaving other bits unchanged.
 			set { var ptr = Inner.Ptr + GetFieldOffset("bSpawnTimeOnly"); *(byte*)ptr ^= Convert.ToByte(!(this.bSpawnTimeOnly == value)); }

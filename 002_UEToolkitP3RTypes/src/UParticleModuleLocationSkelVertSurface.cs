@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.MemoryLayout;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Drawing;
@@ -52,16 +51,16 @@ namespace UE.Toolkit.P3RTypes
         /// The setter XORs the bit only when the new value differs from the getter's result. Other
         /// flags packed into the same byte keep their bits.
         /// </summary>
-        public unsafe bool bUpdatePositionEachFrame { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdatePositionEachFrame")) & (1 << 0)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bUpdatePositionEachFrame")) ^= (byte)(Convert.ToByte(bUpdatePositionEachFrame != value) << 0); }
-        public unsafe bool bOrientMeshEmitters { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientMeshEmitters")) & (1 << 1)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bOrientMeshEmitters")) ^= (byte)(Convert.ToByte(bOrientMeshEmitters != value) << 1); }
-        public unsafe bool bInheritBoneVelocity { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritBoneVelocity")) & (1 << 2)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritBoneVelocity")) ^= (byte)(Convert.ToByte(bInheritBoneVelocity != value) << 2); }
+        public unsafe bool bUpdatePositionEachFrame { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdatePositionEachFrame")) & (1 << 0)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bUpdatePositionEachFrame")) ^= (byte)(Convert.ToByte(bUpdatePositionEachFrame != value) << 0); }
+        public unsafe bool bOrientMeshEmitters { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientMeshEmitters")) & (1 << 1)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bOrientMeshEmitters")) ^= (byte)(Convert.ToByte(bOrientMeshEmitters != value) << 1); }
+        public unsafe bool bInheritBoneVelocity { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritBoneVelocity")) & (1 << 2)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritBoneVelocity")) ^= (byte)(Convert.ToByte(bInheritBoneVelocity != value) << 2); }
         public unsafe float InheritVelocityScale { get => *(float*)(Inner.Ptr + GetFieldOffset("InheritVelocityScale")); set => *(float*)(Inner.Ptr + GetFieldOffset("InheritVelocityScale")) = value; }
         public unsafe FName SkelMeshActorParamName { get => *(FName*)(Inner.Ptr + GetFieldOffset("SkelMeshActorParamName")); set => *(FName*)(Inner.Ptr + GetFieldOffset("SkelMeshActorParamName")) = value; }
         public unsafe TArray<FName>* ValidAssociatedBones => (TArray<FName>*)(Inner.Ptr + GetFieldOffset("ValidAssociatedBones"));
         /// <summary>
         /// Bit 0 of its own byte, so it shares no storage with the flags above.
         /// </summary>
-        public unsafe bool bEnforceNormalCheck { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnforceNormalCheck")) & (1 << 0)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnforceNormalCheck")) ^= (byte)(Convert.ToByte(bEnforceNormalCheck != value) << 0); }
+        public unsafe bool bEnforceNormalCheck { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnforceNormalCheck")) & (1 << 0)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnforceNormalCheck")) ^= (byte)(Convert.ToByte(bEnforceNormalCheck != value) << 0); }
         public unsafe FVector* NormalToCompare => (FVector*)(Inner.Ptr + GetFieldOffset("NormalToCompare"));
         public unsafe float NormalCheckToleranceDegrees { get => *(float*)(Inner.Ptr + GetFieldOffset("NormalCheckToleranceDegrees")); set => *(float*)(Inner.Ptr + GetFieldOffset("NormalCheckToleranceDegrees")) = value; }
         /// <summary>
@@ -74,8 +73,8 @@ namespace UE.Toolkit.P3RTypes
         /// Bits 0 and 1 of one byte are shared with bInheritUV. Each setter touches only its own
         /// bit.
         /// </summary>
-        public unsafe bool bInheritVertexColor { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritVertexColor")) & (1 << 0)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritVertexColor")) ^= (byte)(Convert.ToByte(bInheritVertexColor != value) << 0); }
-        public unsafe bool bInheritUV { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritUV")) & (1 << 1)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritUV")) ^= (byte)(Convert.ToByte(bInheritUV != value) << 1); }
+        public unsafe bool bInheritVertexColor { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritVertexColor")) & (1 << 0)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritVertexColor")) ^= (byte)(Convert.ToByte(bInheritVertexColor != value) << 0); }
+        public unsafe bool bInheritUV { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritUV")) & (1 << 1)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritUV")) ^= (byte)(Convert.ToByte(bInheritUV != value) << 1); }
         public unsafe uint InheritUVChannel { get => *(uint*)(Inner.Ptr + GetFieldOffset("InheritUVChannel")); set => *(Int32*)(Inner.Ptr + GetFieldOffset("InheritUVChannel")) = (Int32)value; }
 
     }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.MemoryLayout;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Drawing;
@@ -37,7 +36,7 @@ namespace UE.Toolkit.P3RTypes
         /// The setter XORs bit 0 only when the new value differs from the getter's result. Other
         /// bits in the byte are left alone.
         /// </summary>
-        public unsafe bool bInheritParent { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritParent")) & (1 << 0)) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritParent")) ^= (byte)(Convert.ToByte(bInheritParent != value) << 0); }
+        public unsafe bool bInheritParent { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bInheritParent")) & (1 << 0)) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset("bInheritParent")) ^= (byte)(Convert.ToByte(bInheritParent != value) << 0); }
 
     }
 

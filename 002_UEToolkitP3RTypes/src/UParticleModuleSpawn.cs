@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -41,10 +40,10 @@ public partial class UParticleModuleSpawn : UParticleModuleSpawnBase, ITypeRepr<
     public unsafe TArray<FParticleBurst>* BurstList => (TArray<FParticleBurst>*) (Inner.Ptr + GetFieldOffset(nameof(BurstList)));
     public unsafe FRawDistributionFloat* BurstScale => (FRawDistributionFloat*) (Inner.Ptr + GetFieldOffset(nameof(BurstScale)));
     /// <summary>
-    /// The getter reports true when bit 0 is clear. The setter XORs the bit only when the new value
+    /// The getter reports true when bit 0 is set. The setter XORs the bit only when the new value
     /// differs from what the getter reports, so the other bits in the byte keep their values.
     /// </summary>
-    public unsafe bool bApplyGlobalSpawnRateScale { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bApplyGlobalSpawnRateScale))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bApplyGlobalSpawnRateScale)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bApplyGlobalSpawnRateScale != value)); } } // 0
+    public unsafe bool bApplyGlobalSpawnRateScale { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bApplyGlobalSpawnRateScale))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bApplyGlobalSpawnRateScale)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bApplyGlobalSpawnRateScale != value)); } } // 0
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 232)]

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -37,16 +36,16 @@ public partial class UParticleModuleSpawnPerUnit : UParticleModuleSpawnBase, ITy
     public unsafe float MaxFrameDistance { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(MaxFrameDistance))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(MaxFrameDistance))) = value; }
     /// <summary>
     /// The four flags share one byte and use masks 1, 2, 4 and 8. Each getter is true when its bit
-    /// is clear. The setter flips only its own bit, and only when the value changes.
+    /// is set. The setter flips only its own bit, and only when the value changes.
     /// </summary>
-    public unsafe bool bIgnoreSpawnRateWhenMoving { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreSpawnRateWhenMoving))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreSpawnRateWhenMoving)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreSpawnRateWhenMoving != value)); } } // 0
+    public unsafe bool bIgnoreSpawnRateWhenMoving { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreSpawnRateWhenMoving))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreSpawnRateWhenMoving)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreSpawnRateWhenMoving != value)); } } // 0
     /// <summary>
-    /// Example: the byte is 0b0101, so the mask-2 bit is clear and the getter reads true. Setting
-    /// false XORs 2 and gives 0b0111, leaving bits 0 and 2 as they were.
+    /// Example: the byte is 0b0101, so the mask-2 bit is clear and the getter reads false. Setting
+    /// true XORs 2 and gives 0b0111, leaving bits 0 and 2 as they were.
     /// </summary>
-    public unsafe bool bIgnoreMovementAlongX { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongX))) & 2) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongX)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongX != value) * 2); } } // 1
-    public unsafe bool bIgnoreMovementAlongY { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongY))) & 4) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongY)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongY != value) * 4); } } // 2
-    public unsafe bool bIgnoreMovementAlongZ { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongZ))) & 8) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongZ)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongZ != value) * 8); } } // 3
+    public unsafe bool bIgnoreMovementAlongX { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongX))) & 2) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongX)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongX != value) * 2); } } // 1
+    public unsafe bool bIgnoreMovementAlongY { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongY))) & 4) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongY)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongY != value) * 4); } } // 2
+    public unsafe bool bIgnoreMovementAlongZ { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongZ))) & 8) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bIgnoreMovementAlongZ)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bIgnoreMovementAlongZ != value) * 8); } } // 3
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 120)]

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -34,10 +33,10 @@ public partial class UParticleModuleSubUV : UParticleModuleSubUVBase, ITypeRepr<
     public unsafe USubUVAnimation? Animation { get => *(nint*) (Inner.Ptr + GetFieldOffset(nameof(Animation))) == nint.Zero ? null : new USubUVAnimation(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset(nameof(Animation)))), true); set => *(nint*) (Inner.Ptr + GetFieldOffset(nameof(Animation))) = value is not null ? value.Inner.Ptr : nint.Zero; }
     public unsafe FRawDistributionFloat* SubImageIndex => (FRawDistributionFloat*) (Inner.Ptr + GetFieldOffset(nameof(SubImageIndex)));
     /// <summary>
-    /// Bit 0 of the byte, read as true when the bit is clear. The setter flips it only when the
+    /// Bit 0 of the byte, read as true when the bit is set. The setter flips it only when the
     /// value changes, so the other bits survive.
     /// </summary>
-    public unsafe bool bUseRealTime { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseRealTime))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bUseRealTime)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bUseRealTime != value)); } } // 0
+    public unsafe bool bUseRealTime { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseRealTime))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bUseRealTime)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bUseRealTime != value)); } } // 0
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 112)]

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -32,10 +31,10 @@ public partial class UParticleModuleSubUVMovie : UParticleModuleSubUV, ITypeRepr
 
     public unsafe UParticleModuleSubUVMovie_Repr* Repr => (UParticleModuleSubUVMovie_Repr*) Inner.Ptr;
     /// <summary>
-    /// Bit 0 at this field's offset, true when clear. The XOR setter leaves the byte unchanged when
+    /// Bit 0 at this field's offset, true when set. The XOR setter leaves the byte unchanged when
     /// the value already matches.
     /// </summary>
-    public unsafe bool bUseEmitterTime { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseEmitterTime))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bUseEmitterTime)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bUseEmitterTime != value)); } } // 0
+    public unsafe bool bUseEmitterTime { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bUseEmitterTime))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bUseEmitterTime)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bUseEmitterTime != value)); } } // 0
     public unsafe FRawDistributionFloat* FrameRate => (FRawDistributionFloat*) (Inner.Ptr + GetFieldOffset(nameof(FrameRate)));
     public unsafe int StartingFrame { get => *(int*) (Inner.Ptr + GetFieldOffset(nameof(StartingFrame))); set => *(int*) (Inner.Ptr + GetFieldOffset(nameof(StartingFrame))) = value; }
 }

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -37,10 +36,10 @@ public partial class UParticleModuleTrailSource : UParticleModuleTrailBase, ITyp
     public unsafe FName SourceName { get => *(FName*) (Inner.Ptr + GetFieldOffset(nameof(SourceName))); set => *(FName*) (Inner.Ptr + GetFieldOffset(nameof(SourceName))) = value; }
     public unsafe FRawDistributionFloat* SourceStrength => (FRawDistributionFloat*) (Inner.Ptr + GetFieldOffset(nameof(SourceStrength)));
     /// <summary>
-    /// Bit 0 of its byte, true when clear. The setter XORs only when the value differs, which keeps
+    /// Bit 0 of its byte, true when set. The setter XORs only when the value differs, which keeps
     /// neighbouring bits intact.
     /// </summary>
-    public unsafe bool bLockSourceStength { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bLockSourceStength))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bLockSourceStength)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bLockSourceStength != value)); } } // 0
+    public unsafe bool bLockSourceStength { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bLockSourceStength))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bLockSourceStength)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bLockSourceStength != value)); } } // 0
     /// <summary>
     /// This is a plain int that the setter writes without checking it against the length of
     /// SourceOffsetDefaults.
@@ -53,10 +52,10 @@ public partial class UParticleModuleTrailSource : UParticleModuleTrailBase, ITyp
     public unsafe TArray<FVector>* SourceOffsetDefaults => (TArray<FVector>*) (Inner.Ptr + GetFieldOffset(nameof(SourceOffsetDefaults)));
     public unsafe EParticleSourceSelectionMethod SelectionMethod { get => *(EParticleSourceSelectionMethod*) (Inner.Ptr + GetFieldOffset(nameof(SelectionMethod))); set => *(EParticleSourceSelectionMethod*) (Inner.Ptr + GetFieldOffset(nameof(SelectionMethod))) = value; }
     /// <summary>
-    /// Bit 0 at its own offset, with the same clear-means-true reading and change-only XOR as the
+    /// Bit 0 at its own offset, with the same set-means-true reading and change-only XOR as the
     /// other flags.
     /// </summary>
-    public unsafe bool bInheritRotation { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bInheritRotation))) & 1) == 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bInheritRotation)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bInheritRotation != value)); } } // 0
+    public unsafe bool bInheritRotation { get => (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bInheritRotation))) & 1) != 0; set { var ptr = Inner.Ptr + GetFieldOffset(nameof(bInheritRotation)); *(byte*) ptr = (byte) (*(byte*)ptr ^ Convert.ToByte(bInheritRotation != value)); } } // 0
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 144)]

@@ -86,7 +86,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
         get
         {
             // Tests bit 0 of the shared flag byte.
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnDeactivate")) & (1 << 0)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnDeactivate")) & (1 << 0)) != 0);
         }
         set
         {
@@ -105,7 +105,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bEnablePreviousTangentRecalculation")) & (1 << 1)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bEnablePreviousTangentRecalculation")) & (1 << 1)) != 0);
         }
         set
         {
@@ -122,7 +122,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bTangentRecalculationEveryFrame")) & (1 << 2)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bTangentRecalculationEveryFrame")) & (1 << 2)) != 0);
         }
         set
         {

@@ -193,7 +193,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bAlwaysOn")) & (1 << 0)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bAlwaysOn")) & (1 << 0)) != 0);
         }
         set
         {
@@ -257,7 +257,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderGeometry")) & (1 << 0)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderGeometry")) & (1 << 0)) != 0);
         }
         set
         {
@@ -275,7 +275,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderDirectLine")) & (1 << 1)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderDirectLine")) & (1 << 1)) != 0);
         }
         set
         {
@@ -291,7 +291,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderLines")) & (1 << 2)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderLines")) & (1 << 2)) != 0);
         }
         set
         {
@@ -307,7 +307,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderTessellation")) & (1 << 3)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("RenderTessellation")) & (1 << 3)) != 0);
         }
         set
         {

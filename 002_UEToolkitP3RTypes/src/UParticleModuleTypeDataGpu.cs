@@ -85,7 +85,7 @@ public class UParticleModuleTypeDataGpu : UParticleModuleTypeDataBase
     {
         get
         {
-            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bClearExistingParticlesOnInit")) & (1 << 0)) == 0);
+            return ((*(byte*) (Inner.Ptr + GetFieldOffset("bClearExistingParticlesOnInit")) & (1 << 0)) != 0);
         }
         set
         {

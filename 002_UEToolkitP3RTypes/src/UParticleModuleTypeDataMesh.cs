@@ -1,12 +1,5 @@
-using UE.Toolkit.Core.Memory.Extensions;
-using UE.Toolkit.Core.Other;
-using UE.Toolkit.Core.Types.Unreal.Enums;
-using UE.Toolkit.Core.Types.Unreal.Enums.Repr;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Repr;
-using UE.Toolkit.Core.Types.Unreal.Structs.Repr;
-using UE.Toolkit.Core.Utils;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System;
@@ -66,7 +59,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // bUseStaticMeshLODs, CastShadows and DoCollisions share one byte as bits 1, 2 and 4.
             // Each accessor masks only its own bit.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseStaticMeshLODs")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseStaticMeshLODs")) & 1) != 0;
             set
             {
                 // The XOR flips the bit only when the getter's current result differs from value.
@@ -78,7 +71,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool CastShadows
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("CastShadows")) & 2) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("CastShadows")) & 2) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("CastShadows");
@@ -87,7 +80,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool DoCollisions
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("DoCollisions")) & 4) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("DoCollisions")) & 4) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("DoCollisions");
@@ -104,7 +97,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // bOverrideMaterial, bOverrideDefaultMotionBlurSettings and bEnableMotionBlur are bits
             // 1, 2 and 4 of a separate byte.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bOverrideMaterial")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bOverrideMaterial")) & 1) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bOverrideMaterial");
@@ -113,7 +106,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bOverrideDefaultMotionBlurSettings
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bOverrideDefaultMotionBlurSettings")) & 2) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bOverrideDefaultMotionBlurSettings")) & 2) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bOverrideDefaultMotionBlurSettings");
@@ -122,7 +115,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bEnableMotionBlur
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnableMotionBlur")) & 4) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnableMotionBlur")) & 4) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bEnableMotionBlur");
@@ -141,7 +134,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bCameraFacing
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bCameraFacing")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bCameraFacing")) & 1) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bCameraFacing");
@@ -162,7 +155,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // bApplyParticleRotationAsSpin, bFaceCameraDirectionRatherThanPosition and
             // bCollisionsConsiderPartilceSize are bits 1, 2 and 4 of one byte.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bApplyParticleRotationAsSpin")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bApplyParticleRotationAsSpin")) & 1) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bApplyParticleRotationAsSpin");
@@ -171,7 +164,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bFaceCameraDirectionRatherThanPosition
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bFaceCameraDirectionRatherThanPosition")) & 2) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bFaceCameraDirectionRatherThanPosition")) & 2) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bFaceCameraDirectionRatherThanPosition");
@@ -180,7 +173,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bCollisionsConsiderPartilceSize
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bCollisionsConsiderPartilceSize")) & 4) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bCollisionsConsiderPartilceSize")) & 4) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bCollisionsConsiderPartilceSize");

@@ -1,12 +1,5 @@
-using UE.Toolkit.Core.Memory.Extensions;
-using UE.Toolkit.Core.Other;
-using UE.Toolkit.Core.Types.Unreal.Enums;
-using UE.Toolkit.Core.Types.Unreal.Enums.Repr;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Repr;
-using UE.Toolkit.Core.Types.Unreal.Structs.Repr;
-using UE.Toolkit.Core.Utils;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System;
@@ -65,7 +58,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // Six flags, bDeadTrailsOnDeactivate through bSpawnInitialParticle, are bits 1, 2, 4,
             // 8, 16 and 32 of one byte. Each accessor touches only its own mask.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnDeactivate")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnDeactivate")) & 1) != 0;
             set
             {
                 // The XOR toggles the mask bit only when the getter's result differs from value.
@@ -76,7 +69,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bDeadTrailsOnSourceLoss
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnSourceLoss")) & 2) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeadTrailsOnSourceLoss")) & 2) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bDeadTrailsOnSourceLoss");
@@ -85,7 +78,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bClipSourceSegement
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bClipSourceSegement")) & 4) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bClipSourceSegement")) & 4) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bClipSourceSegement");
@@ -94,7 +87,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bEnablePreviousTangentRecalculation
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnablePreviousTangentRecalculation")) & 8) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnablePreviousTangentRecalculation")) & 8) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bEnablePreviousTangentRecalculation");
@@ -103,7 +96,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bTangentRecalculationEveryFrame
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bTangentRecalculationEveryFrame")) & 16) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bTangentRecalculationEveryFrame")) & 16) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bTangentRecalculationEveryFrame");
@@ -112,7 +105,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bSpawnInitialParticle
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bSpawnInitialParticle")) & 32) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bSpawnInitialParticle")) & 32) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bSpawnInitialParticle");
@@ -134,7 +127,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // bRenderGeometry, bRenderSpawnPoints, bRenderTangents and bRenderTessellation are
             // bits 1, 2, 4 and 8 of another byte.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderGeometry")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderGeometry")) & 1) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bRenderGeometry");
@@ -143,7 +136,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bRenderSpawnPoints
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderSpawnPoints")) & 2) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderSpawnPoints")) & 2) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bRenderSpawnPoints");
@@ -152,7 +145,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bRenderTangents
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderTangents")) & 4) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderTangents")) & 4) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bRenderTangents");
@@ -161,7 +154,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool bRenderTessellation
         {
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderTessellation")) & 8) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRenderTessellation")) & 8) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bRenderTessellation");
@@ -181,7 +174,7 @@ namespace UE.Toolkit.P3RTypes
         public bool bEnableTangentDiffInterpScale
         {
             // Bit 1 of its own byte. No other flag in this class shares that byte.
-            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnableTangentDiffInterpScale")) & 1) == 0;
+            get => (*(byte*) (Inner.Ptr + GetFieldOffset("bEnableTangentDiffInterpScale")) & 1) != 0;
             set
             {
                 var ptr = Inner.Ptr + GetFieldOffset("bEnableTangentDiffInterpScale");

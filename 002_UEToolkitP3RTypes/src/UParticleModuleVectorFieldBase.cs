@@ -1,9 +1,5 @@
-using UE.Toolkit.Core.Memory.Extensions;
-using UE.Toolkit.Core.Other;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Repr;
-using UE.Toolkit.Core.Utils;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System;

@@ -41,7 +41,7 @@ public class UParticleModuleVelocityBase : UParticleModule, ITypeRepr<UParticleM
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bInWorldSpace")) & (1 << 0)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bInWorldSpace")) & (1 << 0)) != 0;
         }
         // XOR flips bit 0 only when the getter's reading differs from value, so bit 1 is
         // untouched.
@@ -55,7 +55,7 @@ public class UParticleModuleVelocityBase : UParticleModule, ITypeRepr<UParticleM
     {
         get
         {
-            return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyOwnerScale")) & (1 << 1)) == 0;
+            return (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyOwnerScale")) & (1 << 1)) != 0;
         }
         // Bit 1 of the shared byte. The shift must stay equal to the one in the getter.
         set

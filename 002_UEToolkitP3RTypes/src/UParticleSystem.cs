@@ -132,7 +132,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
     /// </summary>
     public unsafe bool bOrientZAxisTowardCamera
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientZAxisTowardCamera")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientZAxisTowardCamera")) & 1) != 0;
         set
         {
             // The setter XORs in the bit only when the getter reports a different value than the
@@ -145,7 +145,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bUseFixedRelativeBoundingBox
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFixedRelativeBoundingBox")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFixedRelativeBoundingBox")) & 2) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bUseFixedRelativeBoundingBox");
@@ -155,7 +155,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bShouldResetPeakCounts
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShouldResetPeakCounts")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShouldResetPeakCounts")) & 4) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bShouldResetPeakCounts");
@@ -165,7 +165,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bHasPhysics
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHasPhysics")) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHasPhysics")) & 8) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bHasPhysics");
@@ -175,7 +175,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bUseRealtimeThumbnail
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseRealtimeThumbnail")) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseRealtimeThumbnail")) & 16) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bUseRealtimeThumbnail");
@@ -185,7 +185,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool ThumbnailImageOutOfDate
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ThumbnailImageOutOfDate")) & 32) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ThumbnailImageOutOfDate")) & 32) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("ThumbnailImageOutOfDate");
@@ -199,7 +199,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
     /// </summary>
     public unsafe bool bUseDelayRange
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseDelayRange")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseDelayRange")) & 1) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bUseDelayRange");
@@ -209,7 +209,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bAllowManagedTicking
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowManagedTicking")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowManagedTicking")) & 2) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bAllowManagedTicking");
@@ -219,7 +219,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bAutoDeactivate
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoDeactivate")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoDeactivate")) & 4) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bAutoDeactivate");
@@ -229,7 +229,7 @@ public class UParticleSystem : UFXSystemAsset, ITypeRepr<UParticleSystem_Repr>
 
     public unsafe bool bRegenerateLODDuplicate
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRegenerateLODDuplicate")) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRegenerateLODDuplicate")) & 8) != 0;
         set
         {
             var p = Inner.Ptr + GetFieldOffset("bRegenerateLODDuplicate");

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime;
 using System;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;

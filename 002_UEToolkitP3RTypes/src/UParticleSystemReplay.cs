@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;

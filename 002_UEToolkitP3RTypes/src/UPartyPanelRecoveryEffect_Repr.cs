@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.AlwaysLoaded;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

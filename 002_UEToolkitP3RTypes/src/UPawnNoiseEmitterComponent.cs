@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;
@@ -31,8 +30,8 @@ namespace UE.Toolkit.P3RTypes
 		public UPawnNoiseEmitterComponent_Repr* Repr => (UPawnNoiseEmitterComponent_Repr*)Inner.Ptr;
 		public bool bAIPerceptionSystemCompatibilityMode
 		{
-			// Returns true when bit 0 is clear, so the value is the inverse of the stored bit.
-			get => (((*(byte*)(Inner.Ptr + GetFieldOffset("bAIPerceptionSystemCompatibilityMode"))) & (byte)0x1) == 0);
+			// Returns true when bit 0 is set.
+			get => (((*(byte*)(Inner.Ptr + GetFieldOffset("bAIPerceptionSystemCompatibilityMode"))) & (byte)0x1) != 0);
 			// Flips bit 0 only when the requested value differs from the current reading; other
 			// bits in the byte are kept.
 			set { byte* valuePtr = (byte*)(Inner.Ptr + GetFieldOffset("bAIPerceptionSystemCompatibilityMode")); *valuePtr ^= (byte)((Convert.ToByte((bAIPerceptionSystemCompatibilityMode != value) ? true : false) << 0)); }

@@ -1,5 +1,4 @@
 using System;
-using UE.Toolkit.Core.Types.Interfaces.Common;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
@@ -11,6 +10,7 @@ using UE.Toolkit.Core.Types;
 using System.Diagnostics.CodeAnalysis;
 using UE.Toolkit.Core.Types.Interfaces;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 
 #pragma warning disable CS9084
@@ -80,10 +80,10 @@ namespace UE.Toolkit.P3RTypes
         public unsafe bool bSoftAngularConstraint
         {
             // All three flags share the byte at one offset and differ only by bit: bit 1 here, bit
-            // 2 and bit 3 below. The getter returns true when the bit is clear.
-            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSoftAngularConstraint")) & (1 << 1)) == 0); }
+            // 2 and bit 3 below. The getter returns true when the bit is set.
+            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSoftAngularConstraint")) & (1 << 1)) != 0); }
             // XOR flips the bit only when the requested value differs from what the getter
-            // reports, so the write always lands on the getter's inverted meaning and leaves the
+            // reports, so the write always lands on the getter's meaning and leaves the
             // other bits in the byte untouched.
             set { (*(byte*)(Inner.Ptr + GetFieldOffset("bSoftAngularConstraint"))) ^= (byte)((Convert.ToByte(value != bSoftAngularConstraint)) << 1); }
         }
@@ -93,8 +93,8 @@ namespace UE.Toolkit.P3RTypes
         // Offset: 192, Size: 4
         public unsafe bool bSoftLinearConstraint
         {
-            // Same shared byte as bSoftAngularConstraint, bit 2; a set bit reads as false.
-            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSoftLinearConstraint")) & (1 << 2)) == 0); }
+            // Same shared byte as bSoftAngularConstraint, bit 2; a set bit reads as true.
+            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bSoftLinearConstraint")) & (1 << 2)) != 0); }
             set { (*(byte*)(Inner.Ptr + GetFieldOffset("bSoftLinearConstraint"))) ^= (byte)((Convert.ToByte(value != bSoftLinearConstraint)) << 2); }
         }
 
@@ -103,8 +103,8 @@ namespace UE.Toolkit.P3RTypes
         // Offset: 192, Size: 4
         public unsafe bool bInterpolateTarget
         {
-            // Same shared byte, bit 3; a set bit reads as false.
-            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bInterpolateTarget")) & (1 << 3)) == 0); }
+            // Same shared byte, bit 3; a set bit reads as true.
+            get { return ((*(byte*)(Inner.Ptr + GetFieldOffset("bInterpolateTarget")) & (1 << 3)) != 0); }
             set { (*(byte*)(Inner.Ptr + GetFieldOffset("bInterpolateTarget"))) ^= (byte)((Convert.ToByte(value != bInterpolateTarget)) << 3); }
         }
 

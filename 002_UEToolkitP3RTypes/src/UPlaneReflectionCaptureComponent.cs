@@ -1,16 +1,14 @@
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Misc;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using Enum = System.Enum;
 using Process = System.Diagnostics.Process;
+using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;
 #pragma warning disable

@@ -4,9 +4,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Basic;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Ex;
 using UE.Toolkit.Core.Types.Unreal;
 
 namespace UE.Toolkit.P3RTypes;

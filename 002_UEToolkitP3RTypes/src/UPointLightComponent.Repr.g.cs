@@ -9,7 +9,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using static UE.Toolkit.Core.Types.Unreal.Common.BoolUtils;
 
 namespace UE.Toolkit.P3RTypes;
 

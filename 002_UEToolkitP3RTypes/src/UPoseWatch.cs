@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,6 +5,8 @@ using ByteParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ByteParam;
 using NameParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.NameParam;
 using ObjectParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam;
 using StructParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam;
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -45,8 +45,8 @@ namespace UE.Toolkit.P3RTypes {
         public unsafe float Priority { get => *(float*)(Inner.Ptr + GetFieldOffset("Priority")); set => *(float*)(Inner.Ptr + GetFieldOffset("Priority")) = value; }
         public unsafe float BlendRadius { get => *(float*)(Inner.Ptr + GetFieldOffset("BlendRadius")); set => *(float*)(Inner.Ptr + GetFieldOffset("BlendRadius")) = value; }
         public unsafe float BlendWeight { get => *(float*)(Inner.Ptr + GetFieldOffset("BlendWeight")); set => *(float*)(Inner.Ptr + GetFieldOffset("BlendWeight")) = value; }
-        public unsafe bool bEnabled { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bEnabled"))) & 1) == 0 ? true : false; set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnabled")) ^= (byte)(Convert.ToByte(bEnabled != value) << 0); }
-        public unsafe bool bUnbound { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUnbound"))) & 2) == 0 ? true : false; set => *(byte*)(Inner.Ptr + GetFieldOffset("bUnbound")) ^= (byte)(Convert.ToByte(bUnbound != value) << 1); }
+        public unsafe bool bEnabled { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bEnabled"))) & 1) != 0 ? true : false; set => *(byte*)(Inner.Ptr + GetFieldOffset("bEnabled")) ^= (byte)(Convert.ToByte(bEnabled != value) << 0); }
+        public unsafe bool bUnbound { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUnbound"))) & 2) != 0 ? true : false; set => *(byte*)(Inner.Ptr + GetFieldOffset("bUnbound")) ^= (byte)(Convert.ToByte(bUnbound != value) << 1); }
         /// <summary>
         /// Calls the engine function by name through ProcessEvent. The parameters must match the
         /// engine signature in order and type: the interface first, then the weight.

@@ -10,66 +10,66 @@ public partial class UPrimitiveComponent : USceneComponent, ITypeRepr<UPrimitive
 {
     public unsafe bool bIgnoreRadialForce
     {
-        // The getter reports true when mask bit 128 is clear, so true means the bit is clear, not
-        // set. Other bits in the same byte belong to other fields and are only read here.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreRadialForce")) & 128) == 0;
+        // The getter reports true when mask bit 128 is set. Other bits in the same byte belong to
+        // other fields and are only read here.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreRadialForce")) & 128) != 0;
         // XOR flips bit 128 only when the current value differs from the requested one, so the
-        // other bits in the byte are left as they were. Setting true clears the bit: if the bit is
-        // set, the getter reports false, 1 * 128 is XORed in and the bit clears. Assigning the
+        // other bits in the byte are left as they were. Setting true sets the bit: if the bit is
+        // clear, the getter reports false, 1 * 128 is XORed in and the bit sets. Assigning the
         // current value XORs 0 and changes nothing.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreRadialForce")) ^= (byte)(Convert.ToByte(!(bIgnoreRadialForce == value)) * 128);
     }
     public unsafe bool bApplyImpulseOnDamage
     {
-        // This uses the same inverted rule with mask 1: a clear bit reads as true.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyImpulseOnDamage")) & 1) == 0;
+        // This uses the same rule with mask 1: a set bit reads as true.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyImpulseOnDamage")) & 1) != 0;
         // Convert.ToByte on a bool gives 0 or 1, which is already mask 1, so no multiply is
         // needed. Every flag below follows this read-then-toggle pattern, and the setter relies on
-        // the getter's inverted reading to decide whether to flip.
+        // the getter's reading to decide whether to flip.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bApplyImpulseOnDamage")) ^= Convert.ToByte(!(bApplyImpulseOnDamage == value));
     }
     public unsafe bool bReplicatePhysicsToAutonomousProxy
     {
-        // Flags 2 through 64 below each own one bit and use the same inverted rule. A flag is only
+        // Flags 2 through 64 below each own one bit and use the same rule. A flag is only
         // safe to change if its mask stays a single bit that no other field at that offset uses.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReplicatePhysicsToAutonomousProxy")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReplicatePhysicsToAutonomousProxy")) & 2) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bReplicatePhysicsToAutonomousProxy")) ^= (byte)(Convert.ToByte(!(bReplicatePhysicsToAutonomousProxy == value)) * 2);
     }
     public unsafe bool bFillCollisionUnderneathForNavmesh
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFillCollisionUnderneathForNavmesh")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFillCollisionUnderneathForNavmesh")) & 4) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFillCollisionUnderneathForNavmesh")) ^= (byte)(Convert.ToByte(!(bFillCollisionUnderneathForNavmesh == value)) * 4);
     }
     public unsafe bool AlwaysLoadOnClient
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnClient")) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnClient")) & 8) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnClient")) ^= (byte)(Convert.ToByte(!(AlwaysLoadOnClient == value)) * 8);
     }
     public unsafe bool AlwaysLoadOnServer
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnServer")) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnServer")) & 16) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("AlwaysLoadOnServer")) ^= (byte)(Convert.ToByte(!(AlwaysLoadOnServer == value)) * 16);
     }
     public unsafe bool bUseEditorCompositing
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseEditorCompositing")) & 32) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseEditorCompositing")) & 32) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bUseEditorCompositing")) ^= (byte)(Convert.ToByte(!(bUseEditorCompositing == value)) * 32);
     }
     public unsafe bool bRenderCustomDepth
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRenderCustomDepth")) & 64) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRenderCustomDepth")) & 64) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bRenderCustomDepth")) ^= (byte)(Convert.ToByte(!(bRenderCustomDepth == value)) * 64);
     }
     public unsafe bool bVisibleInSceneCaptureOnly
     {
         // This is mask 128 again, the same bit value as bIgnoreRadialForce. Only the field offset
         // lookup tells the two apart.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVisibleInSceneCaptureOnly")) & 128) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVisibleInSceneCaptureOnly")) & 128) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bVisibleInSceneCaptureOnly")) ^= (byte)(Convert.ToByte(!(bVisibleInSceneCaptureOnly == value)) * 128);
     }
     public unsafe bool bHiddenInSceneCapture
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHiddenInSceneCapture")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHiddenInSceneCapture")) & 1) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bHiddenInSceneCapture")) ^= Convert.ToByte(!(bHiddenInSceneCapture == value));
     }
     public unsafe EHasCustomNavigableGeometry bHasCustomNavigableGeometry

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Abstractions;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Exceptions;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Stubs;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;

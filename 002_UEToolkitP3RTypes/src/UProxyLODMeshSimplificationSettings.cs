@@ -1,4 +1,3 @@
-using GenericReader = UE.Toolkit.Core.Types.Unreal.Factories.GenericReader;
 using System.Buffers;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
@@ -6,9 +5,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.AssetManagers.Interfaces;
 using FunctionParamInterface = UE.Toolkit.Core.Types.Interfaces.IFunctionParam;
-using FunctionParamFactory = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.UnrealFunctionParamFactory;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,8 +4,6 @@ using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Basic;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Ex;
 using UE.Toolkit.Core.Types.Unreal;
 
 namespace UE.Toolkit.P3RTypes;

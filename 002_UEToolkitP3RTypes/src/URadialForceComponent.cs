@@ -1,4 +1,3 @@
-using GenericReader = UE.Toolkit.Core.Types.Unreal.Factories.GenericReader;
 using System.Buffers;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
@@ -6,9 +5,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.AssetManagers.Interfaces;
 using FunctionParamInterface = UE.Toolkit.Core.Types.Interfaces.IFunctionParam;
-using FunctionParamFactory = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.UnrealFunctionParamFactory;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -80,7 +77,7 @@ public unsafe class URadialForceComponent : USceneComponent, ITypeRepr<URadialFo
     public bool bImpulseVelChange {
         get {
             // Reads only bit 0x1 of the shared byte, leaving the other flags in that byte alone.
-            return (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bImpulseVelChange))) & 0x1) == 0;
+            return (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bImpulseVelChange))) & 0x1) != 0;
         }
         set {
             // XOR flips the bit only when the requested value differs from what the getter
@@ -94,7 +91,7 @@ public unsafe class URadialForceComponent : USceneComponent, ITypeRepr<URadialFo
     public bool bIgnoreOwningActor {
         get {
             // Uses bit 0x2 of the byte it shares with bImpulseVelChange.
-            return (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreOwningActor))) & 0x2) == 0;
+            return (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(bIgnoreOwningActor))) & 0x2) != 0;
         }
         set {
             // Same toggle as above with mask 0x2; when the value is unchanged the mask is 0 and

@@ -1,13 +1,10 @@
-using GenericReader = UE.Toolkit.Core.Types.Unreal.Factories.GenericReader;
 using System.Buffers;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.AssetManagers.Interfaces;
 using FunctionParamInterface = UE.Toolkit.Core.Types.Interfaces.IFunctionParam;
-using FunctionParamFactory = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.UnrealFunctionParamFactory;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,8 +1,7 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.P3RTypes.Engine;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -55,7 +54,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         /// </summary>
         public unsafe bool bMobileDisableVertexFog
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileDisableVertexFog")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileDisableVertexFog")) & 0x1) != 0x0;
             // The setter compares the current property value with the requested one and XORs the
             // bit only when they differ. Bit 0 of this byte therefore flips once or stays as it
             // is, and the other seven bits, which belong to other flags, are left untouched.
@@ -88,7 +87,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAllowDitheredLODTransition
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDitheredLODTransition")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDitheredLODTransition")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDitheredLODTransition"));
@@ -100,7 +99,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
             // Bit 1 of its byte, so mask 0x2 pairs with shift 1. Consecutive flags usually step
             // through bits 0 to 7 of one byte. A run starts again at mask 0x1 where a new byte
             // begins, as happens at several flags below.
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowSoftwareOcclusionCulling")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowSoftwareOcclusionCulling")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowSoftwareOcclusionCulling"));
@@ -109,7 +108,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileVirtualTextures
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileVirtualTextures")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileVirtualTextures")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileVirtualTextures"));
@@ -118,7 +117,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDiscardUnusedQualityLevels
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDiscardUnusedQualityLevels")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDiscardUnusedQualityLevels")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDiscardUnusedQualityLevels"));
@@ -127,7 +126,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bOcclusionCulling
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOcclusionCulling")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOcclusionCulling")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bOcclusionCulling"));
@@ -157,7 +156,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         {
             // Starts a new flag byte at bit 0. The offset lookup decides which byte that is, not
             // the order of properties in this file.
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPrecomputedVisibilityWarning")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPrecomputedVisibilityWarning")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bPrecomputedVisibilityWarning"));
@@ -166,7 +165,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bTextureStreaming
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTextureStreaming")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTextureStreaming")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bTextureStreaming"));
@@ -175,7 +174,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bUseDXT5NormalMaps
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseDXT5NormalMaps")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseDXT5NormalMaps")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bUseDXT5NormalMaps"));
@@ -184,7 +183,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVirtualTextures
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextures")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextures")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextures"));
@@ -193,7 +192,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVirtualTextureEnableAutoImport
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableAutoImport")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableAutoImport")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableAutoImport"));
@@ -202,7 +201,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVirtualTexturedLightmaps
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTexturedLightmaps")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTexturedLightmaps")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVirtualTexturedLightmaps"));
@@ -233,7 +232,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVirtualTextureEnableCompressZlib
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressZlib")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressZlib")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressZlib"));
@@ -242,7 +241,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVirtualTextureEnableCompressCrunch
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressCrunch")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressCrunch")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVirtualTextureEnableCompressCrunch"));
@@ -251,7 +250,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bClearCoatEnableSecondNormal
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bClearCoatEnableSecondNormal")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bClearCoatEnableSecondNormal")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bClearCoatEnableSecondNormal"));
@@ -265,7 +264,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bReflectionCaptureCompression
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReflectionCaptureCompression")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReflectionCaptureCompression")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bReflectionCaptureCompression"));
@@ -274,7 +273,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool ReflectionEnvironmentLightmapMixBasedOnRoughness
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("ReflectionEnvironmentLightmapMixBasedOnRoughness")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("ReflectionEnvironmentLightmapMixBasedOnRoughness")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("ReflectionEnvironmentLightmapMixBasedOnRoughness"));
@@ -283,7 +282,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bForwardShading
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForwardShading")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForwardShading")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bForwardShading"));
@@ -292,7 +291,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVertexFoggingForOpaque
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVertexFoggingForOpaque")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVertexFoggingForOpaque")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVertexFoggingForOpaque"));
@@ -301,7 +300,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bAllowStaticLighting
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowStaticLighting")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowStaticLighting")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bAllowStaticLighting"));
@@ -310,7 +309,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bUseNormalMapsForStaticLighting
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseNormalMapsForStaticLighting")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseNormalMapsForStaticLighting")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bUseNormalMapsForStaticLighting"));
@@ -319,7 +318,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bGenerateMeshDistanceFields
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGenerateMeshDistanceFields")) & 0x40) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGenerateMeshDistanceFields")) & 0x40) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bGenerateMeshDistanceFields"));
@@ -332,7 +331,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         /// </summary>
         public unsafe bool bEightBitMeshDistanceFields
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEightBitMeshDistanceFields")) & 0x80) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEightBitMeshDistanceFields")) & 0x80) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bEightBitMeshDistanceFields"));
@@ -345,7 +344,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         /// </summary>
         public unsafe bool bGenerateLandscapeGIData
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGenerateLandscapeGIData")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGenerateLandscapeGIData")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bGenerateLandscapeGIData"));
@@ -354,7 +353,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bCompressMeshDistanceFields
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCompressMeshDistanceFields")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCompressMeshDistanceFields")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bCompressMeshDistanceFields"));
@@ -368,7 +367,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSeparateTranslucency
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSeparateTranslucency")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSeparateTranslucency")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSeparateTranslucency"));
@@ -397,7 +396,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bCustomDepthTaaJitter
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCustomDepthTaaJitter")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCustomDepthTaaJitter")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bCustomDepthTaaJitter"));
@@ -415,7 +414,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureBloom
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureBloom")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureBloom")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureBloom"));
@@ -424,7 +423,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureAmbientOcclusion
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusion")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusion")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusion"));
@@ -433,7 +432,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureAmbientOcclusionStaticFraction
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusionStaticFraction")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusionStaticFraction")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAmbientOcclusionStaticFraction"));
@@ -442,7 +441,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureAutoExposure
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAutoExposure")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAutoExposure")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureAutoExposure"));
@@ -465,7 +464,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bExtendDefaultLuminanceRangeInAutoExposureSettings
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bExtendDefaultLuminanceRangeInAutoExposureSettings")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bExtendDefaultLuminanceRangeInAutoExposureSettings")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bExtendDefaultLuminanceRangeInAutoExposureSettings"));
@@ -474,7 +473,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bUsePreExposure
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUsePreExposure")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUsePreExposure")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bUsePreExposure"));
@@ -483,7 +482,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bEnablePreExposureOnlyInTheEditor
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnablePreExposureOnlyInTheEditor")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnablePreExposureOnlyInTheEditor")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bEnablePreExposureOnlyInTheEditor"));
@@ -492,7 +491,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureMotionBlur
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureMotionBlur")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureMotionBlur")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureMotionBlur"));
@@ -501,7 +500,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultFeatureLensFlare
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureLensFlare")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureLensFlare")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultFeatureLensFlare"));
@@ -510,7 +509,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bTemporalUpsampling
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTemporalUpsampling")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTemporalUpsampling")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bTemporalUpsampling"));
@@ -519,7 +518,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSSGI
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSSGI")) & 0x40) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSSGI")) & 0x40) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSSGI"));
@@ -543,7 +542,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bRenderUnbuiltPreviewShadowsInGame
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRenderUnbuiltPreviewShadowsInGame")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRenderUnbuiltPreviewShadowsInGame")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bRenderUnbuiltPreviewShadowsInGame"));
@@ -552,7 +551,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bStencilForLODDither
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStencilForLODDither")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStencilForLODDither")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bStencilForLODDither"));
@@ -566,7 +565,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bEarlyZPassOnlyMaterialMasking
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEarlyZPassOnlyMaterialMasking")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEarlyZPassOnlyMaterialMasking")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bEarlyZPassOnlyMaterialMasking"));
@@ -575,7 +574,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDBuffer
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDBuffer")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDBuffer")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDBuffer"));
@@ -589,7 +588,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bBasePassOutputsVelocity
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bBasePassOutputsVelocity")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bBasePassOutputsVelocity")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bBasePassOutputsVelocity"));
@@ -598,7 +597,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bVertexDeformationOutputsVelocity
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVertexDeformationOutputsVelocity")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVertexDeformationOutputsVelocity")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bVertexDeformationOutputsVelocity"));
@@ -607,7 +606,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSelectiveBasePassOutputs
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSelectiveBasePassOutputs")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSelectiveBasePassOutputs")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSelectiveBasePassOutputs"));
@@ -616,7 +615,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bDefaultParticleCutouts
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultParticleCutouts")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDefaultParticleCutouts")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bDefaultParticleCutouts"));
@@ -635,7 +634,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bGlobalClipPlane
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGlobalClipPlane")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGlobalClipPlane")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bGlobalClipPlane"));
@@ -649,7 +648,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bUseGPUMorphTargets
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseGPUMorphTargets")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseGPUMorphTargets")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bUseGPUMorphTargets"));
@@ -658,7 +657,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bNvidiaAftermathEnabled
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNvidiaAftermathEnabled")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNvidiaAftermathEnabled")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bNvidiaAftermathEnabled"));
@@ -667,7 +666,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMultiView
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMultiView")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMultiView")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMultiView"));
@@ -676,7 +675,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobilePostProcessing
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobilePostProcessing")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobilePostProcessing")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobilePostProcessing"));
@@ -685,7 +684,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileMultiView
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileMultiView")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileMultiView")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileMultiView"));
@@ -694,7 +693,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileUseHWsRGBEncoding
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileUseHWsRGBEncoding")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileUseHWsRGBEncoding")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileUseHWsRGBEncoding"));
@@ -703,7 +702,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bRoundRobinOcclusion
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRoundRobinOcclusion")) & 0x40) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRoundRobinOcclusion")) & 0x40) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bRoundRobinOcclusion"));
@@ -712,7 +711,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bODSCapture
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bODSCapture")) & 0x80) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bODSCapture")) & 0x80) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bODSCapture"));
@@ -721,7 +720,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMeshStreaming
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMeshStreaming")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMeshStreaming")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMeshStreaming"));
@@ -735,7 +734,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bEnableRayTracing
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracing")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracing")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracing"));
@@ -744,7 +743,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bEnableRayTracingTextureLOD
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracingTextureLOD")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracingTextureLOD")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bEnableRayTracingTextureLOD"));
@@ -753,7 +752,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportStationarySkylight
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportStationarySkylight")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportStationarySkylight")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportStationarySkylight"));
@@ -762,7 +761,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportLowQualityLightmaps
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportLowQualityLightmaps")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportLowQualityLightmaps")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportLowQualityLightmaps"));
@@ -771,7 +770,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportPointLightWholeSceneShadows
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportPointLightWholeSceneShadows")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportPointLightWholeSceneShadows")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportPointLightWholeSceneShadows"));
@@ -780,7 +779,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportAtmosphericFog
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportAtmosphericFog")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportAtmosphericFog")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportAtmosphericFog"));
@@ -789,7 +788,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportSkyAtmosphere
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphere")) & 0x40) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphere")) & 0x40) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphere"));
@@ -798,7 +797,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportSkyAtmosphereAffectsHeightFog
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphereAffectsHeightFog")) & 0x80) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphereAffectsHeightFog")) & 0x80) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportSkyAtmosphereAffectsHeightFog"));
@@ -807,7 +806,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportSkinCacheShaders
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkinCacheShaders")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportSkinCacheShaders")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportSkinCacheShaders"));
@@ -826,7 +825,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileEnableStaticAndCSMShadowReceivers
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableStaticAndCSMShadowReceivers")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableStaticAndCSMShadowReceivers")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableStaticAndCSMShadowReceivers"));
@@ -835,7 +834,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileEnableMovableLightCSMShaderCulling
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableMovableLightCSMShaderCulling")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableMovableLightCSMShaderCulling")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileEnableMovableLightCSMShaderCulling"));
@@ -844,7 +843,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAllowDistanceFieldShadows
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDistanceFieldShadows")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDistanceFieldShadows")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowDistanceFieldShadows"));
@@ -853,7 +852,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAllowMovableDirectionalLights
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableDirectionalLights")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableDirectionalLights")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableDirectionalLights"));
@@ -871,7 +870,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileDynamicPointLightsUseStaticBranch
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileDynamicPointLightsUseStaticBranch")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileDynamicPointLightsUseStaticBranch")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileDynamicPointLightsUseStaticBranch"));
@@ -880,7 +879,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAllowMovableSpotlights
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlights")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlights")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlights"));
@@ -889,7 +888,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAllowMovableSpotlightShadows
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlightShadows")) & 0x4) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlightShadows")) & 0x4) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAllowMovableSpotlightShadows"));
@@ -898,7 +897,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupport16BitBoneIndex
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupport16BitBoneIndex")) & 0x8) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupport16BitBoneIndex")) & 0x8) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupport16BitBoneIndex"));
@@ -907,7 +906,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bGPUSkinLimit2BoneInfluences
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGPUSkinLimit2BoneInfluences")) & 0x10) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bGPUSkinLimit2BoneInfluences")) & 0x10) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bGPUSkinLimit2BoneInfluences"));
@@ -916,7 +915,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportDepthOnlyIndexBuffers
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportDepthOnlyIndexBuffers")) & 0x20) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportDepthOnlyIndexBuffers")) & 0x20) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportDepthOnlyIndexBuffers"));
@@ -925,7 +924,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bSupportReversedIndexBuffers
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportReversedIndexBuffers")) & 0x40) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSupportReversedIndexBuffers")) & 0x40) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bSupportReversedIndexBuffers"));
@@ -934,7 +933,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bLPV
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLPV")) & 0x80) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLPV")) & 0x80) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bLPV"));
@@ -943,7 +942,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileAmbientOcclusion
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAmbientOcclusion")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileAmbientOcclusion")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileAmbientOcclusion"));
@@ -952,7 +951,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bUseUnlimitedBoneInfluences
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseUnlimitedBoneInfluences")) & 0x2) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseUnlimitedBoneInfluences")) & 0x2) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bUseUnlimitedBoneInfluences"));
@@ -980,7 +979,7 @@ public class URendererSettings : UDeveloperSettings, ITypeRepr<URendererSettings
         }
         public unsafe bool bMobileSupportsGen4TAA
         {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileSupportsGen4TAA")) & 0x1) == 0x0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMobileSupportsGen4TAA")) & 0x1) != 0x0;
             set
             {
                 byte* fieldPtr = (byte*)(Inner.Ptr + GetFieldOffset("bMobileSupportsGen4TAA"));

@@ -41,7 +41,7 @@ public class URotatingMovementComponent : UMovementComponent, ITypeRepr<URotatin
 	{
 	    // Tests only bit 0 of the byte, so other flags packed into the same byte do not affect the
 	    // result.
-	    get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRotationInLocalSpace")) & 1) == 0;
+	    get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRotationInLocalSpace")) & 1) != 0;
 	    // Flips bit 0 only when the current value differs from the one requested, so other bits in
 	    // the byte are left as they are.
 	    set => *(byte*)(Inner.Ptr + GetFieldOffset("bRotationInLocalSpace")) ^= Convert.ToByte(bRotationInLocalSpace == value == false);

@@ -1,19 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.EfficientValues;
-using UE.Toolkit.Core.EfficientValues.Mathematics;
-using UE.Toolkit.Core.EfficientValues.Mathematics.Base;
-using UE.Toolkit.Core.EfficientValues.Primitives;
-using UE.Toolkit.Core.Factories;
-using UE.Toolkit.Core.Factories.Interfaces;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Engine;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
@@ -79,59 +70,59 @@ public unsafe class USceneComponent : UActorComponent, ITypeRepr<USceneComponent
         (FVector*)(Inner.Ptr + GetFieldOffset(nameof(ComponentVelocity)));
     public bool bComponentToWorldUpdated {
         // Each flag is one bit of a shared byte. The mask picks the bit (1, 2, 4, ... 128), and
-        // the getter yields true when that bit is clear.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bComponentToWorldUpdated))) & 1) == 0;
+        // the getter yields true when that bit is set.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bComponentToWorldUpdated))) & 1) != 0;
         // The setter flips the bit with XOR only when the current reading differs from the
         // requested value. Setting the same value twice is then a no-op, and the other seven bits
         // in the byte are never touched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bComponentToWorldUpdated))) ^= Convert.ToByte((bComponentToWorldUpdated != value) == true);
     }
     public bool bAbsoluteLocation {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteLocation))) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteLocation))) & 4) != 0;
         // The multiplier moves the 0/1 result to this flag's bit. For example, 1 * 0x4 = 0x04
         // flips bit 2 only. It must match the mask used by the getter on the line above.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteLocation))) ^= (byte)(Convert.ToByte((bAbsoluteLocation != value) == true) * 0x4);
     }
     public bool bAbsoluteRotation {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteRotation))) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteRotation))) & 8) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteRotation))) ^= (byte)(Convert.ToByte((bAbsoluteRotation != value) == true) * 0x8);
     }
     public bool bAbsoluteScale {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteScale))) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteScale))) & 16) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAbsoluteScale))) ^= (byte)(Convert.ToByte((bAbsoluteScale != value) == true) * 0x10);
     }
     public bool bVisible {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bVisible))) & 32) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bVisible))) & 32) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bVisible))) ^= (byte)(Convert.ToByte((bVisible != value) == true) * 0x20);
     }
     public bool bShouldBeAttached {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBeAttached))) & 64) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBeAttached))) & 64) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldBeAttached))) ^= (byte)(Convert.ToByte((bShouldBeAttached != value) == true) * 0x40);
     }
     public bool bShouldSnapLocationWhenAttached {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapLocationWhenAttached))) & 128) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapLocationWhenAttached))) & 128) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapLocationWhenAttached))) ^= (byte)(Convert.ToByte((bShouldSnapLocationWhenAttached != value) == true) * 0x80);
     }
     public bool bShouldSnapRotationWhenAttached {
         // This flag and the ones after it reuse masks 1, 2, 4, 8 and 16. They must sit in a
         // different byte than the flags above, which their own offset entries supply.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapRotationWhenAttached))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapRotationWhenAttached))) & 1) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldSnapRotationWhenAttached))) ^= Convert.ToByte((bShouldSnapRotationWhenAttached != value) == true);
     }
     public bool bShouldUpdatePhysicsVolume {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldUpdatePhysicsVolume))) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldUpdatePhysicsVolume))) & 2) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShouldUpdatePhysicsVolume))) ^= (byte)(Convert.ToByte((bShouldUpdatePhysicsVolume != value) == true) * 0x2);
     }
     public bool bHiddenInGame {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHiddenInGame))) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHiddenInGame))) & 4) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHiddenInGame))) ^= (byte)(Convert.ToByte((bHiddenInGame != value) == true) * 0x4);
     }
     public bool bBoundsChangeTriggersStreamingDataRebuild {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bBoundsChangeTriggersStreamingDataRebuild))) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bBoundsChangeTriggersStreamingDataRebuild))) & 8) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bBoundsChangeTriggersStreamingDataRebuild))) ^= (byte)(Convert.ToByte((bBoundsChangeTriggersStreamingDataRebuild != value) == true) * 0x8);
     }
     public bool bUseAttachParentBound {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseAttachParentBound))) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseAttachParentBound))) & 16) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseAttachParentBound))) ^= (byte)(Convert.ToByte((bUseAttachParentBound != value) == true) * 0x10);
     }
     public EComponentMobility Mobility {

@@ -3,11 +3,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Cpp;
-using UE.Toolkit.Core.Cpp.ProjectInfo;
-using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.Interfaces;
 using System.Buffers;
-using UE.Toolkit.Core.Internal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;

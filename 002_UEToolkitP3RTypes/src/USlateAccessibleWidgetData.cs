@@ -6,8 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Common;

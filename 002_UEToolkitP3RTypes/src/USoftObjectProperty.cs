@@ -2,11 +2,9 @@ using UE.Toolkit.Core.Types.Unreal;
 using System.Runtime.InteropServices;
 
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Factories;
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -33,11 +33,11 @@ public unsafe partial class USoundCue : USoundBase, ITypeRepr<USoundCue_Repr>
     public new USoundCue_Repr* Repr => (USoundCue_Repr*)Inner.Ptr;
 
     /// <summary>
-    /// The getter reports true when bit 0 is clear.
+    /// The getter reports true when bit 0 is set.
     /// </summary>
     public bool bPrimeOnLoad
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bPrimeOnLoad)))) & 0x1) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bPrimeOnLoad)))) & 0x1) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bPrimeOnLoad));
@@ -86,7 +86,7 @@ public unsafe partial class USoundCue : USoundBase, ITypeRepr<USoundCue_Repr>
     }
     public bool bOverrideAttenuation
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bOverrideAttenuation)))) & 0x1) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bOverrideAttenuation)))) & 0x1) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bOverrideAttenuation));
@@ -99,7 +99,7 @@ public unsafe partial class USoundCue : USoundBase, ITypeRepr<USoundCue_Repr>
     /// </summary>
     public bool bExcludeFromRandomNodeBranchCulling
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bExcludeFromRandomNodeBranchCulling)))) & 0x2) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bExcludeFromRandomNodeBranchCulling)))) & 0x2) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bExcludeFromRandomNodeBranchCulling));
@@ -117,7 +117,7 @@ public unsafe partial class USoundCue : USoundBase, ITypeRepr<USoundCue_Repr>
     /// </summary>
     public bool bHasPlayWhenSilent
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bHasPlayWhenSilent)))) & 0x1) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bHasPlayWhenSilent)))) & 0x1) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundCue_Repr.bHasPlayWhenSilent));

@@ -37,12 +37,12 @@ public unsafe partial class USoundEffectSourcePresetChain : UObject, ITypeRepr<U
     /// </summary>
     public TArray<FSourceEffectChainEntry>* Chain => (TArray<FSourceEffectChainEntry>*)(Inner.Ptr + GetFieldOffset(nameof(USoundEffectSourcePresetChain_Repr.Chain)));
     /// <summary>
-    /// True is reported when bit 0 at 0x38 is clear, and the setter toggles that bit only when the
+    /// True is reported when bit 0 at 0x38 is set, and the setter toggles that bit only when the
     /// requested value differs from the current result.
     /// </summary>
     public bool bPlayEffectChainTails
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundEffectSourcePresetChain_Repr.bPlayEffectChainTails)))) & 0x1) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundEffectSourcePresetChain_Repr.bPlayEffectChainTails)))) & 0x1) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundEffectSourcePresetChain_Repr.bPlayEffectChainTails));

@@ -32,12 +32,12 @@ public unsafe partial class USoundMix : UObject, ITypeRepr<USoundMix_Repr>
     public new USoundMix_Repr* Repr => (USoundMix_Repr*)Inner.Ptr;
 
     /// <summary>
-    /// Bit 0 at 0x28: the getter returns true when it is clear, and the setter flips it only if the
+    /// Bit 0 at 0x28: the getter returns true when it is set, and the setter flips it only if the
     /// current result differs from value.
     /// </summary>
     public bool bApplyEQ
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundMix_Repr.bApplyEQ)))) & 0x1) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(USoundMix_Repr.bApplyEQ)))) & 0x1) != 0;
         set
         {
             var ptr = Inner.Ptr + GetFieldOffset(nameof(USoundMix_Repr.bApplyEQ));

@@ -3,9 +3,7 @@ namespace UE.Toolkit.P3RTypes
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
-    using UE.Toolkit.Core.Traits;
     using UE.Toolkit.Core.Types;
-    using UE.Toolkit.Core.Types.Containers;
     using UE.Toolkit.Core.Types.Unreal;
     using UE.Toolkit.Core.Types.Unreal.Factories;
     using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

@@ -8,10 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3R.Functions;
-using UE.Toolkit.P3R.Variables;
-using UE.Toolkit.P3RTypes.Functions;
-using UE.Toolkit.P3RTypes.Variables;
 
 namespace UE.Toolkit.P3RTypes
 {

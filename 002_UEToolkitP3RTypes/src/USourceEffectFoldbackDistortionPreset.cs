@@ -1,15 +1,7 @@
-using UE.Toolkit.Core.Types.Unreal.Classes.Impl.Framework.TypeRepr;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Unreal.Classes.Impl;
-using UE.Toolkit.Core.Files;
-using UE.Toolkit.Core.Files.Implementations;
-using UE.Toolkit.Core.Types.Unreal.Factories.Impl;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Struct;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Factories.Services;
-using UE.Toolkit.Core.Types.Unreal.Classes.Generated;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Runtime.InteropServices;
 

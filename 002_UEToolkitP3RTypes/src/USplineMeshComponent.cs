@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -91,7 +92,7 @@ public class USplineMeshComponent : UStaticMeshComponent, ITypeRepr<USplineMeshC
     /// </summary>
     public unsafe bool bAllowSplineEditingPerInstance
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowSplineEditingPerInstance")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowSplineEditingPerInstance")) & 1) != 0;
         set
         {
             var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bAllowSplineEditingPerInstance"));
@@ -101,7 +102,7 @@ public class USplineMeshComponent : UStaticMeshComponent, ITypeRepr<USplineMeshC
 
     public unsafe bool bSmoothInterpRollScale
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSmoothInterpRollScale")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSmoothInterpRollScale")) & 2) != 0;
         set
         {
             var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bSmoothInterpRollScale"));
@@ -111,7 +112,7 @@ public class USplineMeshComponent : UStaticMeshComponent, ITypeRepr<USplineMeshC
 
     public unsafe bool bMeshDirty
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMeshDirty")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMeshDirty")) & 4) != 0;
         set
         {
             var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bMeshDirty"));

@@ -1,11 +1,10 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructDereferenceUtils;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 // ReSharper disable FunctionNeverReturns
 // ReSharper disable UnusedMember.Global
 // ReSharper disable UnusedMemberInSuper.Global

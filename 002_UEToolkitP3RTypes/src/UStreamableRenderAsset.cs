@@ -73,37 +73,37 @@ public class UStreamableRenderAsset : UObject, ITypeRepr<UStreamableRenderAsset_
     /// </summary>
     public unsafe bool NeverStream
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("NeverStream"))) & (1 << 0)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("NeverStream"))) & (1 << 0)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("NeverStream"))) ^= (byte)(Convert.ToByte(!(NeverStream == value)) << 0);
     }
 
     public unsafe bool bGlobalForceMipLevelsToBeResident
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bGlobalForceMipLevelsToBeResident"))) & (1 << 1)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bGlobalForceMipLevelsToBeResident"))) & (1 << 1)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bGlobalForceMipLevelsToBeResident"))) ^= (byte)(Convert.ToByte(!(bGlobalForceMipLevelsToBeResident == value)) << 1);
     }
 
     public unsafe bool bHasStreamingUpdatePending
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bHasStreamingUpdatePending"))) & (1 << 2)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bHasStreamingUpdatePending"))) & (1 << 2)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bHasStreamingUpdatePending"))) ^= (byte)(Convert.ToByte(!(bHasStreamingUpdatePending == value)) << 2);
     }
 
     public unsafe bool bForceMiplevelsToBeResident
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bForceMiplevelsToBeResident"))) & (1 << 3)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bForceMiplevelsToBeResident"))) & (1 << 3)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceMiplevelsToBeResident"))) ^= (byte)(Convert.ToByte(!(bForceMiplevelsToBeResident == value)) << 3);
     }
 
     public unsafe bool bIgnoreStreamingMipBias
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreStreamingMipBias"))) & (1 << 4)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreStreamingMipBias"))) & (1 << 4)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreStreamingMipBias"))) ^= (byte)(Convert.ToByte(!(bIgnoreStreamingMipBias == value)) << 4);
     }
 
     public unsafe bool bUseCinematicMipLevels
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseCinematicMipLevels"))) & (1 << 5)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseCinematicMipLevels"))) & (1 << 5)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseCinematicMipLevels"))) ^= (byte)(Convert.ToByte(!(bUseCinematicMipLevels == value)) << 5);
     }
 }

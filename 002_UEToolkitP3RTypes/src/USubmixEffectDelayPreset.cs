@@ -6,7 +6,6 @@ using Interfaces = UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using CallingConvention = UE.Toolkit.Core.Types.CallingConvention;
 
 namespace UE.Toolkit.P3RTypes;
 

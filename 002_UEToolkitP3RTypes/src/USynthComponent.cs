@@ -59,7 +59,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     {
         // The four flags bAutoDestroy through bOverrideAttenuation share the byte at 0x01F8 and
         // differ only by mask, 0x01, 0x02, 0x04 and 0x08.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAutoDestroy))) & 0x01) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAutoDestroy))) & 0x01) != 0);
         // XOR flips this one bit only when the getter's result differs from value, so the other
         // flags packed into the byte are never touched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAutoDestroy))) ^= (byte)(Convert.ToByte(bAutoDestroy != value) << 0);
@@ -74,7 +74,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bStopWhenOwnerDestroyed
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStopWhenOwnerDestroyed))) & 0x02) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStopWhenOwnerDestroyed))) & 0x02) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStopWhenOwnerDestroyed))) ^= (byte)(Convert.ToByte(bStopWhenOwnerDestroyed != value) << 1);
     }
 
@@ -87,7 +87,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bAllowSpatialization
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowSpatialization))) & 0x04) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowSpatialization))) & 0x04) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowSpatialization))) ^= (byte)(Convert.ToByte(bAllowSpatialization != value) << 2);
     }
 
@@ -100,7 +100,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bOverrideAttenuation
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bOverrideAttenuation))) & 0x08) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bOverrideAttenuation))) & 0x08) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bOverrideAttenuation))) ^= (byte)(Convert.ToByte(bOverrideAttenuation != value) << 3);
     }
 
@@ -115,7 +115,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     {
         // bEnableBusSends, bEnableBaseSubmix and bEnableSubmixSends share a separate byte at
         // 0x01FC, so bit 0 here is not bit 0 of the 0x01F8 byte.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBusSends))) & 0x01) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBusSends))) & 0x01) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBusSends))) ^= (byte)(Convert.ToByte(bEnableBusSends != value) << 0);
     }
 
@@ -128,7 +128,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bEnableBaseSubmix
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBaseSubmix))) & 0x02) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBaseSubmix))) & 0x02) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableBaseSubmix))) ^= (byte)(Convert.ToByte(bEnableBaseSubmix != value) << 1);
     }
 
@@ -141,7 +141,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bEnableSubmixSends
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableSubmixSends))) & 0x04) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableSubmixSends))) & 0x04) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableSubmixSends))) ^= (byte)(Convert.ToByte(bEnableSubmixSends != value) << 2);
     }
 
@@ -231,7 +231,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     public unsafe bool bIsUISound
     {
         // bIsUISound and bIsPreviewSound share the byte at 0x0648, using masks 0x01 and 0x02.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsUISound))) & 0x01) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsUISound))) & 0x01) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsUISound))) ^= (byte)(Convert.ToByte(bIsUISound != value) << 0);
     }
 
@@ -244,7 +244,7 @@ public class USynthComponent : USceneComponent, ITypeRepr<USynthComponent_Repr>
     /// </summary>
     public unsafe bool bIsPreviewSound
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsPreviewSound))) & 0x02) == 0);
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsPreviewSound))) & 0x02) != 0);
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsPreviewSound))) ^= (byte)(Convert.ToByte(bIsPreviewSound != value) << 1);
     }
 

@@ -1,22 +1,9 @@
-using UE.Toolkit.Core.Types.Snowflakes;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.FName;
-using UE.Toolkit.Core.Types.Unreal.FName.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.OldUnrealArray;
-using UE.Toolkit.Core.Types.Unreal.OldUnrealArray.Interfaces;
-using UE.Toolkit.Core.Types.Unknowns;
-using UE.Toolkit.Core.Types.Unreal.Structs;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Delegates;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Files;
-using UE.Toolkit.Core.Types.Multicasts;
-using UE.Toolkit.Core.Types.PEData;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -3,6 +3,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types;
 
 #pragma warning disable CS0108
 
@@ -93,37 +94,37 @@ public class UTexture : UStreamableRenderAsset, ITypeRepr<UTexture_Repr>
     /// </summary>
     public unsafe bool sRGB
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("sRGB"))) & (1 << 0)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("sRGB"))) & (1 << 0)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("sRGB"))) ^= (byte)(Convert.ToByte(!(sRGB == value)) << 0);
     }
 
     public unsafe bool bNoTiling
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bNoTiling"))) & (1 << 1)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bNoTiling"))) & (1 << 1)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bNoTiling"))) ^= (byte)(Convert.ToByte(!(bNoTiling == value)) << 1);
     }
 
     public unsafe bool VirtualTextureStreaming
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("VirtualTextureStreaming"))) & (1 << 2)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("VirtualTextureStreaming"))) & (1 << 2)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("VirtualTextureStreaming"))) ^= (byte)(Convert.ToByte(!(VirtualTextureStreaming == value)) << 2);
     }
 
     public unsafe bool CompressionYCoCg
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CompressionYCoCg"))) & (1 << 3)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CompressionYCoCg"))) & (1 << 3)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("CompressionYCoCg"))) ^= (byte)(Convert.ToByte(!(CompressionYCoCg == value)) << 3);
     }
 
     public unsafe bool bNotOfflineProcessed
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bNotOfflineProcessed"))) & (1 << 4)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bNotOfflineProcessed"))) & (1 << 4)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bNotOfflineProcessed"))) ^= (byte)(Convert.ToByte(!(bNotOfflineProcessed == value)) << 4);
     }
 
     public unsafe bool bAsyncResourceReleaseHasBeenStarted
     {
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAsyncResourceReleaseHasBeenStarted"))) & (1 << 5)) == 0;
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAsyncResourceReleaseHasBeenStarted"))) & (1 << 5)) != 0;
         set => (*(byte*)(Inner.Ptr + GetFieldOffset("bAsyncResourceReleaseHasBeenStarted"))) ^= (byte)(Convert.ToByte(!(bAsyncResourceReleaseHasBeenStarted == value)) << 5);
     }
 

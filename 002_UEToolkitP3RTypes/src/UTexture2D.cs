@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Methods.Repr;
 #pragma warning disable CS9107 // Parameter is captured into the state of the enclosing type and its value is also passed to the base constructor. The value might be captured by the base class as well.
 
 namespace UE.Toolkit.P3RTypes;
@@ -51,9 +49,8 @@ public class UTexture2D : UTexture, ITypeRepr<UTexture2D_Repr>
     
     public unsafe bool bTemporarilyDisableStreaming
     {
-        // The getter reports true when bit 0 is clear, so it returns the inverse of the stored
-        // bit.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bTemporarilyDisableStreaming)))) & (1 << 0)) == 0;
+        // The getter reports true when bit 0 is set.
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bTemporarilyDisableStreaming)))) & (1 << 0)) != 0;
         // Toggles bit 0 only when the getter's current result differs from value, leaving the
         // other seven bits in the byte untouched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bTemporarilyDisableStreaming))) ^= (byte)(Convert.ToByte(!(bTemporarilyDisableStreaming == value)) << 0);

@@ -12,8 +12,6 @@
 // ReSharper disable RedundantExplicitSizeSpecifier
 // ReSharper disable FieldCanBeMadeReadOnlyLocal
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Macros;
-using UE.Toolkit.Core.Shared;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
@@ -21,7 +19,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Unreal;
 using UE.Toolkit.P3RTypes;
 
 

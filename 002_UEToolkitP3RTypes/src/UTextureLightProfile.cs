@@ -1,12 +1,7 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Signatures;
-using UE.Toolkit.Core.Signatures.Impl;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Structs;
-using UE.Toolkit.Core.Types.Unreal.Factories.Structs.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 

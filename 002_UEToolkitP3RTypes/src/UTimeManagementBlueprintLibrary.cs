@@ -5,8 +5,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE4_27;
-using UE.Toolkit.Core.Types.Unreal.UE5_1;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,7 +4,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using CspRepr = UE.Toolkit.Core.Types.Repr;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -42,7 +41,7 @@ public unsafe FTimeline* TheTimeline => (FTimeline*) ((Inner.Ptr + GetFieldOffse
 
 public unsafe bool bIgnoreTimeDilation
 	{
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 1) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 1) != 0;
 		// Applies XOR to bit 0 only when the requested value differs from what the getter reports.
 		// The other bits of the byte are left untouched.
 		set => *(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) ^= Convert.ToByte(bIgnoreTimeDilation != value);

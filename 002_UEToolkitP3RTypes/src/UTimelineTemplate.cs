@@ -1,7 +1,6 @@
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using CspRepr = UE.Toolkit.Core.Types.Repr;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -41,14 +40,14 @@ public unsafe ETimelineLengthMode LengthMode
 
 public unsafe bool bAutoPlay
 	{
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoPlay")) & 1) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoPlay")) & 1) != 0;
 		// Flips bit 0 only when the value changes, leaving neighbouring flag bits as they were.
 		set => *(byte*)(Inner.Ptr + GetFieldOffset("bAutoPlay")) ^= Convert.ToByte(bAutoPlay != value);
 	}
 
 public unsafe bool bLoop
 	{
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLoop")) & 2) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLoop")) & 2) != 0;
 		// The change flag is multiplied by 2, so a change XORs the byte with 2 and only bit 1
 		// flips. With no change it XORs with 0.
 		set => *(byte*)(Inner.Ptr + GetFieldOffset("bLoop")) ^= (byte)(Convert.ToByte(bLoop != value) * 2);
@@ -56,14 +55,14 @@ public unsafe bool bLoop
 
 public unsafe bool bReplicated
 	{
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReplicated")) & 4) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReplicated")) & 4) != 0;
 		// Same pattern with mask 4, so only bit 2 flips.
 		set => *(byte*)(Inner.Ptr + GetFieldOffset("bReplicated")) ^= (byte)(Convert.ToByte(bReplicated != value) * 4);
 	}
 
 public unsafe bool bIgnoreTimeDilation
 	{
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 8) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) & 8) != 0;
 		// Same pattern with mask 8, so only bit 3 flips.
 		set => *(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation")) ^= (byte)(Convert.ToByte(bIgnoreTimeDilation != value) * 8);
 	}

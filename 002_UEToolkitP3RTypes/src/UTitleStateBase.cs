@@ -3,13 +3,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Utils.Helpers;
-using UE.Toolkit.P3RTypes.AI;
-using UE.Toolkit.P3RTypes.Chara;
-using UE.Toolkit.P3RTypes.Gimmick;
-using UE.Toolkit.P3RTypes.Recipe;
-using UE.Toolkit.P3RTypes.SaveLoad.Data;
-using UE.Toolkit.P3RTypes.Shadow;
 using IUnrealFactory = UE.Toolkit.Core.Types.Unreal.Factories.IUnrealFactory;
 #pragma warning disable CS0108
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;
 

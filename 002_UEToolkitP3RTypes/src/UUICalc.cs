@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UObject;
 
 namespace UE.Toolkit.P3RTypes;
 

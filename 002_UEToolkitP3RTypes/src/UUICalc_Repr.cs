@@ -1,9 +1,7 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Unreal.Repr;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UObject;
 using UE.Toolkit.P3RTypes;
 namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 40)]

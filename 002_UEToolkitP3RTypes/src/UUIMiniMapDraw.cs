@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Converter;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

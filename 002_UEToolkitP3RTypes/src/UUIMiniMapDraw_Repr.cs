@@ -1,11 +1,8 @@
-using UE.Toolkit.Core.Types.Unreal.BaseTypes;
-using UE.Toolkit.Core.Types.Unreal.BaseTypes.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Runtime.InteropServices;
 using System;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Bindings;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,5 +1,4 @@
 using System;
-using UE.Toolkit.Core.Types.Unreal.UObject;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -8,7 +8,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.FNames.Interfaces;
 using System.Runtime.CompilerServices;
 
 namespace UE.Toolkit.P3RTypes;

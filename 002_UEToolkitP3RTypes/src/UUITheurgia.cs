@@ -1,11 +1,4 @@
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Lazy;
-using UE.Toolkit.Core.Types.Unreal.Factories.UEStructs;
-using UE.Toolkit.Core.Types.Unreal.Objects;
-using UE.Toolkit.Core.Types.Unreal.Reflection.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Reflection.Lazy;
-using UE.Toolkit.Core.Types.Unreal.Reflection.UEStructs;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_5_1;
 
 namespace UE.Toolkit.P3RTypes;
 

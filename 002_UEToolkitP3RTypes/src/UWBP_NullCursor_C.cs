@@ -1,15 +1,10 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Attributes;
-using UE.Toolkit.Core.Types.Callback.Objects;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.GenericFactory;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Interop.Natives;
-using static UE.Toolkit.Core.Types.Unreal.StaticObjectStore;
 
 namespace UE.Toolkit.P3RTypes;
 

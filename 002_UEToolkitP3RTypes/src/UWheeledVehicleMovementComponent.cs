@@ -44,8 +44,8 @@ public class UWheeledVehicleMovementComponent : UPawnMovementComponent, ITypeRep
     public unsafe bool bDeprecatedSpringOffsetMode
     {
         // These flags share bytes as bit fields, so each one masks its own bit. This one uses bit
-        // 1 and reports true when that bit reads as zero.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeprecatedSpringOffsetMode")) & 1) == 0;
+        // 1 and reports true when that bit is set.
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bDeprecatedSpringOffsetMode")) & 1) != 0;
         // XOR flips the bit only when the current reading differs from value. Setting the value it
         // already has leaves the byte untouched, and the other bits in the same byte are never
         // changed.
@@ -55,7 +55,7 @@ public class UWheeledVehicleMovementComponent : UPawnMovementComponent, ITypeRep
     {
         // Bit 2 of the shared byte. The getter and setter must use the same mask, or a set would
         // flip a neighbouring flag.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bReverseAsBrake")) & 2) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bReverseAsBrake")) & 2) != 0;
         // Multiplying the 0/1 difference by the mask gives either 0 (no change) or 2 (flip this
         // bit only).
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bReverseAsBrake")) ^= (byte) (Convert.ToByte(bReverseAsBrake != value) * 2);
@@ -63,33 +63,33 @@ public class UWheeledVehicleMovementComponent : UPawnMovementComponent, ITypeRep
     public unsafe bool bUseRVOAvoidance
     {
         // Bit 4 of the shared byte, with the same XOR toggle pattern as above.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseRVOAvoidance")) & 4) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseRVOAvoidance")) & 4) != 0;
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bUseRVOAvoidance")) ^= (byte) (Convert.ToByte(bUseRVOAvoidance != value) * 4);
     }
     public unsafe bool bRawHandbrakeInput
     {
         // Bit 8 of the shared byte.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawHandbrakeInput")) & 8) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawHandbrakeInput")) & 8) != 0;
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bRawHandbrakeInput")) ^= (byte) (Convert.ToByte(bRawHandbrakeInput != value) * 8);
     }
     public unsafe bool bRawGearUpInput
     {
         // Bit 16 of the shared byte.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawGearUpInput")) & 16) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawGearUpInput")) & 16) != 0;
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bRawGearUpInput")) ^= (byte) (Convert.ToByte(bRawGearUpInput != value) * 16);
     }
     public unsafe bool bRawGearDownInput
     {
         // Bit 32 of the shared byte. For example, setting this flag on a byte of 0x00 XORs in 32,
         // giving 0x20.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawGearDownInput")) & 32) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bRawGearDownInput")) & 32) != 0;
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bRawGearDownInput")) ^= (byte) (Convert.ToByte(bRawGearDownInput != value) * 32);
     }
     public unsafe bool bWasAvoidanceUpdated
     {
         // This flag has its own offset entry, so it uses bit 1 of that byte rather than the byte
         // above.
-        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated")) & 1) == 0;
+        get => (*(byte*) (Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated")) & 1) != 0;
         set => *(byte*) (Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated")) ^= Convert.ToByte(bWasAvoidanceUpdated != value);
     }
     public unsafe float Mass

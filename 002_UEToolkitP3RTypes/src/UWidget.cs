@@ -13,7 +13,6 @@ using global::UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Interfaces;
-using PropertyMetaData = global::UE.Toolkit.Core.Types.Unreal.Common.PropertyMetaData;
 
 /// <summary>
 /// Mirrors the engine object's memory byte for byte. Each FieldOffset is an absolute byte offset

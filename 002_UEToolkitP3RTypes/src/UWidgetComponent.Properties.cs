@@ -1,7 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Classes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,7 +1,6 @@
 using System.Numerics;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
 
 namespace UE.Toolkit.P3RTypes;
 

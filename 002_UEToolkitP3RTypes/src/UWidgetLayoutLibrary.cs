@@ -1,15 +1,9 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Memory.SafeHandles;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Ptrs;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.NativeBindings;
-using UE.Toolkit.Core.Types.Unreal.NativeBindings.Windows;
-using UE.Toolkit.Core.Types.Unreal.PropTypes;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -28,6 +28,10 @@ public struct TSoftObjectPtr<T>;
 [StructLayout(LayoutKind.Sequential, Size = 40)] // a generic type with explicit layout fails to load
 public struct TSoftClassPtr<T>;
 
+/// <summary>A reference to an object that may not be loaded yet, kept opaque (28 bytes).</summary>
+[StructLayout(LayoutKind.Sequential, Size = 28)]
+public struct TLazyObjectPtr<T>;
+
 /// <summary>An object and the address of the interface it implements.</summary>
 [StructLayout(LayoutKind.Sequential)]
 public struct TScriptInterface<T>

@@ -63,6 +63,10 @@ namespace UE.Toolkit.Core.Types.Unreal.Common.FunctionParam
 
     public class IntParam(Ptr<int> value, IUnrealMemoryInternal memory = null) : FunctionParamCopyable<int>(value, memory);
 
+    public class Int16Param(Ptr<short> value, IUnrealMemoryInternal memory = null) : FunctionParamCopyable<short>(value, memory);
+
+    public class UInt32Param(Ptr<uint> value, IUnrealMemoryInternal memory = null) : FunctionParamCopyable<uint>(value, memory);
+
     public class Int64Param(Ptr<long> value, IUnrealMemoryInternal memory = null) : FunctionParamCopyable<long>(value, memory);
 
     public class ByteParam(Ptr<byte> value, IUnrealMemoryInternal memory = null) : FunctionParamCopyable<byte>(value, memory);

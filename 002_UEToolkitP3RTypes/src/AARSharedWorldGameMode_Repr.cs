@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories; 
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 #pragma warning disable CS0108, CS0114, CS0169, CS0108, CS8981, CS0660, CS0661, CS8618
 
 

@@ -10,6 +10,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.P3RTypes;
 using static System.Runtime.CompilerServices.Unsafe;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,6 +5,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using System;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {
     public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAlloutFinishActor_C_Repr>

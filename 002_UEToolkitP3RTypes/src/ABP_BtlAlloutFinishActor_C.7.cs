@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAlloutFinishActor_C_Repr>
 {

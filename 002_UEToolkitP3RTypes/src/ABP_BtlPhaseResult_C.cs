@@ -15,6 +15,7 @@ using static System.Buffers.Binary.BinaryPrimitives;
 using System.Runtime.CompilerServices;
 using static System.Runtime.Intrinsics.Vector128;
 using System.Collections.Generic;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -11,6 +11,7 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 public partial class ABP_UI_Handwriting_Groan_00_C : AActor, ITypeRepr<ABP_UI_Handwriting_Groan_00_C_Repr> {
     /// <summary>

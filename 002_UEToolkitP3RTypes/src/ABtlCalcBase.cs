@@ -13,6 +13,7 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 /// <summary>
 /// Typed view of one battle-calculation object in game memory. Every property reads or writes the

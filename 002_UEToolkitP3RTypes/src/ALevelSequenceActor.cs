@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using FunctionParam = System.Collections.Generic.List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Numerics;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,4 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 
 public partial class APlayerController : AController, ITypeRepr<APlayerController_Repr>

@@ -8,6 +8,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Runtime.InteropServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 /// <summary>
 /// Class representation of <c>ASwitchActor</c>

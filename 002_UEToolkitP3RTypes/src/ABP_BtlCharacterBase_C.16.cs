@@ -7,7 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharacterBase_C_Repr>
+public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharacterBase_C_Repr>
 {
     public unsafe void GetCylinderTypeName(bool UseCommon, ref FName Name, FName TableName, bool CallFunc_IsPlayableDyingAnim_ReturnValue, bool CallFunc_IsEnemy_ReturnValue, bool CallFunc_IsPersona_ReturnValue, bool CallFunc_Not_PreBool_ReturnValue, bool CallFunc_IsDyingBadStatus_ReturnValue, bool CallFunc_CheckAlive_ReturnValue, bool CallFunc_Not_PreBool_ReturnValue_1, bool CallFunc_EqualEqual_ByteByte_ReturnValue, bool CallFunc_BooleanAND_ReturnValue, bool CallFunc_EqualEqual_ByteByte_ReturnValue_1, bool CallFunc_BooleanOR_ReturnValue, bool CallFunc_IsDown_ReturnValue, bool CallFunc_IsDying_ReturnValue, bool CallFunc_BooleanOR_ReturnValue_1, bool CallFunc_BooleanAND_ReturnValue_1)
     {

@@ -9,7 +9,7 @@ using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes
                     {
-                        public class ABP_BtlCharacterBase_C : ABtlActor
+                        public partial class ABP_BtlCharacterBase_C : ABtlActor
                       ,  ITypeRepr<ABP_BtlCharacterBase_C_Repr>
                         {
                             public unsafe UNiagaraSystem Get_Hit_Resident_Effect( /* const EBtlAnimNotifyHitEffect */ EBtlAnimNotifyHitEffect Type, /* const bool* */ ref bool Found)

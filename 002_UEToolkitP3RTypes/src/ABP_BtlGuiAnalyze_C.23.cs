@@ -9,7 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class ABP_BtlGuiAnalyze_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiAnalyze_C_Repr>
+public partial class ABP_BtlGuiAnalyze_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiAnalyze_C_Repr>
 {
     /// <summary>Wraps: UpdateBG(Float) in ABP_BtlGuiAnalyze_C</summary>
     public unsafe void UpdateBG(float DeltaTime, float CallFunc_Multiply_FloatFloat_ReturnValue, FBtlGuiVertex K2Node_MakeStruct_BtlGuiVertex, float CallFunc_Add_FloatFloat_ReturnValue, FVector2D CallFunc_MakeVector2D_ReturnValue, FVector2D CallFunc_MakeVector2D_ReturnValue_1, FBtlGuiVertex K2Node_MakeStruct_BtlGuiVertex_1, FBtlGuiVertex K2Node_MakeStruct_BtlGuiVertex_2, FBtlGuiVertex K2Node_MakeStruct_BtlGuiVertex_3, TArray<FBtlGuiVertex> K2Node_MakeArray_Array, FColor K2Node_MakeStruct_Color, FColor CallFunc_Calc_Alpha_Color_calcedAlpha, FVector2D CallFunc_MakeVector2D_ReturnValue_2, FColor K2Node_MakeStruct_Color_1, FColor CallFunc_Calc_Alpha_Color_calcedAlpha_1, FVector2D CallFunc_MakeVector2D_ReturnValue_3, FVector2D CallFunc_MakeVector2D_ReturnValue_4, FVector2D CallFunc_MakeVector2D_ReturnValue_5, FVector2D CallFunc_MakeVector2D_ReturnValue_6, FVector2D CallFunc_MakeVector2D_ReturnValue_7, FVector2D CallFunc_MakeVector2D_ReturnValue_8, FVector2D CallFunc_MakeVector2D_ReturnValue_9)

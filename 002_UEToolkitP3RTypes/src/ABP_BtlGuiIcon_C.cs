@@ -15,7 +15,7 @@ namespace UE.Toolkit.P3RTypes
     /// the object's memory directly, so values are never cached and always reflect the current
     /// state.
     /// </summary>
-    public class ABP_BtlGuiIcon_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiIcon_C_Repr>
+    public partial class ABP_BtlGuiIcon_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiIcon_C_Repr>
     {
     	/// <summary>
     	/// Shared by all instances and filled once, by the first instance built with genOffsets

@@ -11,7 +11,7 @@ using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 
 // ABP_BtlGuiOneMore_C
-public class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiOneMore_C_Repr>
+public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiOneMore_C_Repr>
 {
         private static Dictionary<string, int>? FieldOffsets;
 

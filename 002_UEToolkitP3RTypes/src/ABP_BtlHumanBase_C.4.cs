@@ -9,7 +9,7 @@ using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRepr<ABP_BtlHumanBase_C_Repr>
+public partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRepr<ABP_BtlHumanBase_C_Repr>
 {
     public unsafe void SetEquipVisibility(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName AnimSection, bool ForceHide, bool ForceShowWeapon,
         bool ForceHideWeapon, bool GunVisible, bool WeaponVisible, bool CallFunc_Not_PreBool_ReturnValue,

@@ -11,8 +11,6 @@ namespace UE.Toolkit.P3RTypes;
 
 public unsafe partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRepr<ABP_BtlHumanBase_C_Repr>
 {
-    // Property[Type=IntProperty, Name=CostumeID, Offset=1376, ArrayDim=1, Size=4, Flags=0x0000000000000001]
-    public int CostumeID { get => Inner.GetValue<int>(1376); set => Inner.SetValue(1376, value); }
     // Function[Name=PlayCriticalAttackCamera, Flags=0x00020401]
     public void PlayCriticalAttackCamera(
         ULevelSequence CallFunc_GetCriticalAttackCamera_LS,

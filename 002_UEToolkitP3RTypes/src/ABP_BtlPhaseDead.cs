@@ -8,31 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes {
-    /// <summary>
-    /// Mirrors the object's memory layout byte for byte, so each FieldOffset must match the game's
-    /// build. Reading through this struct touches live object memory directly.
-    /// </summary>
-    [StructLayout(LayoutKind.Explicit, Size = 1656)]
-    public unsafe struct ABP_BtlPhaseDead_C_Repr
-    {
-        /// <summary>
-        /// The base phase's fields occupy the start of the object, so the fields declared here
-        /// begin after that block.
-        /// </summary>
-        [FieldOffset(0)] public StructPadding<ABP_BtlPhaseBase_C_Repr> Underlying;
-        [FieldOffset(1616)] public FPointerToUberGraphFrame UberGraphFrame;
-        [FieldOffset(1632)] public byte ReadyForExit;
-        [FieldOffset(1636)] public float ElapsedTime;
-        [FieldOffset(1640)] public nint DeadSequence;
-        [FieldOffset(1648)] public nint CameraManager;
-        [FieldOffset(1656)] public nint BtlCore;
-        [FieldOffset(1664)] public nint LS_Actor;
-        [FieldOffset(1672)] public nint BtlEnvironment;
-        [FieldOffset(1680)] public nint LS_After_Dicision_Retry;
-        [FieldOffset(1688)] public byte isRetry;
-        [FieldOffset(1696)] public nint EventAssistant;
-        [FieldOffset(1704)] public nint BtlGui;
-    }
     public unsafe partial class ABP_BtlPhaseDead_C : ABP_BtlPhaseBase_C, ITypeRepr<ABP_BtlPhaseDead_C_Repr> {
         /// <summary>
         /// One offset table is shared by every instance and built by the first instance constructed

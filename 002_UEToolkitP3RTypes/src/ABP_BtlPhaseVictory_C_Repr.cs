@@ -12,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// game's memory or reads and writes land in the wrong fields.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size=0x3B8, Pack=8)]
-public struct ABP_BtlPhaseVictory_C_Repr
+public partial struct ABP_BtlPhaseVictory_C_Repr
 {
     /// <summary>
     /// The base phase occupies the first 0x288 bytes, so this type's own fields begin at 0x288.

@@ -10,7 +10,7 @@ namespace UE.Toolkit.P3RTypes;
 /// Every property finds its field by name through GetFieldOffset on each access, and reads or
 /// writes at that offset from Inner.Ptr without a bounds check.
 /// </summary>
-public class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTacticsCheck_C_Repr>
+public partial class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTacticsCheck_C_Repr>
 {
 		
 	public unsafe	bool  IsEnemyNextTarget

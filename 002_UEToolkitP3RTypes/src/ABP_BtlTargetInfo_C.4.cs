@@ -260,9 +260,3 @@ public partial class ABP_BtlTargetInfo_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         uobject.ProcessEvent(__funcName, __params, out __result);
     }
 }
-/// <remarks>
-/// Represents a <code>ABP_BtlTargetInfo_C</code> for serialization purposes.
-/// </remarks>
-public record ABP_BtlTargetInfo_C_Repr : ABP_BtlGuiBaseActor_C_Repr
-{
-}

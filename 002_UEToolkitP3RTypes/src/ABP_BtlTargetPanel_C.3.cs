@@ -9,7 +9,7 @@ namespace UE.Toolkit.P3RTypes;
 /// Typed view over a battle target panel actor; all state lives in game memory and nothing is
 /// cached here.
 /// </summary>
-public class ABP_BtlTargetPanel_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTargetPanel_C_Repr> {
+public partial class ABP_BtlTargetPanel_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTargetPanel_C_Repr> {
 
     #region Fields 
     public unsafe int skillId {

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 #pragma warning disable CS8981
 
 namespace UE.Toolkit.P3RTypes;
-public class ABP_HumanBase_C : ABP_CharacterBase_C, ITypeRepr<ABP_HumanBase_C_Repr>
+public partial class ABP_HumanBase_C : ABP_CharacterBase_C, ITypeRepr<ABP_HumanBase_C_Repr>
 {
     /// <summary>
     /// One offset table is shared by every instance of this class. It stays null until the first

@@ -20,7 +20,7 @@ namespace UE.Toolkit.P3RTypes {
 	/// order, to the engine routine of the same name through the inner object's dispatcher, and
 	/// returns nothing.
 	/// </summary>
-	public class ABP_UIConfiguration_C : AUIConfigurationDraw, TypeRepr.ITypeRepr<ABP_UIConfiguration_C_Repr> {
+	public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr> {
 		/// <summary>
 		/// Every temporary the routine uses is exposed as a parameter, so callers must supply all
 		/// of them even when only the first few carry real input. Bools are passed with the same

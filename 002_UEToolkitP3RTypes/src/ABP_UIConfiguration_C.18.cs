@@ -12,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// what AUIConfigurationDraw already exposes, and ITypeRepr ties it to the
 /// ABP_UIConfiguration_C_Repr layout.
 /// </summary>
-public class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
+public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
 {
     /// <summary>
     /// <para><b>Full Path: /Game/Pirates/Blueprints/UI/ABP_UIConfiguration.ABP_UIConfiguration_C:Bgm to Conf Anim Task</b></para>

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes
 {
-    public class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
+    public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
     {
         public unsafe void GetSprDataEx(ref USprAsset SprData, USprAsset CallFunc_BPUICommand_CastSprAsset_ReturnValue)
         {

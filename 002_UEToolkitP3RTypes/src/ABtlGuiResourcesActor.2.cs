@@ -50,29 +50,3 @@ public unsafe struct ABtlGuiResourcesActor_Repr
 	}
 }
 
-public unsafe class ABtlGuiResourcesActor : ABtlGuiResourcesBase, ITypeRepr<ABtlGuiResourcesActor_Repr>
-{
-	/// <summary>
-	/// One table is shared by all instances and filled by the first constructor call that asks for
-	/// offsets.
-	/// </summary>
-	static Dictionary<string, int> FieldOffsets;
-	/// <summary>
-	/// The base is built with offset generation off so that this type's table is the one used.
-	/// </summary>
-	public ABtlGuiResourcesActor(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
-	{
-		if (genOffsets && FieldOffsets == null)
-		{
-			FieldOffsets = CreateFieldOffsets();
-		}
-	}
-	/// <summary>
-	/// An unknown field name throws from the dictionary lookup instead of returning a default.
-	/// </summary>
-	protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-
-	public unsafe ABtlGuiResourcesActor_Repr* Repr => (ABtlGuiResourcesActor_Repr*)Inner.Ptr;
-
-		
-}

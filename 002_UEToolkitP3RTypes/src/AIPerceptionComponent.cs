@@ -14,7 +14,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 /// <para>of game world stimuli</para>
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 400)]
-public unsafe struct UAIPerceptionComponent_Repr
+public unsafe partial struct UAIPerceptionComponent_Repr
 {
     /// <summary> Offset 0x0 </summary>
     [FieldOffset(0)] public UActorComponent_Repr Super;
@@ -41,41 +41,4 @@ public unsafe struct UAIPerceptionComponent_Repr
 		// same memory the struct sits in.
 		fixed (UAIPerceptionComponent_Repr* self = &this) return new(factory.CreateUObject((nint)self));
 	}
-}
-/// <summary>
-/// <para>AIPerceptionComponent is base class for AI components responsible for sight, hearing and other types of perception</para>
-/// <para>of game world stimuli</para>
-/// </summary>
-public class UAIPerceptionComponent : UActorComponent, ITypeRepr<UAIPerceptionComponent_Repr>
-{
-    /// <summary>
-    /// Shared by every instance of this type and filled once, by the first instance built with
-    /// genOffsets true.
-    /// </summary>
-    private static Dictionary<string, int> FieldOffsets;
-
-    /// <summary>
-    /// Passes false to the base so only this level builds its offset table; a subclass passing
-    /// false here leaves this table unset.
-    /// </summary>
-    public UAIPerceptionComponent(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if(genOffsets && FieldOffsets == null)
-        {
-    		FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    /// <summary>
-    /// Throws KeyNotFoundException for a name not in the table, and NullReferenceException if no
-    /// instance has built the table yet.
-    /// </summary>
-    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-
-	
-    /// <summary>
-    /// Reinterprets the wrapped pointer as the fixed layout; the fixed offsets are only right while
-    /// they match the game's layout.
-    /// </summary>
-    public unsafe UAIPerceptionComponent_Repr * Repr => (UAIPerceptionComponent_Repr *)Inner.Ptr;
 }

@@ -223,54 +223,6 @@ public unsafe struct ALandscape_Repr
     public ALandscape ToManaged(IUnrealFactory factory) => new(factory.CreateUObject((IntPtr) Unsafe.AsPointer(ref this)));
 }
 
-public class ALandscapeStreamingProxy : ALandscapeProxy, ITypeRepr<ALandscapeStreamingProxy_Repr>
-{
-    private static Dictionary<string, int> FieldOffsets;
-
-    public unsafe ALandscapeStreamingProxy_Repr *Repr => (ALandscapeStreamingProxy_Repr *)Inner.Ptr;
-    
-
-    public ALandscapeStreamingProxy(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-}
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 0x678)]
-public unsafe struct ALandscapeStreamingProxy_Repr
-{
-    [FieldOffset(0x0)]
-    public ALandscapeProxy_Repr Super;
-
-    [FieldOffset(0x618)]
-    public ALandscape_Repr* LandscapeActor; /* TLazyObjectPtr<ALandscape> */
-
-    /* 0x0640 Padding<0x38> */
-
-    public ALandscapeStreamingProxy ToManaged(IUnrealFactory factory) => new(factory.CreateUObject((IntPtr) Unsafe.AsPointer(ref this)));
-}
-
-public class ALandscapeProxy: AActor, ITypeRepr<ALandscapeProxy_Repr>
-{
-    private static Dictionary<string, int> FieldOffsets;
-
-    public unsafe ALandscapeProxy_Repr *Repr => (ALandscapeProxy_Repr *)Inner.Ptr;
-    
-
-    public ALandscapeProxy(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-}
 /// <summary>
 /// Gaps between fields are noted as Padding comments. Nothing is declared there, so those bytes can
 /// only be reached by raw offset.
@@ -955,18 +907,4 @@ public unsafe class ULandscapeInfoMap: UObject, ITypeRepr<ULandscapeInfoMap_Repr
     }
 
     protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-}
-
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 0x70)]
-public unsafe struct ULandscapeInfoMap_Repr
-{
-    [FieldOffset(0x0)]
-    public UObject_Repr Super;
-
-    /// <summary>
-    /// The map is stored inline from 0x28 to the end of the object at 0x70, 0x48 bytes. The void*
-    /// field covers only its first eight bytes.
-    /// </summary>
-    [FieldOffset(0x28)]
-    public void* Map; /* TMap<FGuid,TObjectPtr<ULandscapeInfo> > */
 }

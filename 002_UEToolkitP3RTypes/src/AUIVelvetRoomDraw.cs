@@ -38,14 +38,6 @@ public enum EUIVelvetRoomDrawScene : byte
 }
 
 /// <summary>
-/// Deliberately empty. It only marks the type for ITypeRepr, and its size says nothing about the
-/// real object's layout.
-/// </summary>
-public struct AUIVelvetRoomDraw_Repr
-{
-}
-
-/// <summary>
 /// Typed wrapper over a live engine actor. Every property reads or writes the actor's memory at
 /// Inner.Ptr plus an offset looked up by field name, and every method invokes the engine function
 /// of the same name through ProcessEvent. Nothing is cached on the managed side, so every read sees

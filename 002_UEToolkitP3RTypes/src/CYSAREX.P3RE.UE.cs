@@ -20,14 +20,14 @@ public partial class UABP_CH_MeshBase_C: UAnimInstanceCore, ITypeRepr<UABP_CH_Me
         // Arguments go in the order the blueprint declares them; FVector and FRotator are passed
         // as 12-byte structs (three 4-byte floats). Reordering them or changing a size would shift
         // every later argument in the frame.
-        Inner.ProcessEvent<IFunctionParam>("FaceDeformationAtCamera", [new NameParam(new Ptr<FName>(&HeadBoneName)), new ObjectParam(new Ptr<nint>(&SKMeshPtr)), new ObjectParam(new Ptr<nint>(&CameraPtr)), new StructParam((IntPtr)(&HeadLocation), 12), new StructParam((IntPtr)(&CameraForwardVector), 12), new StructParam((IntPtr)(&CallFunc_GetCameraLocation_ReturnValue), 12), new FloatParam(new Ptr<float>(&CallFunc_Abs_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_GetFOVAngle_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Subtract_FloatFloat_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Divide_FloatFloat_ReturnValue)), new StructParam((IntPtr)(&CallFunc_GetCameraLocation_ReturnValue_1), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutPosition), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutRotation), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutPosition_1), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutRotation_1), 12), new StructParam((IntPtr)(&CallFunc_GetSocketLocation_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue_1), 12), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_1), 12), new FloatParam(new Ptr<float>(&CallFunc_Dot_VectorVector_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Dot_VectorVector_ReturnValue_1)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Vector_Distance_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue_1)), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue_2), 12), new FloatParam(new Ptr<float>(&CallFunc_Subtract_FloatFloat_ReturnValue_1)), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_2), 12), new FloatParam(new Ptr<float>(&CallFunc_FClamp_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Divide_FloatFloat_ReturnValue_1)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue_2))], out _);
+        Inner.ProcessEvent("FaceDeformationAtCamera", [new NameParam(new Ptr<FName>(&HeadBoneName)), new ObjectParam(new Ptr<nint>(&SKMeshPtr)), new ObjectParam(new Ptr<nint>(&CameraPtr)), new StructParam((IntPtr)(&HeadLocation), 12), new StructParam((IntPtr)(&CameraForwardVector), 12), new StructParam((IntPtr)(&CallFunc_GetCameraLocation_ReturnValue), 12), new FloatParam(new Ptr<float>(&CallFunc_Abs_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_GetFOVAngle_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Subtract_FloatFloat_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Divide_FloatFloat_ReturnValue)), new StructParam((IntPtr)(&CallFunc_GetCameraLocation_ReturnValue_1), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutPosition), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutRotation), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutPosition_1), 12), new StructParam((IntPtr)(&CallFunc_TransformFromBoneSpace_OutRotation_1), 12), new StructParam((IntPtr)(&CallFunc_GetSocketLocation_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue_1), 12), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue), 12), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_1), 12), new FloatParam(new Ptr<float>(&CallFunc_Dot_VectorVector_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Dot_VectorVector_ReturnValue_1)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Vector_Distance_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue_1)), new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue_2), 12), new FloatParam(new Ptr<float>(&CallFunc_Subtract_FloatFloat_ReturnValue_1)), new StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_2), 12), new FloatParam(new Ptr<float>(&CallFunc_FClamp_ReturnValue)), new FloatParam(new Ptr<float>(&CallFunc_Divide_FloatFloat_ReturnValue_1)), new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue_2))], out _);
     }
     public AActor GetLookAtTargetActor()
     {
         IFunctionParam returnValue0;
         // This call takes no arguments; the single return slot is cast to ObjectParam below, so a
         // different return type would throw InvalidCastException.
-        Inner.ProcessEvent<IFunctionParam>("GetLookAtTargetActor", [], out returnValue0);
+        Inner.ProcessEvent("GetLookAtTargetActor", [], out returnValue0);
         // A zero pointer comes back as null rather than a wrapper. Otherwise the factory builds a
         // UObject wrapper around the returned address.
         return ((ObjectParam)returnValue0).Value == IntPtr.Zero ? null : new AActor(Inner.GetFactory().CreateUObject(((ObjectParam)returnValue0).Value), true);
@@ -35,7 +35,7 @@ public partial class UABP_CH_MeshBase_C: UAnimInstanceCore, ITypeRepr<UABP_CH_Me
     public byte GetLookAtType()
     {
         IFunctionParam returnValue0;
-        Inner.ProcessEvent<IFunctionParam>("GetLookAtType", [], out returnValue0);
+        Inner.ProcessEvent("GetLookAtType", [], out returnValue0);
         // The enum result arrives as a raw byte; the caller has to map it to the blueprint's enum
         // values.
         return ((ByteParam)returnValue0).Value;
@@ -43,7 +43,7 @@ public partial class UABP_CH_MeshBase_C: UAnimInstanceCore, ITypeRepr<UABP_CH_Me
     public unsafe FVector GetLookAtWorldLocation()
     {
         IFunctionParam returnValue0;
-        Inner.ProcessEvent<IFunctionParam>("GetLookAtWorldLocation", [], out returnValue0);
+        Inner.ProcessEvent("GetLookAtWorldLocation", [], out returnValue0);
         FVector returnValue1;
     ((StructParam)returnValue0).Write((IntPtr)(&returnValue1));
         return returnValue1;
@@ -51,7 +51,7 @@ public partial class UABP_CH_MeshBase_C: UAnimInstanceCore, ITypeRepr<UABP_CH_Me
     public FString GetLookAtTargetActorBoneName()
     {
         IFunctionParam returnValue0;
-        Inner.ProcessEvent<IFunctionParam>("GetLookAtTargetActorBoneName", [], out returnValue0);
+        Inner.ProcessEvent("GetLookAtTargetActorBoneName", [], out returnValue0);
         // The bone name comes back as an FString, not an FName.
         return ((StringParam)returnValue0).Value;
     }
@@ -63,7 +63,7 @@ public partial class UABP_CH_MeshBase_C: UAnimInstanceCore, ITypeRepr<UABP_CH_Me
         IFunctionParam returnValue0;
         // The bool is passed with 255 as its second argument. Degrees are forwarded unchanged, and
         // whether the limits apply is left to the blueprint through BodyLookAt_EnableLimitter.
-        Inner.ProcessEvent<IFunctionParam>("ClampAngleToLookat", [new BoolParam(new Ptr<bool>(&BodyLookAt_EnableLimitter), 255), new FloatParam(new Ptr<float>(&MinAngleDegrees)), new FloatParam(new Ptr<float>(&MaxAngleDegrees)), new FloatParam(new Ptr<float>(&LookAtTarget)), new FloatParam(new Ptr<float>(&LookatOffset))], out returnValue0);
+        Inner.ProcessEvent("ClampAngleToLookat", [new BoolParam(new Ptr<bool>(&BodyLookAt_EnableLimitter), 255), new FloatParam(new Ptr<float>(&MinAngleDegrees)), new FloatParam(new Ptr<float>(&MaxAngleDegrees)), new FloatParam(new Ptr<float>(&LookAtTarget)), new FloatParam(new Ptr<float>(&LookatOffset))], out returnValue0);
         return ((FloatParam)returnValue0).Value;
     }
 }

@@ -25,7 +25,7 @@ namespace UE.Toolkit.P3RTypes
         /// The base is told not to build offsets so this class builds its own table for its own
         /// fields.
         /// </summary>
-        public UEvtDataLoad(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public UEvtDataLoad(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             // With genOffsets false and no table built yet, any field access below throws, because
             // the table is still null.

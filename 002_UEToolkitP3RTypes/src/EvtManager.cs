@@ -20,7 +20,7 @@ namespace UE.Toolkit.P3RTypes
         /// Offsets are built at most once per class, by the first instance created with genOffsets
         /// true.
         /// </summary>
-        public UEvtManagerStateBase(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public UEvtManagerStateBase(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             if (genOffsets && FieldOffsets == null)
             {

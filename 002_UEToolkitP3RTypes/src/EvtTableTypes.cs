@@ -16,7 +16,7 @@ namespace UE.Toolkit.P3RTypes
     public class UEvtTableTypes : UObject, ITypeRepr<UEvtTableTypes_Repr>
     {
         private static Dictionary<string, int>? FieldOffsets = null;
-        public UEvtTableTypes(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public UEvtTableTypes(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             // The table is built once per class and shared by all instances.
             if (genOffsets && FieldOffsets == null)

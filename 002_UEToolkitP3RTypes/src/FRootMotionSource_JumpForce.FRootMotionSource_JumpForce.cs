@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
-using UMovieSceneSequence_Repr = UE.Toolkit.P3RTypes.UMovieSceneSequence_Repr;
 using FText = UE.Toolkit.Core.Types.Unreal.UE4_27_2.FText;
 using FSoftObjectPath = UE.Toolkit.P3RTypes.FSoftObjectPath;
 using FSoftClassPath = UE.Toolkit.P3RTypes.FSoftClassPath;

@@ -18,7 +18,7 @@ namespace UE.Toolkit.P3RTypes
         /// genOffsets true.
         /// </summary>
         private static Dictionary<string, int>? FieldOffsets = null;
-        public AFadePgBattleEventWipeActor(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public AFadePgBattleEventWipeActor(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             if (genOffsets && FieldOffsets == null)
             {

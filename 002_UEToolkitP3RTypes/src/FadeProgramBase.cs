@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes
     public class UFadeProgramBase : UObject, ITypeRepr<UFadeProgramBase_Repr>
     {
         private static Dictionary<string, int>? FieldOffsets = null;
-        public UFadeProgramBase(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public UFadeProgramBase(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             if (genOffsets && FieldOffsets == null)
             {

@@ -72,23 +72,3 @@ public class UInAppPurchaseRestoreCallbackProxy2 : UObject, ITypeRepr<UInAppPurc
 	}
 	
 }
-
-/// <summary>
-/// No Size is given, so the struct size comes only from the declared fields.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Pack = 8)]
-public struct UInAppPurchaseRestoreCallbackProxy2_Repr
-{
-	[FieldOffset(0)]  public UObject_Repr Super;
-	[FieldOffset(40)] public FMulticastScriptDelegate OnSuccess;
-	[FieldOffset(56)] public FMulticastScriptDelegate OnFailure;
-
-	public unsafe UInAppPurchaseRestoreCallbackProxy2 ToManaged(IUnrealFactory factory)
-	{
-		// Pinning yields a native object pointer only when this is the native instance.
-		fixed (UInAppPurchaseRestoreCallbackProxy2_Repr* ptr = &this)
-		{
-			return new UInAppPurchaseRestoreCallbackProxy2(factory.CreateUObject((nint)ptr));
-		}
-	}
-}

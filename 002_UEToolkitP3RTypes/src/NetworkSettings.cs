@@ -61,11 +61,3 @@ public class UNetworkSettings : UDeveloperSettings, ITypeRepr<UNetworkSettings_R
     /// </summary>
     public unsafe TArray<FNetworkEmulationProfileDescription>* NetworkEmulationProfiles => (TArray<FNetworkEmulationProfileDescription>*)(this.Inner.Ptr + GetFieldOffset("NetworkEmulationProfiles"));
 }
-
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 216)]
-public unsafe struct UNetworkSettings_Repr
-{
-    [FieldOffset(0)] public UDeveloperSettings_Repr Super;
-
-    public UNetworkSettings ToManaged(IUnrealFactory factory) => new(factory.CreateUObject((nint)Unsafe.AsPointer(ref this)));
-}

@@ -5,25 +5,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-/// <summary>
-/// Total size comes from a shared per-game constant rather than a literal, so it changes only where
-/// that constant changes.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Size = P3RTypes.ConstantGameSizes.UMaterialParameterCollection, Pack = 8)]
-public struct UMaterialParameterCollection_Repr
-{
-    [FieldOffset(0)] public UObject_Repr Super;
-
-    public unsafe UMaterialParameterCollection ToManaged(IUnrealFactory factory)
-    {
-        fixed (UMaterialParameterCollection_Repr* thisPtr = &this)
-        {
-            var uobj = factory.CreateUObject((nint)thisPtr);
-            return new UMaterialParameterCollection(uobj, true);
-        }
-    }
-}
-
 public class UMaterialParameterCollection : UObject, ITypeRepr<UMaterialParameterCollection_Repr>
 {
     static Dictionary<string, int>? FieldOffsets;

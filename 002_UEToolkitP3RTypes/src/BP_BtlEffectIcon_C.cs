@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using FPointerToUberGraphFrame_t = UE.Toolkit.P3RTypes.FPointerToUberGraphFrame;
 
 namespace UE.Toolkit.P3RTypes;
@@ -114,7 +115,7 @@ public unsafe partial class ABP_BtlEffectIcon_C : AAppActor, ITypeRepr<ABP_BtlEf
 		Inner.ProcessEvent("Setup", [
 		new FunctionParam.ObjectParam(&_Mesh),
 		new FunctionParam.ObjectParam(&_ParentCharacter),
-		new FunctionParam.NameParam(in SocketName),
+		new FunctionParam.NameParam(&SocketName),
 		new FunctionParam.ObjectParam(&_VFX)
 		], out _);
 	}

@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosDebugDrawComponent : UActorComponent,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosDebugDrawComponent_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosDebugDrawComponent_Repr> {
 	/// <summary>
 	/// A per-class offset table, built once on the first construction that passes genOffsets.
 	/// </summary>

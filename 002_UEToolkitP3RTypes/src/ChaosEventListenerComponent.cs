@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosEventListenerComponent : UActorComponent,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosEventListenerComponent_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosEventListenerComponent_Repr> {
 	/// <summary>
 	/// A shared offset table, created lazily on the first construction with genOffsets.
 	/// </summary>

@@ -19,7 +19,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosGameplayEventDispatcher : UChaosEventListenerComponent,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosGameplayEventDispatcher_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosGameplayEventDispatcher_Repr> {
 	/// <summary>
 	/// This class's own offset table, separate from the one in UChaosEventListenerComponent.
 	/// </summary>
@@ -90,7 +90,7 @@ public struct UChaosGameplayEventDispatcher_Repr {
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosNotifyHandlerInterface : UInterface,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosNotifyHandlerInterface_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosNotifyHandlerInterface_Repr> {
 	/// <summary>
 	/// A lazily built offset table shared by all instances.
 	/// </summary>

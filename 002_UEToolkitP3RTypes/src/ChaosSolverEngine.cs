@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosSolverEngineBlueprintLibrary : UBlueprintFunctionLibrary,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosSolverEngineBlueprintLibrary_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosSolverEngineBlueprintLibrary_Repr> {
 	/// <summary>
 	/// A lazily built offset table. This library class declares no fields.
 	/// </summary>
@@ -83,7 +83,7 @@ public struct UChaosSolverEngineBlueprintLibrary_Repr {
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UChaosSolver : UObject,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UChaosSolver_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UChaosSolver_Repr> {
 	/// <summary>
 	/// A lazily built offset table, shared across instances.
 	/// </summary>

@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
     
 /// <summary>
@@ -95,11 +96,11 @@ public unsafe class UFldLinkAnimHitComp_CIRCLE : USphereComponent, ITypeRepr<UFl
         var __OtherComp = OtherComp != null ? OtherComp.Inner.Ptr : IntPtr.Zero;
         // Argument order must match the engine signature; FHitResult is passed as 136 raw bytes.
         Inner.ProcessEvent("OnActorOverlapBegin", [
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OverlappedComponent),
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OtherActor),
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OtherComp),
-            new FunctionParam.IntParam((Ptr<int>) &OtherBodyIndex),
-            new FunctionParam.BoolParam((Ptr<bool>) &bFromSweep),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OverlappedComponent)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OtherActor)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OtherComp)),
+            new FunctionParam.IntParam(new Ptr<int>(&OtherBodyIndex)),
+            new FunctionParam.BoolParam(new Ptr<bool>(&bFromSweep)),
             new FunctionParam.StructParam((IntPtr) Unsafe.AsPointer(ref SweepResult), 136),
         ], out _);
     }
@@ -110,10 +111,10 @@ public unsafe class UFldLinkAnimHitComp_CIRCLE : USphereComponent, ITypeRepr<UFl
         var __OtherActor = OtherActor != null ? OtherActor.Inner.Ptr : IntPtr.Zero;
         var __OtherComp = OtherComp != null ? OtherComp.Inner.Ptr : IntPtr.Zero;
         Inner.ProcessEvent("OnActorOverlapEnd", [
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OverlappedComponent),
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OtherActor),
-            new FunctionParam.ObjectParam((Ptr<nint>) &__OtherComp),
-            new FunctionParam.IntParam((Ptr<int>) &OtherBodyIndex),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OverlappedComponent)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OtherActor)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__OtherComp)),
+            new FunctionParam.IntParam(new Ptr<int>(&OtherBodyIndex)),
         ], out _);
     }
 

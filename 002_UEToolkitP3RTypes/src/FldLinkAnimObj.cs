@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
     
 /// <summary>
@@ -111,7 +112,7 @@ public unsafe class AFldLinkAnimObj : AFldObjBase, ITypeRepr<AFldLinkAnimObj_Rep
     {
         var __SkeletalMesh = SkeletalMesh != null ? SkeletalMesh.Inner.Ptr : IntPtr.Zero;
         Inner.ProcessEvent("Initialize", [
-            new FunctionParam.ObjectParam((Ptr<nint>) &__SkeletalMesh),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__SkeletalMesh)),
         ], out _);
     }
     

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using global::UE.Toolkit.Core.Types;
 using global::UE.Toolkit.Core.Types.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Factories;

@@ -1,3 +1,4 @@
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes {
 	using System;
 	using System.Runtime.CompilerServices;

@@ -352,22 +352,22 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
     public void ChangeInfoL()
     {
         // The result of ProcessEvent is thrown away, so a failed dispatch goes unreported.
-        _ = Inner.ProcessEvent("ChangeInfoL", [], out _);
+        Inner.ProcessEvent("ChangeInfoL", [], out _);
     }
 
     public void ChangeInfoR()
     {
-        _ = Inner.ProcessEvent("ChangeInfoR", [], out _);
+        Inner.ProcessEvent("ChangeInfoR", [], out _);
     }
 
     public void DrawBG()
     {
-        _ = Inner.ProcessEvent("DrawBG", [], out _);
+        Inner.ProcessEvent("DrawBG", [], out _);
     }
 
     public void DrawBlackFade()
     {
-        _ = Inner.ProcessEvent("DrawBlackFade", [], out _);
+        Inner.ProcessEvent("DrawBlackFade", [], out _);
     }
 
     public unsafe void DrawDescriptionText(FVector2D InPos, FColor InColor)
@@ -375,7 +375,7 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
         // The byte counts must equal the sizes of the structs passed. 8 is used for FVector2D and
         // 4 for FColor. The values are pointed to on this frame, so they are valid only during
         // this call.
-        _ = Inner.ProcessEvent("DrawDescriptionText", [
+        Inner.ProcessEvent("DrawDescriptionText", [
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam((IntPtr)(&InPos), 8, null),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam((IntPtr)(&InColor), 4, null),
         ], out _);
@@ -383,14 +383,14 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public void DrawDiffList()
     {
-        _ = Inner.ProcessEvent("DrawDiffList", [], out _);
+        Inner.ProcessEvent("DrawDiffList", [], out _);
     }
 
     public unsafe void DrawHelp(float AddX, float AddY)
     {
         // The floats are passed by the address of the parameters, which is valid only while this
         // call runs.
-        _ = Inner.ProcessEvent("DrawHelp", [
+        Inner.ProcessEvent("DrawHelp", [
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new(&AddX), null),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new(&AddY), null),
         ], out _);
@@ -398,7 +398,7 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public unsafe void DrawInfoText(FVector2D InPos, FColor InColor)
     {
-        _ = Inner.ProcessEvent("DrawInfoText", [
+        Inner.ProcessEvent("DrawInfoText", [
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam((IntPtr)(&InPos), 8, null),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam((IntPtr)(&InColor), 4, null),
         ], out _);
@@ -406,7 +406,7 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public int GetCursorIndex()
     {
-        _ = Inner.ProcessEvent("GetCursorIndex", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
+        Inner.ProcessEvent("GetCursorIndex", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
         // Assumes the call returned an IntParam. A null or differently typed result throws here,
         // and the status returned by ProcessEvent is ignored.
         return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.IntParam)RetVal!).Value;
@@ -414,7 +414,7 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public unsafe FVector2D GetScreenSize()
     {
-        _ = Inner.ProcessEvent("GetScreenSize", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
+        Inner.ProcessEvent("GetScreenSize", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
         // The StructParam copies its bytes into this local, so the FVector2D returned does not
         // alias engine memory.
         FVector2D ___ret;
@@ -424,7 +424,7 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public bool HasMsgInstance()
     {
-        _ = Inner.ProcessEvent("HasMsgInstance", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
+        Inner.ProcessEvent("HasMsgInstance", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
         // Casting to BoolParam throws if the function returned no value or a value of another
         // type.
         return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam)RetVal!).Value;
@@ -432,13 +432,13 @@ public class ADifficultySelectionActor : AUIDrawBaseActor, ITypeRepr<ADifficulty
 
     public bool LoadCheck()
     {
-        _ = Inner.ProcessEvent("LoadCheck", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
+        Inner.ProcessEvent("LoadCheck", [], out UE.Toolkit.Core.Types.Interfaces.IFunctionParam? RetVal);
         return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam)RetVal!).Value;
     }
 
     public void ProcessCompleted__DelegateSignature()
     {
         // Calls the delegate signature function by name with no arguments.
-        _ = Inner.ProcessEvent("ProcessCompleted__DelegateSignature", [], out _);
+        Inner.ProcessEvent("ProcessCompleted__DelegateSignature", [], out _);
     }
 }

@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using FVector = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector;
 using TArray = UE.Toolkit.Core.Types.Unreal.UE5_4_4.TArray<int>;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;

@@ -18,7 +18,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UPawnSensingComponent : UActorComponent,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UPawnSensingComponent_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UPawnSensingComponent_Repr> {
 	/// <summary>
 	/// Offsets are looked up by field name and shared by every instance of this class, so they are
 	/// built once, on the first construction that asks for them.

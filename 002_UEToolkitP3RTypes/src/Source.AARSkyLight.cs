@@ -52,6 +52,6 @@ public class AARSkyLight : ASkyLight, ITypeRepr<AARSkyLight_Repr>
         var _InCaptureProbe_ = InCaptureProbe != null ? InCaptureProbe.Inner.Ptr : IntPtr.Zero;
         // The parameter points at a stack local, which stays valid only during this synchronous
         // call.
-        var __returnValue_ = Inner.ProcessEvent("SetEnvironmentCaptureProbe", new List<IFunctionParam>{new ObjectParam(new Ptr<nint>(&_InCaptureProbe_), null)}, out var __outParams_);
+        Inner.ProcessEvent("SetEnvironmentCaptureProbe", new List<IFunctionParam>{new ObjectParam(new Ptr<nint>(&_InCaptureProbe_), null)}, out var __outParams_);
     }
 }

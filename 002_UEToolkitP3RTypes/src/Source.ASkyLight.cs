@@ -53,6 +53,6 @@ public class ASkyLight : AInfo, ITypeRepr<ASkyLight_Repr>
     public void OnRep_bEnabled()
     {
         // The event takes no parameters, and its return value and out parameters are discarded.
-        var __returnValue_ = Inner.ProcessEvent("OnRep_bEnabled", new List<IFunctionParam>{}, out var __outParams_);
+        Inner.ProcessEvent("OnRep_bEnabled", new List<IFunctionParam>{}, out var __outParams_);
     }
 }

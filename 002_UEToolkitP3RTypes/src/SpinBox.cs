@@ -133,26 +133,26 @@ public void OnSpinBoxBeginSliderMovement__DelegateSignature( ) {Inner.ProcessEve
 /// Passes a pointer to the local argument, which is valid only for the length of this synchronous
 /// call.
 /// </summary>
-public unsafe void OnSpinBoxValueChangedEvent__DelegateSignature(float inValue) {Inner.ProcessEvent("OnSpinBoxValueChangedEvent__DelegateSignature", new List<IFunctionParam>( new FloatParam(new(&inValue), null) ), out var _0); }
+public unsafe void OnSpinBoxValueChangedEvent__DelegateSignature(float inValue) {Inner.ProcessEvent("OnSpinBoxValueChangedEvent__DelegateSignature", new List<IFunctionParam> { new FloatParam(new(&inValue), null) }, out var _0); }
 /// <summary>
 /// The enum is passed as one byte taken from its address, so only its low byte reaches the engine.
 /// </summary>
-public unsafe void OnSpinBoxValueCommittedEvent__DelegateSignature(float inValue, ETextCommit CommitMethod) {Inner.ProcessEvent("OnSpinBoxValueCommittedEvent__DelegateSignature", new List<IFunctionParam>( new FloatParam(new(&inValue), null), new ByteParam(new((byte*)&CommitMethod), null) ), out var _0); }
+public unsafe void OnSpinBoxValueCommittedEvent__DelegateSignature(float inValue, ETextCommit CommitMethod) {Inner.ProcessEvent("OnSpinBoxValueCommittedEvent__DelegateSignature", new List<IFunctionParam> { new FloatParam(new(&inValue), null), new ByteParam(new((byte*)&CommitMethod), null) }, out var _0); }
 /// <summary>
 /// 255 is passed next to the bool pointer; it is forwarded as given.
 /// </summary>
-public unsafe void SetAlwaysUsesDeltaSnap(bool bNewValue) {Inner.ProcessEvent("SetAlwaysUsesDeltaSnap", new List<IFunctionParam>( new BoolParam(new(&bNewValue), 255, null) ), out var _0); }
-public unsafe void SetDelta(float NewValue) {Inner.ProcessEvent("SetDelta", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
+public unsafe void SetAlwaysUsesDeltaSnap(bool bNewValue) {Inner.ProcessEvent("SetAlwaysUsesDeltaSnap", new List<IFunctionParam> { new BoolParam(new(&bNewValue), 255, null) }, out var _0); }
+public unsafe void SetDelta(float NewValue) {Inner.ProcessEvent("SetDelta", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
 /// <summary>
 /// The struct is passed by address with a size of 40 bytes, so FSlateColor must be at least that
 /// large. Only a copy is sent; the caller's value is not changed.
 /// </summary>
-public unsafe void SetForegroundColor(FSlateColor InForegroundColor) {Inner.ProcessEvent("SetForegroundColor", new List<IFunctionParam>( new StructParam(new(&InForegroundColor), 40, null) ), out var _0); }
-public unsafe void SetMaxFractionalDigits(int NewValue) {Inner.ProcessEvent("SetMaxFractionalDigits", new List<IFunctionParam>( new IntParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetMaxSliderValue(float NewValue) {Inner.ProcessEvent("SetMaxSliderValue", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetMaxValue(float NewValue) {Inner.ProcessEvent("SetMaxValue", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetMinFractionalDigits(int NewValue) {Inner.ProcessEvent("SetMinFractionalDigits", new List<IFunctionParam>( new IntParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetMinSliderValue(float NewValue) {Inner.ProcessEvent("SetMinSliderValue", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetMinValue(float NewValue) {Inner.ProcessEvent("SetMinValue", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
-public unsafe void SetValue(float NewValue) {Inner.ProcessEvent("SetValue", new List<IFunctionParam>( new FloatParam(new(&NewValue), null) ), out var _0); }
+public unsafe void SetForegroundColor(FSlateColor InForegroundColor) {Inner.ProcessEvent("SetForegroundColor", new List<IFunctionParam> { new StructParam(new(&InForegroundColor), 40, null) }, out var _0); }
+public unsafe void SetMaxFractionalDigits(int NewValue) {Inner.ProcessEvent("SetMaxFractionalDigits", new List<IFunctionParam> { new IntParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetMaxSliderValue(float NewValue) {Inner.ProcessEvent("SetMaxSliderValue", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetMaxValue(float NewValue) {Inner.ProcessEvent("SetMaxValue", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetMinFractionalDigits(int NewValue) {Inner.ProcessEvent("SetMinFractionalDigits", new List<IFunctionParam> { new IntParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetMinSliderValue(float NewValue) {Inner.ProcessEvent("SetMinSliderValue", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetMinValue(float NewValue) {Inner.ProcessEvent("SetMinValue", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
+public unsafe void SetValue(float NewValue) {Inner.ProcessEvent("SetValue", new List<IFunctionParam> { new FloatParam(new(&NewValue), null) }, out var _0); }
 }

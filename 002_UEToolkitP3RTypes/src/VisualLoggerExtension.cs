@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes;
 [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Assembly", "CS0626:Method, operator, or accessor is marked external and has no attributes on it.", Justification = "Generated Code.")]
 #region Type
 public class UVisualLoggerExtension : UObject,
-    global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UVisualLoggerExtension_Repr> {
+    global::UE.Toolkit.P3RTypes.ITypeRepr<UVisualLoggerExtension_Repr> {
 	/// <summary>
 	/// Built lazily on the first construction with genOffsets set, and shared by all instances.
 	/// </summary>

@@ -181,7 +181,7 @@ public class UBtlManagerInterface : UInterface, ITypeRepr<UBtlManagerInterface_R
     {
         // Calls the engine function by name with no parameters; the return value and out
         // parameters are discarded.
-        var _ = Inner.ProcessEvent("MarkAsBtlCoreIsReady", [], out var _);
+        Inner.ProcessEvent("MarkAsBtlCoreIsReady", [], out var _);
     }
     
 

@@ -85,14 +85,14 @@ public class ABtlCountdown : AAppActor, ITypeRepr<ABtlCountdown_Repr>
     {
         // The parameter is passed by address, so Time must remain a local that stays in scope for
         // the whole synchronous call.
-        var _ = Inner.ProcessEvent("PullTime", [new FloatParam(new((nint)(&Time)), null)], out var _);
+        Inner.ProcessEvent("PullTime", [new FloatParam(new((nint)(&Time)), null)], out var _);
     }
     
     public unsafe void SetVisible(bool Visible)
     {
         // 0xff is the bool field mask handed to BoolParam, so the whole byte is written for the
         // value.
-        var _ = Inner.ProcessEvent("SetVisible", [new BoolParam(new((nint)(&Visible)), 0xff, null)], out var _);
+        Inner.ProcessEvent("SetVisible", [new BoolParam(new((nint)(&Visible)), 0xff, null)], out var _);
     }
     
 

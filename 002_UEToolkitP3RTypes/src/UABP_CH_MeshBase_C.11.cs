@@ -1,12 +1,10 @@
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Decorators;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Memory;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

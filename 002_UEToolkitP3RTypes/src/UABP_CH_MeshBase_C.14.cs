@@ -2,19 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Attributes.SoftRef;
-using UE.Toolkit.Core.Delegates;
-using UE.Toolkit.Core.Enums;
-using UE.Toolkit.Core.Helpers.ProcessEvent;
-using UE.Toolkit.Core.Memory.Reader;
-using UE.Toolkit.Core.Memory.Writer;
-using UE.Toolkit.Core.SystemTypes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Managed;
 using UE.Toolkit.Core.Types.Unreal;
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,12 +1,9 @@
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Exceptions;
 using UE5_4_4 = UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System;
 using System.Collections.Generic;
@@ -14,7 +11,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes
 {
-    public unsafe partial class UABP_CH_MeshBase_C : UE.Toolkit.Core.Types.Unreal.UE5_4_4.UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
+    public unsafe partial class UABP_CH_MeshBase_C : UE.Toolkit.P3RTypes.UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
     {
         /// <summary>
         /// Forwards to the engine function named in the attribute path, passing every argument by

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Common.Settings;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Exceptions;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

@@ -1,15 +1,10 @@
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Caches;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.FName;
-using UE.Toolkit.Core.Types.Unreal.Common.FText;
-using UE.Toolkit.Core.Types.Unreal.Common.FString;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

@@ -1,15 +1,10 @@
 namespace UE.Toolkit.P3RTypes;
 
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.P3R.Base.Common.FunctionParam;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.ImGui.ClassMemberInformation;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.PropertyMacros;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.TypeFactories.Builders;
-using UE.Toolkit.Core.Types.Unreal.Factories.TypeFactories.Builders.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using static UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
 

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Logging;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;
@@ -7,6 +6,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using System.Runtime.InteropServices;
 using System.Buffers;
 using System.Runtime.CompilerServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

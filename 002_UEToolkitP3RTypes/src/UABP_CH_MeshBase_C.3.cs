@@ -1,9 +1,5 @@
-using UE.Toolkit.Core.Types.Unreal.Classes.Native;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Memory;
-using UE.Toolkit.Core.Types.Unreal.Native;
-using UE.Toolkit.Core.Types.Unreal.Native.Attributes;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,32 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
-using UE.Toolkit.Core.CodeInjection;
-using UE.Toolkit.Core.Engine.Inside;
-using UE.Toolkit.Core.Engine.Inside.Enums;
-using UE.Toolkit.Core.Engine.Inside.Interfaces;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
-using UE.Toolkit.Core.Memory;
-using UE.Toolkit.Core.Memory.Abos;
-using UE.Toolkit.Core.Memory.Converters;
-using UE.Toolkit.Core.Memory.Factories.Interfaces;
-using UE.Toolkit.Core.Memory.Factories.Lazy;
-using UE.Toolkit.Core.Memory.Factories.Standalone;
-using UE.Toolkit.Core.Memory.Interfaces;
-using UE.Toolkit.Core.Memory.Kinds;
-using UE.Toolkit.Core.SDK;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Converters;
-using UE.Toolkit.Core.Types.Unreal.Factories.Lazy;
-using UE.Toolkit.Core.Types.Unreal.Kinds;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject.Inside;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject.Kinds;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject.Kinds.Manual;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject.Kinds.Tables;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -3,8 +3,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Delegates;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes {

@@ -4,15 +4,8 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.Intrinsics;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Freezable;
-using UE.Toolkit.Core.Types.Freezable.TArray;
-using UE.Toolkit.Core.Types.Freezable.TSet;
-using UE.Toolkit.Core.Types.Freezable.TMap;
-using UE.Toolkit.Core.Types.FMemory;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Identifier;
-using UE.Toolkit.Core.Types.Unreal.Identifier.Objects;
 using UE.Toolkit.P3RTypes;
 
 public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>

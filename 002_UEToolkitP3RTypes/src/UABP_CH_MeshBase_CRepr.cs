@@ -1,7 +1,6 @@
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;

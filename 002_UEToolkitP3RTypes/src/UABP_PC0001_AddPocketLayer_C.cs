@@ -1,16 +1,13 @@
 using System;
-using UE.Toolkit.Core.Common.Flags;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Platform.Reloaded;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Reloaded.Common.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UClasses.PrimitiveComponent;
 using UE.Toolkit.P3RTypes;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,6 +1,7 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS1591
 namespace UE.Toolkit.P3RTypes

@@ -1,25 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.StructWrappers;
-using UE.Toolkit.Core.Types.Unreal.Common.Structs;
-using UE.Toolkit.Core.Types.Unreal.Factories.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Types.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.Types.UE5_4_4.Engine;
-using UE.Toolkit.Core.Types.Unreal.Types.UE5_4_4.InputCore;
-using UE.Toolkit.Core.Types.Unreal.Types.UE5_4_4.LevelSequence;
-using UE.Toolkit.Core.Types.Unreal.Types.UE5_4_4.MovieScene;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
-using UE.Toolkit.Core.Utils;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes;

@@ -1,6 +1,4 @@
 using System;
-using UE.Toolkit.Core.Types.Unreal.Attributes;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Maths;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Common.Containers;
 using System.Runtime.InteropServices.Marshalling;
-using UE.Toolkit.Core.Types.Unreal.Factories.Fields;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Common;
-using UE.Toolkit.Core.Types.Converters.String;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

@@ -5,7 +5,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Memory; 
 #pragma warning disable CS0108, CS0114, CS0169, CS0108, CS8981, CS0660, CS0661, CS8618
 
 namespace UE.Toolkit.P3RTypes;

@@ -4,19 +4,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
-using UE.Toolkit.Core.Structs;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Ksys;
-using UE.Toolkit.Core.Types.Kismet;
-using UE.Toolkit.Core.Types.Mathematics;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.UObject;
-using UE.Toolkit.Core.Types.Unreal.Common.UStruct.CoreUObject.Common.UObject;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Shared.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Shared.Interfaces.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS0108, CS1591

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Functional;
 #pragma warning disable CS0108
 namespace UE.Toolkit.P3RTypes;
 #region Class

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Reflection.Impl;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -6,19 +5,9 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Numerics;
 using System;
-using UE.Toolkit.Core.Types.Reflection;
-using UE.Toolkit.Core.Types.Reflection.Attribs;
-using UE.Toolkit.Core.Types.Reflection.Extensions;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Common;
-using UE.Toolkit.Core.Types.Common.Json;
-using UE.Toolkit.Core.Types.Common.Json.Converters;
-using UE.Toolkit.Core.Types.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Reflection.Extensions;
-using UE.Toolkit.Core.Types.Memory;
-using UE.Toolkit.Core.Reflection.Extensions.Attribs;
 namespace UE.Toolkit.P3RTypes;
 
 public unsafe class UAnimNotifyState_NiagaraTrail : UAnimNotifyState, ITypeRepr<UAnimNotifyState_NiagaraTrail_Repr>

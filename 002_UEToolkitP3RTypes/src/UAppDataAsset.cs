@@ -8,6 +8,7 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 /// <summary>

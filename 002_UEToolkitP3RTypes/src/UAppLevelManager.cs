@@ -1,10 +1,7 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Common;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Mem;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -1,3 +1,4 @@
+using UE.Toolkit.Core.Types.Unreal.Factories;
 #pragma warning disable CS9084
 
 namespace UE.Toolkit.P3RTypes;

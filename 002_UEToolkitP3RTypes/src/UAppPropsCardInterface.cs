@@ -1,15 +1,11 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Conditions;
-using UE.Toolkit.Core.Script;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.ChunkedArray;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Attributes;
-using UE.Toolkit.Core.Types.Unreal.Common.Tools;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

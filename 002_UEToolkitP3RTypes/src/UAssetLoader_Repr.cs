@@ -2,8 +2,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core;
 using Core = UE.Toolkit.Core;
-using Prefs = UE.Toolkit.Core.Types.Configs;
-using Logger = UE.Toolkit.Core.Types.Logger;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System;

@@ -1,7 +1,5 @@
 using System;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Attributes;
-using UE.Toolkit.Core.Types.Unreal.Common.Tools;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

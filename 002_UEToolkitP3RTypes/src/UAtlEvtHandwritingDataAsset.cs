@@ -1,6 +1,3 @@
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 

@@ -4,18 +4,11 @@ using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Runtime;
-using UE.Toolkit.Core.Types.ObjectOriented;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.FunctionCaller;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Property;
-using _UE.Toolkit.Core.Types.ObjectOriented;
 
 /// <summary>
 /// Offset-table wrapper for the lighting-scenario data asset; edits land directly in the loaded

@@ -1,17 +1,13 @@
 using System;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Blueprints;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Runtime.InteropServices;
 using System.Runtime;
-using UE.Toolkit.Core.Experimental.Memory;
-using UE.Toolkit.Core.Types.Unreal.Engine;
 using UE.Toolkit.Core.Types.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;

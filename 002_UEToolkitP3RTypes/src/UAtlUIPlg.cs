@@ -10,7 +10,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using Ptr = UE.Toolkit.Core.Types.Ptr;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

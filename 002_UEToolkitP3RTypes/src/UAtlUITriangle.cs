@@ -1,27 +1,11 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Dynamic;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.TSet_Common;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.Engine;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.InputCore;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.PAK;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.Slate;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.SlateCore;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.UMG;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.UnrealEd;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.GameplayAbilities;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Hydrogen;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.UnrealEd;
-using UE.Toolkit.Core.Types.Marshallers;
 using FScriptDelegate = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FScriptDelegate;
 namespace UE.Toolkit.P3RTypes;
 

@@ -9,6 +9,7 @@ using BoolParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam;
 using FloatParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam;
 using IntParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.IntParam;
 using StructParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,16 +1,10 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.CastGenerator.Attributes;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Core.Implementations;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Pak;
-using UE.Toolkit.Core.Types.UE;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Registry;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.UClassRegistrator.Helpers;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes

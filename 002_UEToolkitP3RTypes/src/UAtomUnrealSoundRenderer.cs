@@ -1,20 +1,11 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Reloaded.Memory.Pointers;
-using UE.Toolkit.Core.CoreUObject.UE5_4_4;
-using UE.Toolkit.Core.Engine.UE5_4_4;
-using UE.Toolkit.Core.Interfaces;
-using UE.Toolkit.Core.Kismet.UE5_4_4;
-using UE.Toolkit.Core.SignatureProvider.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.UMG.UE5_4_4;
-using FBodyInstance = UE.Toolkit.Core.Engine.UE5_4_4.FBodyInstance;
 using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
-using FVector = UE.Toolkit.Core.CoreUObject.UE5_4_4.FVector;
-using TArray = UE.Toolkit.Core.Types.Unreal.UE5_4_4.TArray;
+using FVector = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector;
 using TBaseDelegate = UE.Toolkit.Core.Types.Unreal.UE5_4_4.TBaseDelegate;
 
 namespace UE.Toolkit.P3RTypes;

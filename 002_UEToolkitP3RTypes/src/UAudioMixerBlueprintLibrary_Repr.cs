@@ -1,13 +1,6 @@
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Mirrors;
-using UE.Toolkit.Core.Types.Unreal.Objects;
-using UE.Toolkit.Core.Types.Unreal.Objects.Bitfield;
-using UE.Toolkit.Core.Types.Unreal.Objects.Pointers;
-using WeakReferences = UE.Toolkit.Core.Types.Unreal.Objects.WeakReferences;
-using static UE.Toolkit.Core.Types.Unreal.Abi_AppleSilicon_Ptr64;
-using static UE.Toolkit.Core.Types.Unreal.VtblIndices;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -3,17 +3,10 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Primitives;
-using UE.Toolkit.Core.Types.Unreal.BasicTypes;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Mem;
-using UE.Toolkit.Core.Types.Unreal.Common.Struct;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.AR;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Tools;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.UObject;
 
 #nullable disable
 namespace UE.Toolkit.P3RTypes

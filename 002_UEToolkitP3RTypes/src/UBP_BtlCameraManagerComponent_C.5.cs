@@ -1,18 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Components.CXX;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.CXX;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine.Classes.GameFramework;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine.Classes.GameFramework.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
     

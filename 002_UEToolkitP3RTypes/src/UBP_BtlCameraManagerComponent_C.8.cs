@@ -21,18 +21,12 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-using UE.Toolkit.Core.Common.Enums;
-using UE.Toolkit.Core.Common.Helpers;
-using UE.Toolkit.Core.Definitions;
 
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.ObjectManager;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Memory;
 
 using UE.Toolkit.Core.Types;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Signatures;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
@@ -8,11 +7,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Memory;
-using UE.Toolkit.Core.UnrealSDK.BlueprintHook;
-using UE.Toolkit.Core.Types.Unreal.Factories.SDK;
-using UE.Toolkit.Core.Services.Unreal.Common;
-using UE.Toolkit.Core.Patterns;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Attributes;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.ReverseEngineering;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

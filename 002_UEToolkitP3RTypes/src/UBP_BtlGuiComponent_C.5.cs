@@ -9,8 +9,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Runtime;
-using UE.Toolkit.Core.Types.Unreal.Runtime.Native;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Managed.Classes.Engine;
-using UE.Toolkit.Core.Types.Unreal.Structs.UnrealDependentAlias;
-using UE.Toolkit.Core.Types.Unreal.Variables;
 
 namespace UE.Toolkit.P3RTypes {
 

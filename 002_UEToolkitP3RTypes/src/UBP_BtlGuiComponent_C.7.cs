@@ -2,13 +2,11 @@ namespace UE.Toolkit.P3RTypes;
 
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common.UnrealDataFactory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using Gen = UE.Toolkit.Core.Types.Unreal.Generated;
 
 public partial class UBP_BtlGuiComponent_C : UAppActorComponent,ITypeRepr<UBP_BtlGuiComponent_C_Repr> {
     /// <summary>

@@ -1,16 +1,12 @@
 #pragma warning disable CS1591
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Attributes;
-using UE.Toolkit.Core.Types.Common;
-using UE.Toolkit.Core.Types.Converters;
-using UE.Toolkit.Core.Types.Extensions;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Structs;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes;
 

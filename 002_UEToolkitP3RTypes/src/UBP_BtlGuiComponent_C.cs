@@ -1,19 +1,11 @@
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Ureflection;
-using UE.Toolkit.Core.Types.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Structs;
-using UE.Toolkit.Core.Types.Unreal.Factories.Enums;
-using UE.Toolkit.Core.Types.Unreal.Factories.Functions;
-using UE.Toolkit.Core.Types.Unreal.Factories.Properties;
-using UE.Toolkit.Core.Types.Unreal.Factories.UnrealTypes;
-using UE.Toolkit.Core.Types.Unreal.Factories.Functions.Ureflection;
-using UE.Toolkit.Core.Types.Unreal.Factories.Functions.BoundFunction;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 
 

@@ -1,13 +1,9 @@
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Converters;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Converters;
-using UE.Toolkit.Core.Types.Unreal.Converters.Structs;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Wrappers;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;

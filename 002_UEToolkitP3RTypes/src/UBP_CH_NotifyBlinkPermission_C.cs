@@ -1,15 +1,9 @@
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.SoftObjectPath;
-using UE.Toolkit.Core.Types.Common.TypeRepr;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Common.Text;
-using UE.Toolkit.Core.Types.Unreal.Map;
-using UE.Toolkit.Core.Types.Unreal.Common.MapProperty;
-using UE.Toolkit.Core.Types.Unreal.Common.FMemory;
 
 
 namespace UE.Toolkit.P3RTypes

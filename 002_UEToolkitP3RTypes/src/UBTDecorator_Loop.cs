@@ -1,9 +1,6 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Native.Unmanaged;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Native.Pointers;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -5,8 +5,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Common;
-using UE.Toolkit.P3RTypes.Vftables;
+using System.Runtime.InteropServices;
 
 #pragma warning disable CS8981, CA1707, CA1802
 // ReSharper disable InconsistentNaming

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
@@ -14,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class UBlendProfile 
 	: UObject,
-	  Core.Types.ITypeRepr<UBlendProfile_Repr>
+	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UBlendProfile_Repr>
 {
 	public UBlendProfile(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
 		: base(inner, false)

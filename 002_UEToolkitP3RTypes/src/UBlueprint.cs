@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Common.Objects.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;

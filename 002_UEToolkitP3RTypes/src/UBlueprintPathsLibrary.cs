@@ -2,14 +2,11 @@ using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Extensions;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Packaging.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
-using UE.Toolkit.Core.Types.Unreal.UE5_0;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,4 +1,6 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Attributes;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -7,12 +6,8 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Internal;
-using UE.Toolkit.Core.Types.Unreal.Internal.Streams;
-using UE.Toolkit.Core.Types.Unreal.Internal.Streams.Data;
 using System;
 using System.Runtime;
-using UE.Toolkit.Core.Types.Unreal.Internal.Streams.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 

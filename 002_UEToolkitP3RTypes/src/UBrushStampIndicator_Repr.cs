@@ -3,15 +3,10 @@ using System.Runtime;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UClasses;
-using UE.Toolkit.Core.Types.Unreal.UStructs;
-using UE.Toolkit.Core.Types.Unreal.UProperties;
-using UE.Toolkit.Core.Types.Unreal.UFunctions;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Ptr;
-using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FunctionParamFactory<UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FunctionParam>;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,12 +1,8 @@
-using UE.Toolkit.Core.Helpers.Collections;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UClasses;
 using System.Collections.Generic;
 using System.Linq;
-using UE.Toolkit.Core.Helpers;
-using UE.Toolkit.Core.Memory;
 
 namespace UE.Toolkit.P3RTypes;
 

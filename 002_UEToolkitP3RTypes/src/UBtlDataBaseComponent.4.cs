@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Reflection.Attributes;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

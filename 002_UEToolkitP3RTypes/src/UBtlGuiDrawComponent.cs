@@ -3,8 +3,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.CoreUObject;
-using UE.Toolkit.P3RTypes.Engine;
 using System.Numerics;
 using System.Runtime.CompilerServices;
 

@@ -1,20 +1,12 @@
 using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Implementations;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.CodeDom;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using Reloaded.Memory.Kernel32;
-using Reloaded.Memory.Enums;
 using Microsoft.Win32.SafeHandles;
-using Reloaded.Memory.Sigscan;
-using Reloaded.Memory.Sigscan.Structs;
-using UE.Toolkit.Core.Types.Unreal.Factories.Factors;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Impl;
 
 namespace UE.Toolkit.P3RTypes;
 

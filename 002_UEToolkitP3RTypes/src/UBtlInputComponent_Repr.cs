@@ -1,16 +1,11 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Native;
-using UE.Toolkit.Core.Types.Native.Pointer;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.Reflection;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.SDK.Classes_Structs;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Extensions;
 namespace UE.Toolkit.P3RTypes
 {
     /// <summary>

@@ -3,7 +3,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Offsets;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core;
 using UE.Toolkit.P3RTypes;

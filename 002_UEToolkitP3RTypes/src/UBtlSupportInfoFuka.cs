@@ -8,11 +8,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Reflection;
-using UE.Toolkit.Core.Types.Unreal.Reflection.Attributes;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Specializations;
-using UE.Toolkit.P3RTypes.UnrealContainers;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -8,9 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5;
-using UE.Toolkit.Core.Types.Unreal.UE5_0_3;
-using UE.Toolkit.Core.Types.Unreal.UE5_2_1;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 //Size: 0x7d0(2000)

@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5;
-using UE.Toolkit.Core.Types.Unreal.UE5_0_3;
-using UE.Toolkit.Core.Types.Unreal.UE5_2_1;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

@@ -1,11 +1,9 @@
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.NewStruct;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using ValueType = UE.Toolkit.Core.Types.Unreal.Common.NewStruct.ValueType;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -3,7 +3,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Extensions;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using ObjectParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam;
 

@@ -1,12 +1,11 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
-using UE.Toolkit.Core.Types.Unreal.Factories.Functions;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using System.Collections.Concurrent;
-using UE.Toolkit.Core.Types.Memory;
 using System.Collections.Generic;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

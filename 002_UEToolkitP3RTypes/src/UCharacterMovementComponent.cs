@@ -5,9 +5,9 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Exceptions;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 /* CLASS: Engine.CharacterMovementComponent */

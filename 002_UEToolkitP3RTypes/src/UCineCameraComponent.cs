@@ -1,15 +1,9 @@
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Factories;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UAssetAPI;
-using UE.Toolkit.Core.Types.Unreal.UE4_26;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System;
 using System.Collections.Generic;

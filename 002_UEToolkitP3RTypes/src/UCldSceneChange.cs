@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

@@ -2,19 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.CXXTypes.Small;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Types.CXXTypes.Conversions;
-using UE.Toolkit.Core.Types.CXXTypes.Small;
-using UE.Toolkit.Core.Types.CXXTypes;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
-using Enum = UE.Toolkit.Core.Types.Unreal.UE5_4_4.Enum;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,9 +1,7 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Types.Unreal.Bindings.Reflection.Addon;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Factories.ReflectionHypervisor;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;

@@ -1,11 +1,7 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Converters;
-using UE.Toolkit.Core.Types.Ptr;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 
-using UE.Toolkit.Core.Types.Helpers;
 using UE.Toolkit.Core.Types;
 
 using UE.Toolkit.P3RTypes;

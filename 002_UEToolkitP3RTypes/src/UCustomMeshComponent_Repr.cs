@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
@@ -9,7 +8,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.ManaComponents;
 namespace UE.Toolkit.P3RTypes
 {
 	/// Size: 0x490 // Inherited bytes: 0x360

@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE4_25;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

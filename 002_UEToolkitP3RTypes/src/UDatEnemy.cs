@@ -2,7 +2,6 @@ namespace UE.Toolkit.P3RTypes;
 
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Managed;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

@@ -1,13 +1,10 @@
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Functions;
-using UE.Toolkit.Core.Types.Invokers;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_3_2;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,15 +1,10 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Ue3;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Domains;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE4_25;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Memory.Interfaces;
-using static UE.Toolkit.Core.Types.Unreal.Domains.Interfaces.IUObject;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Cheat;
-using UE.Toolkit.Core.Types.Unreal.Factories.FMemory;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.MXD;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
-using Flags = UE.Toolkit.Core.Types.Common.Flags;
 // ReSharper disable IdentifierTypo
 // ReSharper disable CommentTypo
 // ReSharper disable InconsistentNaming

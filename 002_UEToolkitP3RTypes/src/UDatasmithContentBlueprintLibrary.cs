@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Std;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

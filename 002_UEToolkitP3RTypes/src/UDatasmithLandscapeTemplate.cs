@@ -3,14 +3,11 @@ using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using UE.Toolkit;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Support;
-using UE.Toolkit.Core.Enums;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Internal;
 
 namespace UE.Toolkit.P3RTypes {
     /// <summary>

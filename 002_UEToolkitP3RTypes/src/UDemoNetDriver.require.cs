@@ -13,14 +13,12 @@
 // ReSharper disable FieldCanBeMadeReadOnlyLocal
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Shared;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Unreal;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes

@@ -13,8 +13,6 @@
 // ReSharper disable FieldCanBeMadeReadOnlyLocal
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Macros;
-using UE.Toolkit.Core.Shared;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
@@ -22,7 +20,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Unreal;
 using UE.Toolkit.P3RTypes;
 
 

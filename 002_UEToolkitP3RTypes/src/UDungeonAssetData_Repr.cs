@@ -6,8 +6,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.UE._4_1_0_2.Engine;
-using UE.Toolkit.P3RTypes.UE.Shared;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -2,10 +2,9 @@
 
 #pragma warning disable CS8981
 using UE.Toolkit.Core.Types.Unreal;
-using static UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Reflection.Runtime;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
 namespace UE.Toolkit.P3RTypes;

@@ -1,9 +1,6 @@
 using System;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.ExternalTypes.MainModule;
-using UE.Toolkit.Core.Types.Unreal.Factories.FactoryContext;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.PropertyWrappers;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Collections.Generic;

@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Attributes;
-using UE.Toolkit.Core.Meta;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.IO.Memory;
-using UE.Toolkit.Core.Types.Maths;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

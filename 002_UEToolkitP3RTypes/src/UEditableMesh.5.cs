@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Bases.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

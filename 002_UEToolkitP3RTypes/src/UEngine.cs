@@ -1,12 +1,9 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Games;
-using UE.Toolkit.Core.Meta;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.CodeGen.Attributes;
 using System.Diagnostics.CodeAnalysis;
 
 namespace UE.Toolkit.P3RTypes;

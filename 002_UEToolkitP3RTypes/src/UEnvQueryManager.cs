@@ -2,14 +2,11 @@
 namespace UE.Toolkit.P3RTypes;
 using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
-using UE.Toolkit.Core.Extensions;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.P3RE.Factory;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using ObjectParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam;
 using ByteParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ByteParam;

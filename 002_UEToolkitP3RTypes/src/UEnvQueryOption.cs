@@ -1,14 +1,10 @@
 #pragma warning disable CS8500 // This takes the address of, gets the size of, or declares a pointer to a managed type 
 namespace UE.Toolkit.P3RTypes;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Marshallers;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.P3RE.Factory;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS8618 // Use of default value for blittable structs, the values are filled in by a native call

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static UE.Toolkit.Core.Memory.Unreal.OffsetUtils;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Traits;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -9,9 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.TypeHelper;
 using UE.Toolkit.P3RTypes;
-using static UE.Toolkit.Core.Shared.Logger;
 #pragma warning disable CS0108 // 成员隐藏了继承成员；缺少关键字 new
 #pragma warning disable CS0169 // 从不使用字段“x”
 #pragma warning disable CS0414 // 为“x”赋值的字段从未使用过它的值

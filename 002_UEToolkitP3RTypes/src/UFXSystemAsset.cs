@@ -8,12 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Managed;
-using UE.Toolkit.Core.Types.Unreal.Factories.Repr;
-using UE.Toolkit.Core.Types.Unreal.Factories.Repr.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Managed.Interfaces;
-using UE.Toolkit.Core.Types.MultiTypeValues;
-using UE.Toolkit.Core.Types.MultiTypeValues.BuiltIn;
 
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.P3RTypes;

@@ -1,13 +1,10 @@
 #pragma warning disable 1591
 
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE5_1_1;
-using UE.Toolkit.Core.Types.Unreal.UE5_1_1.Core;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 

@@ -6,15 +6,9 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.UnknownTypes.BestTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.StaticFactories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Types.Unreal.Common.UnknownTypes.BestTypes.BestTypeUEVar;
-using static UE.Toolkit.Core.Types.Unreal.Common.UnknownTypes.NoneTypes.NoneTypeUEVar;
-using static UE.Toolkit.Core.Types.Unreal.Common.UnknownTypes.CustomTypes.CustomTypeUEVar;
-using Natives = UE.Toolkit.Core.Types.Unreal.UE5_4_4.Natives;
 using Task = System.Threading.Tasks.Task;
 using UE.Toolkit.P3RTypes;
 #pragma warning restore CS0282

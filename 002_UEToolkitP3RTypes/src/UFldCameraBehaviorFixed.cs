@@ -9,7 +9,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Structures;
 
 namespace UE.Toolkit.P3RTypes;
 

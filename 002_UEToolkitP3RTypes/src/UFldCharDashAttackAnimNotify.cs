@@ -5,7 +5,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
-using static UE.Toolkit.Core.Types.Unreal.Factories.Extensions.ObjectAttributeExtensions;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 #pragma warning disable CS8618
 

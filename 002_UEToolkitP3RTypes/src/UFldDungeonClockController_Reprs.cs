@@ -1,9 +1,7 @@
-using Reloaded.Assembler;
 using System;
 using System.Collections.Generic;
 
 using System.Runtime.InteropServices;
-using Reloaded.Mod.Interfaces.Internal;
 
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
@@ -11,9 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Managers;
 using UE.Toolkit.Core.Types.Interfaces;
-using static UE.Toolkit.Core.Managers.MemoryManager;
 
 namespace UE.Toolkit.P3RTypes;
 /// <summary>

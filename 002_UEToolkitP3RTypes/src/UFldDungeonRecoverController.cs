@@ -3,7 +3,6 @@ namespace UE.Toolkit.P3RTypes
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-    using UE.Toolkit.Core.Types.Converters;
     using UE.Toolkit.Core.Types;
     using UE.Toolkit.Core.Types.Unreal;
     using UE.Toolkit.Core.Types.Unreal.Factories;

@@ -5,8 +5,6 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.P3R;
-using UE.Toolkit.P3RTypes.P3R.Common;
 
 namespace UE.Toolkit.P3RTypes;
 

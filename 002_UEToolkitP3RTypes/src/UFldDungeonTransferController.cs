@@ -3,8 +3,6 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.P3RTypes.P3R;
-using UE.Toolkit.P3RTypes.P3R.Common;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.System;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Runtime.InteropServices;

@@ -5,8 +5,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.P3R;
-using static UE.Toolkit.Core.Types.Unreal.Factories.FreezableHelper;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;

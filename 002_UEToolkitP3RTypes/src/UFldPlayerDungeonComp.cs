@@ -4,7 +4,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Types.Unreal.UE5_4_4.Offsets;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,11 +1,7 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Decorators;
-using UE.Toolkit.Core.Types.Memory;
-using UE.Toolkit.Core.Types.Collections;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Delegates;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

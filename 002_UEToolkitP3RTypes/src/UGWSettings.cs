@@ -3,10 +3,8 @@ using System.Collections.Generic;
 #pragma warning disable 1591
 
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Types.Unreal.Custom.Impl;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Meta;
 using UE.Toolkit.Core.Types.Unreal;
 using UE;
 

@@ -1,16 +1,11 @@
 using System;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Interfaces;
-using UE.Toolkit.P3RTypes.Repr;
-using UE.Toolkit.P3RTypes.Common;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Interceptable;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Imports;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
 
 namespace UE.Toolkit.P3RTypes;

@@ -5,10 +5,8 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using _root_ = UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
-using static UE.Toolkit.Core.TypeRepr;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 
 namespace UE.Toolkit.P3RTypes;

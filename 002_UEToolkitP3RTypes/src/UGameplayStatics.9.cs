@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Types.Unreal.Factories.Impl;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

@@ -3,9 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using _root_ = UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Extensions;
-using UE.Toolkit.Core.Interfaces;
-using static UE.Toolkit.Core.TypeRepr;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
 

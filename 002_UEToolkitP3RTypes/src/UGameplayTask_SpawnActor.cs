@@ -2,18 +2,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Helpers;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.UGadget;
-using UE.Toolkit.Core.Types.UGadget.Exceptions;
-using UE.Toolkit.Core.Types.UGadget.Extensions;
-using UE.Toolkit.P3RTypes.MaleModelStructureBone;
-using UE.Toolkit.P3RTypes.Utils;
 
 
 namespace UE.Toolkit.P3RTypes;

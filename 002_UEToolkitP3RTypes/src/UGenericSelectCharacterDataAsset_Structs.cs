@@ -10,9 +10,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Classes.Core;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs.Core;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Enums.Core;
 
 
 

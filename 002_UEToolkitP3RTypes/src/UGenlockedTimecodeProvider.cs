@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Common.Attributes;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

@@ -8,8 +8,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Attributes;
-using UE.Toolkit.Core.Types.Unmanaged;
 
 /// <summary>
 /// Wrapper for a float source with a min/max interval. Both bounds are raw floats read and written

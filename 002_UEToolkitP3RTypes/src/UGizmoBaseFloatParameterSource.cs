@@ -7,8 +7,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Attributes;
-using UE.Toolkit.Core.Types.Unmanaged;
 
 /// <summary>
 /// Wrapper over the native base float parameter source. It has no fields beyond UObject, and the

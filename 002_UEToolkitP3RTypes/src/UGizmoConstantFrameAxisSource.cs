@@ -1,3 +1,4 @@
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 
 using System.Runtime.InteropServices;

@@ -2,10 +2,8 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Types.Unreal.Custom.Impl;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Meta;
 using UE.Toolkit.Core.Types.Unreal;
 
 using repr = UE.Toolkit.P3RTypes.UGlobalWork_Repr;

@@ -1,5 +1,6 @@
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using System.Runtime.InteropServices;
 
 namespace UE.Toolkit.P3RTypes;
 

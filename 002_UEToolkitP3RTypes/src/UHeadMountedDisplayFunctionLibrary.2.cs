@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Common.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;

@@ -5,7 +5,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Utilities.NumberUtilities;
 using ArrayPtr = UE.Toolkit.Core.Types.Ptr<nint>;
 
 

@@ -1,19 +1,11 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.JavaScript;
-using UE.Toolkit.Core.Raw.Enums;
-using UE.Toolkit.Core.Raw.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Impl.Common;
-using UE.Toolkit.Core.Types.Unreal.Factories.Impl.P3R;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Templates;
-using UE.Toolkit.Core.Types.Unreal.Traits;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.P3RTypes.Interfaces;
-using UE.Toolkit.P3RTypes.Native_BaseClasses;
 
 namespace UE.Toolkit.P3RTypes;
 

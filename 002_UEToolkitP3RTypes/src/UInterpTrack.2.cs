@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Factories.Attributes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.P3RTypes;

@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Native;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.CodegenProps;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using static UE.Toolkit.P3RTypes.UClass;
 

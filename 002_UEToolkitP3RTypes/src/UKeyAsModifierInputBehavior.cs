@@ -7,8 +7,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Attributes;
-using UE.Toolkit.Core.Types.Unmanaged;
 
 /// <summary>
 /// Wrapper over a native key-as-modifier input behavior. It adds no fields, only its offset table

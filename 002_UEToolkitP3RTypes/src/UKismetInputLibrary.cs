@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// Managed wrapper over the engine's input helper library; every call goes through ProcessEvent by

@@ -1,19 +1,11 @@
 using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Enums.UE4;
-using UE.Toolkit.Core.Types.Enums.UE5;
-using UE.Toolkit.Core.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Const;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Common.Factories;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Structs;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Factories;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Structs;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -8,9 +8,9 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using FDateTime = UE.Toolkit.P3RTypes.FDateTime;
 using FTimespan = UE.Toolkit.P3RTypes.FTimespan;
-using FTransform = UE.Toolkit.P3RTypes.FTransform;
-using FVector = UE.Toolkit.P3RTypes.FVector;
-using FVector2D = UE.Toolkit.P3RTypes.FVector2D;
+using FTransform = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FTransform;
+using FVector = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector;
+using FVector2D = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D;
 using UBlueprintFunctionLibrary = UE.Toolkit.P3RTypes.UBlueprintFunctionLibrary;
 using UKismetMathLibrary_Repr = UE.Toolkit.P3RTypes.UKismetMathLibrary_Repr;
 

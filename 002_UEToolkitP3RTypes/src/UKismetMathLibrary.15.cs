@@ -1,14 +1,12 @@
-using UE.Toolkit.Core.Types.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.RE;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.Core.Types.Memory;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetMathLibrary_Repr>
 {

@@ -12,8 +12,8 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
     /// A and B are passed by ref and their addresses are handed to the engine directly, so the
     /// engine reads the caller's own structs rather than copies.
     /// </summary>
-    public unsafe UE.Toolkit.P3RTypes.FVector4 Add_Vector4Vector4(ref UE.Toolkit.P3RTypes.FVector4 A,
-        ref UE.Toolkit.P3RTypes.FVector4 B)
+    public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4 Add_Vector4Vector4(ref UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4 A,
+        ref UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4 B)
     {
         // Inner is the engine object that receives the call; every method here routes through it,
         // so it must be live while the call runs.
@@ -24,13 +24,13 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
         // would bind A to B's slot, which matters for the non-commutative calls such as Atan2.
         List<IFunctionParam> __args = [
             new StructParam(new nint(Unsafe.AsPointer(ref A))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector4)), 
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4)), 
             new StructParam(new nint(Unsafe.AsPointer(ref B))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector4))];
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4))];
         // ProcessEvent looks the function up by name, so the string must match the engine's
         // function name exactly or the call cannot resolve.
         __o.ProcessEvent(__n, __args, out p);
-        UE.Toolkit.P3RTypes.FVector4 __pRet;
+        UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector4 __pRet;
         ((StructParam)p).Write(new nint(&__pRet));
         return __pRet;
     }
@@ -39,49 +39,49 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
     /// A and B arrive by value, so the pointers taken here aim at this method's own stack copies
     /// and stay valid only until the method returns.
     /// </summary>
-    public unsafe UE.Toolkit.P3RTypes.FVector Add_VectorFloat(UE.Toolkit.P3RTypes.FVector A, float B)
+    public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector Add_VectorFloat(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector A, float B)
     {
         var __o = this.Inner;
         const string __n = "Add_VectorFloat";
         IFunctionParam p;
         List<IFunctionParam> __args = [
             new StructParam(new nint(Unsafe.AsPointer(ref A))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector)), 
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector)), 
             new FloatParam(new Ptr<float>(&B))];
         __o.ProcessEvent(__n, __args, out p);
-        UE.Toolkit.P3RTypes.FVector __pRet;
+        UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector __pRet;
         ((StructParam)p).Write(new nint(&__pRet));
         return __pRet;
     }
 
-    public unsafe UE.Toolkit.P3RTypes.FVector Add_VectorInt(UE.Toolkit.P3RTypes.FVector A, int B)
+    public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector Add_VectorInt(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector A, int B)
     {
         var __o = this.Inner;
         const string __n = "Add_VectorInt";
         IFunctionParam p;
         List<IFunctionParam> __args = [
             new StructParam(new nint(Unsafe.AsPointer(ref A))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector)), 
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector)), 
             new IntParam(new Ptr<int>(&B))];
         __o.ProcessEvent(__n, __args, out p);
-        UE.Toolkit.P3RTypes.FVector __pRet;
+        UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector __pRet;
         ((StructParam)p).Write(new nint(&__pRet));
         return __pRet;
     }
 
-    public unsafe UE.Toolkit.P3RTypes.FVector Add_VectorVector(UE.Toolkit.P3RTypes.FVector A,
-        UE.Toolkit.P3RTypes.FVector B)
+    public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector Add_VectorVector(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector A,
+        UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector B)
     {
         var __o = this.Inner;
         const string __n = "Add_VectorVector";
         IFunctionParam p;
         List<IFunctionParam> __args = [
             new StructParam(new nint(Unsafe.AsPointer(ref A))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector)), 
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector)), 
             new StructParam(new nint(Unsafe.AsPointer(ref B))
-                ,sizeof(UE.Toolkit.P3RTypes.FVector))];
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector))];
         __o.ProcessEvent(__n, __args, out p);
-        UE.Toolkit.P3RTypes.FVector __pRet;
+        UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector __pRet;
         ((StructParam)p).Write(new nint(&__pRet));
         return __pRet;
     }
@@ -246,7 +246,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
     /// R, G, B and A are output slots; their addresses go to the engine, which writes each
     /// component into the caller's variables.
     /// </summary>
-    public unsafe void BreakColor(UE.Toolkit.P3RTypes.FLinearColor InColor, ref float R, ref float G, ref float B,
+    public unsafe void BreakColor(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FLinearColor InColor, ref float R, ref float G, ref float B,
         ref float A)
     {
         var __o = this.Inner;
@@ -254,7 +254,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
         IFunctionParam p;
         List<IFunctionParam> __args = [
             new StructParam(new nint(Unsafe.AsPointer(ref InColor))
-                ,sizeof(UE.Toolkit.P3RTypes.FLinearColor)), 
+                ,sizeof(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FLinearColor)), 
             new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref R))), 
             new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref G))), 
             new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref B))), 

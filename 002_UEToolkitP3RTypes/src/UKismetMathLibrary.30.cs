@@ -1,8 +1,8 @@
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using global::System.Runtime.CompilerServices;
-using static global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using global::UE.Toolkit.Core.Types;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using static global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.TypeReprHelper;
 
 namespace UE.Toolkit.P3RTypes;
 

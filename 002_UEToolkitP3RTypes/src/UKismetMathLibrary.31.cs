@@ -1,25 +1,13 @@
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Interfaces.Containers;
-using UE.Toolkit.Core.Types.Interfaces.Containers.Arrays;
-using UE.Toolkit.Core.Types.Interfaces.Containers.Maps;
-using UE.Toolkit.Core.Types.Interfaces.Containers.Sets;
-using UE.Toolkit.Core.Types.Interfaces.Containers.Strings;
-using UE.Toolkit.Core.Types.Interfaces.Marshal;
-using UE.Toolkit.Core.Types.Interfaces.Markers;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Types.Containers.Arrays;
-using UE.Toolkit.Core.Types.Unreal.Common.Types.Containers.Maps;
-using UE.Toolkit.Core.Types.Unreal.Common.Types.Containers.Sets;
-using UE.Toolkit.Core.Types.Unreal.Common.Types.Containers.Strings;
-using UE.Toolkit.Core.Types.Unreal.Factories.Implementations;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Reflection;
 using UE.Toolkit.Core.Types.Interfaces;
 using System;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
     /// <summary>

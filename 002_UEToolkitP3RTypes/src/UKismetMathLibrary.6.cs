@@ -7,6 +7,7 @@ using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
 using IntParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.IntParam;
 using StringParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StringParam;
 using StructParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 

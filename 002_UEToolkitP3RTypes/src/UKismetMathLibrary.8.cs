@@ -4,16 +4,13 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Enum;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.String;
-using static UE.Toolkit.Core.Unreal;
-using static UE.Toolkit.Core.Kismet;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 // Disable warnings
 // CS0108: X hides inherited member Y. Use new if hiding was intended.

@@ -1,6 +1,7 @@
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using System;
 using System.Collections.Generic;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
 public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetMathLibrary_Repr>

@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Repr;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.Memory;
-using UE.Toolkit.Core.Memory.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
@@ -9,7 +7,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Misc;
 using UE.Toolkit.P3RTypes;
 
 namespace UE.Toolkit.P3RTypes {

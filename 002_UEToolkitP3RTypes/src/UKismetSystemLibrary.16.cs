@@ -1,17 +1,9 @@
 #pragma warning disable CS1591, CS0108, CS0114
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Unreal.Common.Containers;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Common.Implementation;
-using UE.Toolkit.Core.Types.Unreal.Common.Properties;
-using UE.Toolkit.Core.Types.Unreal.Event;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.IoStore;
-using UE.Toolkit.Core.Types.Unreal.PartialInterfaces;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
-using UE.Toolkit.Core.Types.Unreal.UE4_27_2.NiagaraShared;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.NiagaraShared;
 using Types = UE.Toolkit.Core.Types;
 
 // ReSharper disable InconsistentNaming

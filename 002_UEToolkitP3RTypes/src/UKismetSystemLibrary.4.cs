@@ -1,13 +1,10 @@
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Binding;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.ABI;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using static UE.Toolkit.Core.Binding.Binder;
 
 namespace UE.Toolkit.P3RTypes
 {

@@ -1,16 +1,13 @@
 using System.Text.Json;
 using System;
-using Reloaded.Memory;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using System.Runtime.InteropServices;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using UE.Toolkit.Core.Types.Unreal.Common.Header;
 namespace UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.ExtraTypes;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

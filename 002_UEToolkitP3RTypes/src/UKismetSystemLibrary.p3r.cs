@@ -8,8 +8,8 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using FName = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName;
-using UStruct = UE.Toolkit.Core.Types.Unreal.UE5_4_4.UStruct;
-using UBlueprintFunctionLibrary = UE.Toolkit.Core.Types.Unreal.UE5_4_4.UBlueprintFunctionLibrary;
+using UStruct = UE.Toolkit.P3RTypes.UStruct;
+using UBlueprintFunctionLibrary = UE.Toolkit.P3RTypes.UBlueprintFunctionLibrary;
 
 namespace UE.Toolkit.P3RTypes;
 public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetSystemLibrary_Repr>

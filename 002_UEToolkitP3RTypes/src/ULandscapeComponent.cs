@@ -9,31 +9,14 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-using UE.Toolkit.Core.Shared.Extensions;
 
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.FStruct;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UStruct.Properties;
-using UE.Toolkit.Core.Types.Unreal.Common.Pak;
-using UE.Toolkit.Core.Types.Unreal.Common.Mappings;
-using UE.Toolkit.Core.Types.Unreal.Common.Containers;
-using UE.Toolkit.Core.Types.Unreal.Common.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Assets;
-using UE.Toolkit.Core.Types.Unreal.Common.Assets.Exports;
-using UE.Toolkit.Core.Types.Unreal.Common.Assets.Uasset;
-using UE.Toolkit.Core.Types.Unreal.Common.Enums;
 using UE.Toolkit.Core.Types.Interfaces;
-using static UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
-using UE.Toolkit.Core.Types.Unreal.AssetRegistry;
-using UE.Toolkit.Core.Types.Unreal.AssetRegistry.Enums;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Factories.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.Factories.Imgui;
-using UE.Toolkit.Core.Types.Unreal.Factories.Repr;
-using UE.Toolkit.Core.Types.Unreal.Factories.Canvas;
 namespace UE.Toolkit.P3RTypes;
 
 public class ULandscapeComponent : UPrimitiveComponent, ITypeRepr<ULandscapeComponent_Repr>{

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Common.Exceptions;
 
 namespace UE.Toolkit.P3RTypes;
 #pragma warning disable 8618

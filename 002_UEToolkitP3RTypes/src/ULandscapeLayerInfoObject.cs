@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Game;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types;

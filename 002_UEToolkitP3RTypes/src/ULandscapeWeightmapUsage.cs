@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using UE.Toolkit.Core.CSharp.Reloaded;
-using UE.Toolkit.Core.Types.Marshallers.Primitives;
-using UE.Toolkit.Core.Types.Marshallers.Containers;
-using UE.Toolkit.Core.Types.Marshallers;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;

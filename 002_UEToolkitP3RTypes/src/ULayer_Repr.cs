@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Containers;
-using UE.Toolkit.Core.Delegates;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 #pragma warning disable CS9084 // Struct member returns 'this' or other instance members by reference
 
 namespace UE.Toolkit.P3RTypes;

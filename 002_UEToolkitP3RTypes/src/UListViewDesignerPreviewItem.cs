@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Properties;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Private;
 
 namespace UE.Toolkit.P3RTypes;
 
-using static Factory.P3R;
 
 /// <summary>
 /// Wrapper over a native preview item that adds no fields of its own beyond its base object.

@@ -1,16 +1,13 @@
 using System;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Unreal.Common.Properties;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
-using UE.Toolkit.P3RTypes.Private;
 
 namespace UE.Toolkit.P3RTypes;
 
-using static Factory.P3R;
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 872)]
 public unsafe partial struct UListView_Repr

@@ -11,7 +11,6 @@ using global::UE.Toolkit.Core.Types.Unreal;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
 using global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using global::UE.Toolkit.Core.Types.Unreal.Common.GameplayTags;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {

@@ -18,7 +18,7 @@ public partial class UMaterialExpressionFresnel : UMaterialExpression, ITypeRepr
 	/// The base is passed false so it skips building its own table, since this class overrides
 	/// GetFieldOffset with its own map.
 	/// </summary>
-	public UMaterialExpressionFresnel(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionFresnel(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

@@ -14,7 +14,7 @@ public partial class UMaterialExpressionFunctionInput : UMaterialExpression, ITy
 	/// </summary>
 	private static Dictionary<string, int>? FieldOffsets;
 
-	public UMaterialExpressionFunctionInput(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionFunctionInput(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

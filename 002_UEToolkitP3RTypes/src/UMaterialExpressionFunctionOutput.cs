@@ -14,7 +14,7 @@ public partial class UMaterialExpressionFunctionOutput : UMaterialExpression, IT
 	/// </summary>
 	private static Dictionary<string, int>? FieldOffsets;
 
-	public UMaterialExpressionFunctionOutput(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionFunctionOutput(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

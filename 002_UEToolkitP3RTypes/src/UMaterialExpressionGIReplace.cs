@@ -13,7 +13,7 @@ public partial class UMaterialExpressionGIReplace : UMaterialExpression, ITypeRe
 	/// </summary>
 	private static Dictionary<string, int>? FieldOffsets;
 
-	public UMaterialExpressionGIReplace(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionGIReplace(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

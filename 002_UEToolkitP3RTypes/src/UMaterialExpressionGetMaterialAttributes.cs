@@ -13,7 +13,7 @@ public partial class UMaterialExpressionGetMaterialAttributes : UMaterialExpress
 	/// </summary>
 	private static Dictionary<string, int>? FieldOffsets;
 
-	public UMaterialExpressionGetMaterialAttributes(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionGetMaterialAttributes(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

@@ -13,7 +13,7 @@ public partial class UMaterialExpressionHairAttributes : UMaterialExpression, IT
 	/// </summary>
 	private static Dictionary<string, int>? FieldOffsets;
 
-	public UMaterialExpressionHairAttributes(Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
+	public UMaterialExpressionHairAttributes(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true) : base(inner, false)
 	{
 		if(genOffsets && FieldOffsets == null) 
 		{

@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native mesh surface point tool builder. It adds no fields, so all access goes
 /// through the inherited members or Repr.
 /// </summary>
-public class UMeshSurfacePointToolBuilder : UInteractiveToolBuilder, Toolkit.Core.Types.Unreal.ITypeRepr<UMeshSurfacePointToolBuilder_Repr>
+public class UMeshSurfacePointToolBuilder : UInteractiveToolBuilder, ITypeRepr<UMeshSurfacePointToolBuilder_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -11,7 +11,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// <summary>
 /// Wrapper over a native mouse hover behavior. It adds no fields beyond its input behavior base.
 /// </summary>
-public class UMouseHoverBehavior : UInputBehavior, Toolkit.Core.Types.Unreal.ITypeRepr<UMouseHoverBehavior_Repr>
+public class UMouseHoverBehavior : UInputBehavior, ITypeRepr<UMouseHoverBehavior_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native multi-click sequence behavior, derived from the any-button behavior with
 /// no extra fields.
 /// </summary>
-public class UMultiClickSequenceInputBehavior : UAnyButtonInputBehavior, Toolkit.Core.Types.Unreal.ITypeRepr<UMultiClickSequenceInputBehavior_Repr>
+public class UMultiClickSequenceInputBehavior : UAnyButtonInputBehavior, ITypeRepr<UMultiClickSequenceInputBehavior_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

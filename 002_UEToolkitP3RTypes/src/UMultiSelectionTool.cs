@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native multi-selection tool. It adds no fields of its own on top of the
 /// interactive tool base.
 /// </summary>
-public class UMultiSelectionTool : UInteractiveTool, Toolkit.Core.Types.Unreal.ITypeRepr<UMultiSelectionTool_Repr>
+public class UMultiSelectionTool : UInteractiveTool, ITypeRepr<UMultiSelectionTool_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

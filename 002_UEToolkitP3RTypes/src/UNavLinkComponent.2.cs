@@ -40,21 +40,4 @@ namespace UE.Toolkit.P3RTypes
 		public TArray<FNavigationLink> Links;
 	}
 
-    /// <summary>
-    /// managed representation of class UNavLinkComponent
-    /// </summary>
-    public partial class UNavLinkComponent : UPrimitiveComponent
-    {
-        private static Dictionary<string, int>? FieldOffsets;
-
-        public UNavLinkComponent(IUObject inner, bool genOffsets = true) : base(inner, false)
-        {
-            if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
-        }
-
-        protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
-
-        public unsafe UNavLinkComponent_Repr* Repr => (UNavLinkComponent_Repr*)Inner.Ptr;
-
-    }
 }

@@ -5,11 +5,6 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UPrimitiveComponentType =
-	global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.UPrimitiveComponent_Base<
-		global::UE.Toolkit.P3RTypes.USceneComponent_Repr,
-		global::UE.Toolkit.P3RTypes.UPrimitiveComponent_Repr
-	>;
 namespace UE.Toolkit.P3RTypes;
 //  Class Engine.NavLinkComponent
  public  unsafe class UNavLinkComponent : UPrimitiveComponent, ITypeRepr<UNavLinkComponent_Repr>

@@ -28,25 +28,3 @@ public unsafe struct UParticleModuleMeshRotationRateMultiplyLife_Repr
     }
 }
 
-public unsafe class UParticleModuleMeshRotationRateMultiplyLife : UParticleModuleRotationRateBase, ITypeRepr<UParticleModuleMeshRotationRateMultiplyLife_Repr>
-{
-    private static new Dictionary<string /* Name */, int /* Offset */>? FieldOffsets;
-    public UParticleModuleMeshRotationRateMultiplyLife(IUObject inner, bool genOffsets = true)
-            : base(inner, false)
-    {
-        // The offset table is static, so it is built once for the first instance; later instances
-        // reuse it.
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    /// <summary>
-    /// Throws KeyNotFoundException for an unknown name, and null-dereferences if no instance was
-    /// ever built with genOffsets true.
-    /// </summary>
-    protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
-
-    public UParticleModuleMeshRotationRateMultiplyLife_Repr* Repr => (UParticleModuleMeshRotationRateMultiplyLife_Repr*)Inner.Ptr;
-}

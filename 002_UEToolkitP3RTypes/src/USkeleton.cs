@@ -13,7 +13,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class USkeleton 
 	: UObject,
-	  Core.Types.ITypeRepr<USkeleton_Repr>
+	  ITypeRepr<USkeleton_Repr>
 {
 	/// <summary>
 	/// Builds the shared offset table the first time a wrapper is made with genOffsets set.

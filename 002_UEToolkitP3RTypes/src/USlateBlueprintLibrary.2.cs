@@ -30,19 +30,4 @@ namespace UE.Toolkit.P3RTypes
 		/// </summary>
 		public USlateBlueprintLibrary ToManaged(IUnrealFactory factory) { fixed (USlateBlueprintLibrary_Repr* self = &this) { return new USlateBlueprintLibrary(factory.CreateUObject((nint)self)); } }
 	}
-	public class USlateBlueprintLibrary: UBlueprintFunctionLibrary, ITypeRepr<USlateBlueprintLibrary_Repr>
-	{
-		private static Dictionary<string, int> FieldOffsets;
-		/// <summary>
-		/// The offset table is static and built once, by the first instance created with genOffsets
-		/// true; an instance created with false before that leaves lookups failing until one does.
-		/// </summary>
-		public USlateBlueprintLibrary(IUObject inner, bool genOffsets = true) : base(inner, false) { if (genOffsets && FieldOffsets == null) { FieldOffsets = CreateFieldOffsets(); } }
-		/// <summary>
-		/// Throws KeyNotFoundException for a name the table lacks, so every accessor string must
-		/// match a field name exactly.
-		/// </summary>
-		protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-		public unsafe USlateBlueprintLibrary_Repr* Repr => (USlateBlueprintLibrary_Repr*)Inner.Ptr;
-	}
 }

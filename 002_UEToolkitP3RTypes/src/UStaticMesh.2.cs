@@ -18,7 +18,7 @@ public partial struct UStaticMesh_Repr
     [FieldOffset(0x0)] public UStreamableRenderAsset_Repr Super;
 
     // PROPERTIES
-    [FieldOffset(0x80)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FPerPlatformInt MinLOD /* array size: 1 */;
+    [FieldOffset(0x80)] public global::UE.Toolkit.P3RTypes.FPerPlatformInt MinLOD /* array size: 1 */;
     /// <summary>
     /// MinLOD ends at 0x84, so this float follows with no padding.
     /// </summary>
@@ -57,7 +57,7 @@ public partial struct UStaticMesh_Repr
     /// </summary>
     [FieldOffset(0xF8)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector PositiveBoundsExtension /* array size: 1 */;
     [FieldOffset(0x104)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector NegativeBoundsExtension /* array size: 1 */;
-    [FieldOffset(0x110)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FBoxSphereBounds ExtendedBounds /* array size: 1 */;
+    [FieldOffset(0x110)] public global::UE.Toolkit.P3RTypes.FBoxSphereBounds ExtendedBounds /* array size: 1 */;
     /// <summary>
     /// ExtendedBounds spans 0x110 to 0x12C, so it is 0x1C bytes.
     /// </summary>
@@ -107,7 +107,7 @@ public class UStaticMeshSocket : UObject, ITypeRepr<UStaticMeshSocket_Repr>
     /// engine memory.
     /// </summary>
     public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector* RelativeLocation => (UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector*)(Inner.Ptr + GetFieldOffset(nameof(RelativeLocation)));
-    public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FRotator* RelativeRotation => (UE.Toolkit.Core.Types.Unreal.UE5_4_4.FRotator*)(Inner.Ptr + GetFieldOffset(nameof(RelativeRotation)));
+    public unsafe UE.Toolkit.P3RTypes.FRotator* RelativeRotation => (UE.Toolkit.P3RTypes.FRotator*)(Inner.Ptr + GetFieldOffset(nameof(RelativeRotation)));
     public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector* RelativeScale => (UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector*)(Inner.Ptr + GetFieldOffset(nameof(RelativeScale)));
     public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString* Tag => (UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString*)(Inner.Ptr + GetFieldOffset(nameof(Tag)));
 }
@@ -124,7 +124,7 @@ public partial struct UStaticMeshSocket_Repr
     /// SocketName is 8 bytes, from 0x28 to 0x30.
     /// </summary>
     [FieldOffset(0x30)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector RelativeLocation /* array size: 1 */;
-    [FieldOffset(0x3C)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FRotator RelativeRotation /* array size: 1 */;
+    [FieldOffset(0x3C)] public global::UE.Toolkit.P3RTypes.FRotator RelativeRotation /* array size: 1 */;
     [FieldOffset(0x48)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector RelativeScale /* array size: 1 */;
     /// <summary>
     /// FString takes 0x10 bytes, ending at the struct size of 0x68.

@@ -34,10 +34,10 @@ public class UStereoLayerShapeEquirect : UStereoLayerShape, ITypeRepr<UStereoLay
     /// Each FBox2D takes 0x14 bytes here: 0x28 + 0x14 = 0x3C, and 0x3C + 0x14 = 0x50.
     /// </summary>
     public unsafe global::UE.Toolkit.P3RTypes.FBox2D* RightUVRect => (global::UE.Toolkit.P3RTypes.FBox2D*)(Inner.Ptr + GetFieldOffset(nameof(RightUVRect)));
-    public unsafe global::UE.Toolkit.P3RTypes.FVector2D* LeftScale => (global::UE.Toolkit.P3RTypes.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(LeftScale)));
-    public unsafe global::UE.Toolkit.P3RTypes.FVector2D* RightScale => (global::UE.Toolkit.P3RTypes.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(RightScale)));
-    public unsafe global::UE.Toolkit.P3RTypes.FVector2D* LeftBias => (global::UE.Toolkit.P3RTypes.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(LeftBias)));
-    public unsafe global::UE.Toolkit.P3RTypes.FVector2D* RightBias => (global::UE.Toolkit.P3RTypes.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(RightBias)));
+    public unsafe global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D* LeftScale => (global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(LeftScale)));
+    public unsafe global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D* RightScale => (global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(RightScale)));
+    public unsafe global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D* LeftBias => (global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(LeftBias)));
+    public unsafe global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D* RightBias => (global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D*)(Inner.Ptr + GetFieldOffset(nameof(RightBias)));
 
     // FUNCTIONS
     [global::System.Runtime.CompilerServices.SkipLocalsInit]
@@ -63,10 +63,10 @@ public partial struct UStereoLayerShapeEquirect_Repr
     /// <summary>
     /// Each FVector2D takes 8 bytes, so the four pairs fill 0x50 to 0x70, the struct size.
     /// </summary>
-    [FieldOffset(0x50)] public global::UE.Toolkit.P3RTypes.FVector2D LeftScale /* array size: 1 */;
-    [FieldOffset(0x58)] public global::UE.Toolkit.P3RTypes.FVector2D RightScale /* array size: 1 */;
-    [FieldOffset(0x60)] public global::UE.Toolkit.P3RTypes.FVector2D LeftBias /* array size: 1 */;
-    [FieldOffset(0x68)] public global::UE.Toolkit.P3RTypes.FVector2D RightBias /* array size: 1 */;
+    [FieldOffset(0x50)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D LeftScale /* array size: 1 */;
+    [FieldOffset(0x58)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D RightScale /* array size: 1 */;
+    [FieldOffset(0x60)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D LeftBias /* array size: 1 */;
+    [FieldOffset(0x68)] public global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D RightBias /* array size: 1 */;
 
     public unsafe UStereoLayerShapeEquirect ToManaged(IUnrealFactory factory)
     {

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using global::UE.Toolkit.Core.Types;
-using global::UE.Toolkit.Core.Types.Coroutines;
 using global::UE.Toolkit.Core.Types.Unreal;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
 using global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;

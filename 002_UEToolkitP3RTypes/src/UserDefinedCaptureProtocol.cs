@@ -7,7 +7,6 @@ using global::UE.Toolkit.Core.Types.Unreal.Factories;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using global::UE.Toolkit.Utility;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// 216 bytes; the world pointer sits at 88, directly after the 88-byte-or-smaller base part.

@@ -6,7 +6,6 @@ using global::UE.Toolkit.Core.Types.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Factories;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
-using global::UE.Toolkit.Utility;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>

@@ -9,21 +9,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes
 {
-    /// <summary>
-    /// Explicit layout fixes each field at a byte offset, so this struct can be laid directly over
-    /// native object memory.
-    /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
-    [UnrealType(BaseType = typeof(UBlueprintFunctionLibrary))]
-    public unsafe struct UMovieSceneSectionExtensions_Repr : IUnrealClassBaseRepr
-    {
-        /// <summary>
-        /// The base members sit at offset 0, so a pointer to this struct is also a valid pointer to
-        /// the base struct.
-        /// </summary>
-        [FieldOffset(0)] public UBlueprintFunctionLibrary_Repr BaseTypeMembers;
-    }
-
     [UnrealType("C8CCA14D4C218E74AB1B6BABC2D8DD11", "19576E182F1CEB1CB61084B4B51E142C"), IsUClass, IncompleteType]
     public unsafe class UMovieSceneSectionExtensions : UBlueprintFunctionLibrary, ITypeRepr<UMovieSceneSectionExtensions_Repr>
     {

@@ -11,40 +11,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-/// <summary>
-/// This type declares only the fields from 0xB0 up; the base content-widget bytes before that
-/// offset are not modelled.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 0xE0, Pack = 8)]
-public struct USizeBox_Repr
-{
-	#region Additional definitions
-
-	#endregion
-
-	[FieldOffset(0xB0)] public Single WidthOverride;
-	[FieldOffset(0xB4)] public Single HeightOverride;
-	[FieldOffset(0xB8)] public Single MinDesiredWidth;
-	[FieldOffset(0xBC)] public Single MinDesiredHeight;
-	[FieldOffset(0xC0)] public Single MaxDesiredWidth;
-	[FieldOffset(0xC4)] public Single MaxDesiredHeight;
-	[FieldOffset(0xC8)] public Single MinAspectRatio;
-	[FieldOffset(0xCC)] public Single MaxAspectRatio;
-	/// <summary>
-	/// All eight override flags share the single byte at 0xD0 as one-bit fields, so each one is a
-	/// different bit of that byte rather than a separate byte. Writing any of these fields through
-	/// this struct overwrites all eight flags at once.
-	/// </summary>
-	[FieldOffset(0xD0)] public Byte bOverride_WidthOverride;
-	[FieldOffset(0xD0)] public Byte bOverride_HeightOverride;
-	[FieldOffset(0xD0)] public Byte bOverride_MinDesiredWidth;
-	[FieldOffset(0xD0)] public Byte bOverride_MinDesiredHeight;
-	[FieldOffset(0xD0)] public Byte bOverride_MaxDesiredWidth;
-	[FieldOffset(0xD0)] public Byte bOverride_MaxDesiredHeight;
-	[FieldOffset(0xD0)] public Byte bOverride_MinAspectRatio;
-	[FieldOffset(0xD0)] public Byte bOverride_MaxAspectRatio;
-}
-
 public class USizeBox: UContentWidget, ITypeRepr<USizeBox_Repr>
 {
 #pragma warning disable CS0108

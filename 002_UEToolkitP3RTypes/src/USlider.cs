@@ -16,42 +16,6 @@ using UE.Toolkit.Core;
 
 namespace UE.Toolkit.P3RTypes
 {
-	/// <summary>
-	/// Declared size 336 is smaller than the last field's end of 448, so the struct cannot be used
-	/// to copy or allocate a whole slider; read it only through a pointer into engine memory.
-	/// </summary>
-	[StructLayout(LayoutKind.Explicit, Size = 336, Pack = 8)]
-	public unsafe struct USlider_Repr
-	{
-		[FieldOffset(0)] public UWidget_Repr Super;
-		/// <summary>
-		/// Offset 288 followed by MinValue at 296 leaves four bytes between them with no field
-		/// declared here.
-		/// </summary>
-		[FieldOffset(288)] public float Value;
-		[FieldOffset(296)] public float MinValue;
-		[FieldOffset(300)] public float MaxValue;
-		[FieldOffset(304)] public FSliderStyle WidgetStyle;
-		/// <summary>
-		/// The one-byte getter assumes the orientation enum occupies a single byte at 320; the
-		/// colour after it then starts at 324.
-		/// </summary>
-		[FieldOffset(320)] public EOrientation Orientation;
-		[FieldOffset(324)] public FLinearColor SliderBarColor;
-		[FieldOffset(340)] public FLinearColor SliderHandleColor;
-		[FieldOffset(356)] public bool IndentHandle;
-		[FieldOffset(357)] public bool Locked;
-		[FieldOffset(358)] public bool MouseUsesStep;
-		[FieldOffset(359)] public bool RequiresControllerLock;
-		[FieldOffset(360)] public float StepSize;
-		[FieldOffset(364)] public bool IsFocusable;
-		[FieldOffset(368)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.FMulticastScriptDelegate OnMouseCaptureBegin;
-		[FieldOffset(384)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.FMulticastScriptDelegate OnMouseCaptureEnd;
-		[FieldOffset(400)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.FMulticastScriptDelegate OnControllerCaptureBegin;
-		[FieldOffset(416)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.FMulticastScriptDelegate OnControllerCaptureEnd;
-		[FieldOffset(432)] public UE.Toolkit.Core.Types.Unreal.UE5_4_4.FMulticastScriptDelegate OnValueChanged;
-		public USlider ToManaged(IUnrealFactory factory) { fixed (USlider_Repr* self = &this) { return new USlider(factory.CreateUObject((nint)self)); } }
-	}
 	public class USlider: UWidget, ITypeRepr<USlider_Repr>
 	{
 		private static Dictionary<string, int> FieldOffsets;

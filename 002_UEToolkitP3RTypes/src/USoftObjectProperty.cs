@@ -961,34 +961,3 @@ public struct UButtonWidgetStyle_Repr {
 }
 #endregion
 
-
-// Size: 0x120 (Inherited: 0x30, Single: 0xf0)
-
-public class UCheckBoxWidgetStyle : USlateWidgetStyleContainerBase, ITypeRepr<UCheckBoxWidgetStyle_Repr> {
-	/// <summary>
-	/// Resolves the CheckBoxStyle offset used by the pointer accessor below.
-	/// </summary>
-	private static Dictionary<string, int>? FieldOffsets;
-
-
-
-	public UCheckBoxWidgetStyle(IUObject inner, bool genOffsets = true) : base(inner, false) {
-		if (genOffsets && FieldOffsets == null) {
-			FieldOffsets = this.CreateFieldOffsets();
-		}
-	}
-
-
-	protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
-
-
-	#region Structure
-
-	public unsafe UCheckBoxWidgetStyle_Repr* Repr => ((UCheckBoxWidgetStyle_Repr*)Inner.Ptr);
-	/// <summary>
-	/// Pointer into the live object at the resolved offset; 0x30 base plus 0xF0 own bytes gives the
-	/// 0x120 size.
-	/// </summary>
-	public unsafe FCheckBoxStyle* CheckBoxStyle => (FCheckBoxStyle*)(Inner.Ptr + GetFieldOffset("CheckBoxStyle"));
-	#endregion
-}

@@ -11,6 +11,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 #pragma warning disable CS0169 // Field is never used warning (structs may pad).
 
 namespace UE.Toolkit.P3RTypes {
@@ -19,7 +20,7 @@ namespace UE.Toolkit.P3RTypes {
 	/// order, to the engine routine of the same name through the inner object's dispatcher, and
 	/// returns nothing.
 	/// </summary>
-	public class ABP_UIConfiguration_C : AUIConfigurationDraw, TypeRepr.ITypeRepr<ABP_UIConfiguration_C_Repr> {
+	public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr> {
 		/// <summary>
 		/// Every temporary the routine uses is exposed as a parameter, so callers must supply all
 		/// of them even when only the first few carry real input. Bools are passed with the same

@@ -8,6 +8,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UObject_Repr = UE.Toolkit.P3RTypes.UObject_Repr;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -34,14 +35,6 @@ public enum EUIVelvetRoomDrawScene : byte
     EUIVelvetRoomDrawScene__REGISTRY_SELECT_ITEM_13 = 13,
     EUIVelvetRoomDrawScene__UNINITILAIZING_14 = 14,
     EUIVelvetRoomDrawScene__Max_15 = 15,
-}
-
-/// <summary>
-/// Deliberately empty. It only marks the type for ITypeRepr, and its size says nothing about the
-/// real object's layout.
-/// </summary>
-public struct AUIVelvetRoomDraw_Repr
-{
 }
 
 /// <summary>

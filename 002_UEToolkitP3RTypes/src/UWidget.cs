@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using global::UE.Toolkit.Core.Types;
-using global::UE.Toolkit.Core.Types.Coroutines;
 using global::UE.Toolkit.Core.Types.Unreal;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
 using global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
@@ -13,71 +12,6 @@ using global::UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Interfaces;
-
-/// <summary>
-/// Mirrors the engine object's memory byte for byte. Each FieldOffset is an absolute byte offset
-/// from the start of the object, so moving or resizing any field changes what every reader and
-/// writer sees.
-/// </summary>
-[StructLayout(LayoutKind.Explicit) ]
-public unsafe struct UWidget_Repr
-{
-    [FieldOffset(0x30) ] public nint Slot;
-    [FieldOffset(0x40) ] public ESlateVisibility Visibility;
-    /// <summary>
-    /// Touches only bit 0 of _bitfield0 and keeps the other seven bits as they are. For example,
-    /// with the byte at 0b0000_0110, setting true gives 0b0000_0111 and setting false gives
-    /// 0b0000_0110 again.
-    /// </summary>
-    public bool bHiddenInGame__0 { set => _bitfield0 = (byte)(value ? (_bitfield0 | 1 << 0) : (_bitfield0 & ~(1 << 0))); get => (_bitfield0 & 1 << 0) != 0; }
-    [FieldOffset(0x44) ] public FScriptDelegate bIsEnabledDelegate;
-    [FieldOffset(0x54) ] public EMouseCursor Cursor;
-    [FieldOffset(0x58) ] public FScriptDelegate CursorDelegate;
-    [FieldOffset(0x78) ] public FText ToolTipText;
-    [FieldOffset(0x88) ] public FScriptDelegate ToolTipTextDelegate;
-    [FieldOffset(0x98) ] public nint ToolTipWidget;
-    [FieldOffset(0xA0) ] public FScriptDelegate ToolTipWidgetDelegate;
-    [FieldOffset(0xB0) ] public EWidgetClipping Clipping;
-    [FieldOffset(0xB1) ] public ESlateVisibility Visibility_2;
-    /// <summary>
-    /// Flag byte at 0xB4 that holds bHiddenInGame__0 in bit 0. The property above reads and writes
-    /// this byte, so this field must stay at 0xB4 for that flag to land in the right place.
-    /// </summary>
-    [FieldOffset(0xB4) ] public byte _bitfield0;
-    [FieldOffset(0xB5) ] public float RenderOpacity;
-    [FieldOffset(0xBC) ] public FScriptDelegate VisibilityDelegate;
-    [FieldOffset(0xD8) ] public FWidgetTransform RenderTransform;
-    [FieldOffset(0xF4) ] public FVector2D RenderTransformPivot;
-    /// <summary>
-    /// Spacer that fills the gap from 0x100 up to 0x11A, which is 26 bytes. It keeps the explicit
-    /// layout covering that range; changing the constants changes the size of the gap.
-    /// </summary>
-    [FieldOffset(0x100) ] public fixed byte _padding_0_ [0x11A-0x100];
-    /// <summary>
-    /// One byte packing four flags, with bIsVariable in bit 0, bCreatedByConstructionScript in bit
-    /// 1, bIsEnabled_2 in bit 2 and bOverride_Cursor in bit 3. Each setter masks a single bit, so
-    /// writing one flag never changes the others.
-    /// </summary>
-    [FieldOffset(0x11A) ] public byte _bitfield1;
-    public bool bIsVariable { set => _bitfield1 = (byte)(value ? (_bitfield1 | 1 << 0) : (_bitfield1 & ~(1 << 0))); get => (_bitfield1 & 1 << 0) != 0; }
-    public bool bCreatedByConstructionScript { set => _bitfield1 = (byte)(value ? (_bitfield1 | 1 << 1) : (_bitfield1 & ~(1 << 1))); get => (_bitfield1 & 1 << 1) != 0; }
-    public bool bIsEnabled_2 { set => _bitfield1 = (byte)(value ? (_bitfield1 | 1 << 2) : (_bitfield1 & ~(1 << 2))); get => (_bitfield1 & 1 << 2) != 0; }
-    public bool bOverride_Cursor { set => _bitfield1 = (byte)(value ? (_bitfield1 | 1 << 3) : (_bitfield1 & ~(1 << 3))); get => (_bitfield1 & 1 << 3) != 0; }
-    [FieldOffset(0x120) ] public nint AccessibleWidgetData;
-    [FieldOffset(0x164) ] public byte _bitfield2;
-    public bool bIsVolatile { set => _bitfield2 = (byte)(value ? (_bitfield2 | 1 << 0) : (_bitfield2 & ~(1 << 0))); get => (_bitfield2 & 1 << 0) != 0; }
-    [FieldOffset(0x168) ] public nint Navigation;
-    [FieldOffset(0x172) ] public EFlowDirectionPreference FlowDirectionPreference;
-    /// <summary>
-    /// Spacer from 0x190 up to 0x1A0, which is 16 bytes, so that NativeBindings lands at 0x1A0.
-    /// </summary>
-    [FieldOffset(0x190) ] public fixed byte _padding_1_ [0x1A0-0x190];
-    /// <summary>
-    /// Array of pointers to binding objects, kept inline in the widget. The wrapper exposes it by
-    /// address, so changes made through it go straight into the engine's array.
-    /// </summary>
-    [FieldOffset(0x1A0) ] public TArray<Ptr<UPropertyBinding_Repr>> NativeBindings;
-}
 
 public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Repr>
 {

@@ -63,7 +63,7 @@ public class UAISenseConfig_Hearing : UAISenseConfig, ITypeRepr<UAISenseConfig_H
     // bool bUseLoSHearing;  // Offset: 0x58
     public unsafe bool bUseLoSHearing
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseLoSHearing))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseLoSHearing))) & 1) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bUseLoSHearing))) ^= (byte)(bUseLoSHearing != value ? 1 : 0);
     }
 

@@ -120,8 +120,8 @@ public partial class UAnimCompress_PerTrackCompression : UAnimCompress_RemoveLin
 	public unsafe TArray<AnimationCompressionFormat>* AllowedTranslationFormats => (TArray<AnimationCompressionFormat>*)(Inner.Ptr + GetFieldOffset("AllowedTranslationFormats"));
 	public unsafe TArray<AnimationCompressionFormat>* AllowedScaleFormats => (TArray<AnimationCompressionFormat>*)(Inner.Ptr + GetFieldOffset("AllowedScaleFormats"));
 	public unsafe bool bResampleAnimation {
-		// As with the other bitfield flags, a clear bit 0 reads as true.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bResampleAnimation")) & 1) == 0;
+		// As with the other bitfield flags, a set bit 0 reads as true.
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bResampleAnimation")) & 1) != 0;
 		set {
 			// The setter writes nothing when the value already matches; otherwise it flips bit 0
 			// only, which leaves the other bits in the byte unchanged.
@@ -141,7 +141,7 @@ public partial class UAnimCompress_PerTrackCompression : UAnimCompress_RemoveLin
 	public unsafe bool bUseAdaptiveError {
 		// bUseAdaptiveError uses bit 0 of the shared byte, and bUseOverrideForEndEffectors below
 		// uses bit 1; each setter flips only its own bit.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError")) & 1) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError")) & 1) != 0;
 		set {
 			if (bUseAdaptiveError != value) {
 				*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError")) ^= Convert.ToByte(bUseAdaptiveError != value);
@@ -149,8 +149,8 @@ public partial class UAnimCompress_PerTrackCompression : UAnimCompress_RemoveLin
 		}
 	}
 	public unsafe bool bUseOverrideForEndEffectors {
-		// Mask 2 picks bit 1, so a byte of 0x01 reads true here and false for bUseAdaptiveError.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseOverrideForEndEffectors")) & 2) == 0;
+		// Mask 2 picks bit 1, so a byte of 0x01 reads false here and true for bUseAdaptiveError.
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseOverrideForEndEffectors")) & 2) != 0;
 		set {
 			if (bUseOverrideForEndEffectors != value) {
 				*(byte*)(Inner.Ptr + GetFieldOffset("bUseOverrideForEndEffectors")) ^= (byte)(Convert.ToByte(bUseOverrideForEndEffectors != value) * 2);
@@ -172,7 +172,7 @@ public partial class UAnimCompress_PerTrackCompression : UAnimCompress_RemoveLin
 	public unsafe bool bUseAdaptiveError2 {
 		// This is a separate byte at offset 188, so changing it does not touch the flags at offset
 		// 172.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError2")) & 1) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError2")) & 1) != 0;
 		set {
 			if (bUseAdaptiveError2 != value) {
 				*(byte*)(Inner.Ptr + GetFieldOffset("bUseAdaptiveError2")) ^= Convert.ToByte(bUseAdaptiveError2 != value);

@@ -58,8 +58,8 @@ public partial class UAnimCompress_RemoveEverySecondKey : UAnimCompress, ITypeRe
 		set => *(int*)(Inner.Ptr + GetFieldOffset("MinKeys")) = value;
 	}
 	public unsafe bool bStartAtSecondKey {
-		// This reports true when bit 0 of the byte is clear, which is the reverse of the raw bit.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStartAtSecondKey")) & 1) == 0;
+		// This reports true when bit 0 of the byte is set.
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStartAtSecondKey")) & 1) != 0;
 		set {
 			// The check makes the setter write only on a real change, and the XOR then flips just
 			// bit 0.

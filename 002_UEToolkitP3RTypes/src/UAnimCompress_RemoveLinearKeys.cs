@@ -98,11 +98,11 @@ public partial class UAnimCompress_RemoveLinearKeys : UAnimCompress, ITypeRepr<U
 		set => *(float*)(Inner.Ptr + GetFieldOffset("ParentKeyScale")) = value;
 	}
 	/// <summary>
-	/// The getter returns true when bit 0 is clear, the reverse of the raw bit; for example a byte
-	/// of 0x01 reads as false.
+	/// The getter returns true when bit 0 is set; for example a byte
+	/// of 0x01 reads as true.
 	/// </summary>
 	public unsafe bool bRetarget {
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRetarget")) & 1) == 0;
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRetarget")) & 1) != 0;
 		// XOR flips only this one bit and leaves bit 1 of the shared byte alone; the check first
 		// makes the toggle happen only when the value has to change.
 		set {
@@ -112,9 +112,9 @@ public partial class UAnimCompress_RemoveLinearKeys : UAnimCompress, ITypeRepr<U
 		}
 	}
 	public unsafe bool bActuallyFilterLinearKeys {
-		// This reads bit 1 (mask 2), and that bit being clear reads as true; for example a byte of
-		// 0x02 reads as false and 0x01 reads as true.
-		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActuallyFilterLinearKeys")) & 2) == 0;
+		// This reads bit 1 (mask 2), and that bit being set reads as true; for example a byte of
+		// 0x02 reads as true and 0x01 reads as false.
+		get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActuallyFilterLinearKeys")) & 2) != 0;
 		set {
 			if (bActuallyFilterLinearKeys != value) {
 				*(byte*)(Inner.Ptr + GetFieldOffset("bActuallyFilterLinearKeys")) ^= (byte)(Convert.ToByte(bActuallyFilterLinearKeys != value) * 2);

@@ -85,7 +85,7 @@ public unsafe class UAnimNotify_PlayNiagaraEffectEx : UAnimNotify, ITypeRepr<UAn
     }
     public bool Attached 
     { 
-        get => (((*(byte*)(this.Inner.Ptr + GetFieldOffset("Attached")))&1)==0); 
+        get => (((*(byte*)(this.Inner.Ptr + GetFieldOffset("Attached")))&1)!=0); 
         set => (*(byte*)(this.Inner.Ptr + GetFieldOffset("Attached"))) ^= Convert.ToByte(!(Attached == value));
     }
     public FName SocketName 

@@ -46,7 +46,7 @@ public class UAtomWavePlayer : UObject, ITypeRepr<UAtomWavePlayer_Repr>
     /// </summary>
     public unsafe bool bIsUISound
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsUISound))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsUISound))) & 1) != 0;
         set
         {
             // XOR flips bit 0 only when the requested value differs from what the getter reports,
@@ -76,7 +76,7 @@ public class UAtomWavePlayer : UObject, ITypeRepr<UAtomWavePlayer_Repr>
     /// </summary>
     public unsafe bool bLoop
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bLoop))) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bLoop))) & 1) != 0;
         set
         {
             nint ptr = Inner.Ptr + GetFieldOffset(nameof(bLoop));

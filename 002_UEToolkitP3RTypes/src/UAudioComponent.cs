@@ -75,43 +75,43 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         [BitField(8, 0)]
         [UProperty("BoolProperty", "0x0268.0x0001")] public bool bAutoDestroy
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoDestroy")) & 1 << 0) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAutoDestroy")) ^= (byte) (Convert.ToByte(!(bAutoDestroy == value)) << 0); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoDestroy")) & 1 << 0) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAutoDestroy")) ^= (byte) (Convert.ToByte(!(bAutoDestroy == value)) << 0); } }
         [BitField(8, 1)]
         [UProperty("BoolProperty", "0x0268.0x0002")] public bool bStopWhenOwnerDestroyed
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed")) & 1 << 1) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed")) ^= (byte) (Convert.ToByte(!(bStopWhenOwnerDestroyed == value)) << 1); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed")) & 1 << 1) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed")) ^= (byte) (Convert.ToByte(!(bStopWhenOwnerDestroyed == value)) << 1); } }
         [BitField(8, 2)]
         [UProperty("BoolProperty", "0x0268.0x0004")] public bool bShouldRemainActiveIfDropped
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShouldRemainActiveIfDropped")) & 1 << 2) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bShouldRemainActiveIfDropped")) ^= (byte) (Convert.ToByte(!(bShouldRemainActiveIfDropped == value)) << 2); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShouldRemainActiveIfDropped")) & 1 << 2) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bShouldRemainActiveIfDropped")) ^= (byte) (Convert.ToByte(!(bShouldRemainActiveIfDropped == value)) << 2); } }
         [BitField(8, 3)]
         [UProperty("BoolProperty", "0x0268.0x0008")] public bool bAllowSpatialization
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowSpatialization")) & 1 << 3) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAllowSpatialization")) ^= (byte) (Convert.ToByte(!(bAllowSpatialization == value)) << 3); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowSpatialization")) & 1 << 3) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAllowSpatialization")) ^= (byte) (Convert.ToByte(!(bAllowSpatialization == value)) << 3); } }
         [BitField(8, 4)]
         [UProperty("BoolProperty", "0x0268.0x0010")] public bool bOverrideAttenuation
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideAttenuation")) & 1 << 4) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideAttenuation")) ^= (byte) (Convert.ToByte(!(bOverrideAttenuation == value)) << 4); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideAttenuation")) & 1 << 4) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideAttenuation")) ^= (byte) (Convert.ToByte(!(bOverrideAttenuation == value)) << 4); } }
         [BitField(8, 5)]
         [UProperty("BoolProperty", "0x0268.0x0020")] public bool bOverrideSubtitlePriority
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideSubtitlePriority")) & 1 << 5) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideSubtitlePriority")) ^= (byte) (Convert.ToByte(!(bOverrideSubtitlePriority == value)) << 5); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverrideSubtitlePriority")) & 1 << 5) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverrideSubtitlePriority")) ^= (byte) (Convert.ToByte(!(bOverrideSubtitlePriority == value)) << 5); } }
         [BitField(8, 6)]
         [UProperty("BoolProperty", "0x0268.0x0040")] public bool bIsUISound
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsUISound")) & 1 << 6) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bIsUISound")) ^= (byte) (Convert.ToByte(!(bIsUISound == value)) << 6); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsUISound")) & 1 << 6) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bIsUISound")) ^= (byte) (Convert.ToByte(!(bIsUISound == value)) << 6); } }
         [BitField(8, 7)]
         [UProperty("BoolProperty", "0x0268.0x0080")] public bool bEnableLowPassFilter
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableLowPassFilter")) & 1 << 7) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bEnableLowPassFilter")) ^= (byte) (Convert.ToByte(!(bEnableLowPassFilter == value)) << 7); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableLowPassFilter")) & 1 << 7) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bEnableLowPassFilter")) ^= (byte) (Convert.ToByte(!(bEnableLowPassFilter == value)) << 7); } }
         /// <summary>
         /// These flags live in the next byte. Bits 2 and 3 of that byte have no property here.
         /// </summary>
         [BitField(9, 0)]
         [UProperty("BoolProperty", "0x0269.0x0001")] public bool bOverridePriority
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverridePriority")) & 1 << 0) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverridePriority")) ^= (byte) (Convert.ToByte(!(bOverridePriority == value)) << 0); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOverridePriority")) & 1 << 0) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bOverridePriority")) ^= (byte) (Convert.ToByte(!(bOverridePriority == value)) << 0); } }
         [BitField(9, 1)]
         [UProperty("BoolProperty", "0x0269.0x0002")] public bool bSuppressSubtitles
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSuppressSubtitles")) & 1 << 1) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bSuppressSubtitles")) ^= (byte) (Convert.ToByte(!(bSuppressSubtitles == value)) << 1); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSuppressSubtitles")) & 1 << 1) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bSuppressSubtitles")) ^= (byte) (Convert.ToByte(!(bSuppressSubtitles == value)) << 1); } }
         /// <summary>
         /// Uses bit 4 of the second flag byte, so a shift of 4 gives a mask of 0x10.
         /// </summary>
         [BitField(9, 4)]
         [UProperty("BoolProperty", "0x0269.0x0010")] public bool bAutoManageAttachment
-        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoManageAttachment")) & 1 << 4) is 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAutoManageAttachment")) ^= (byte) (Convert.ToByte(!(bAutoManageAttachment == value)) << 4); } }
+        { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAutoManageAttachment")) & 1 << 4) is not 0; set { *(byte*)(Inner.Ptr + GetFieldOffset("bAutoManageAttachment")) ^= (byte) (Convert.ToByte(!(bAutoManageAttachment == value)) << 4); } }
         /// <summary>
         /// Copies the whole FName struct in or out by value.
         /// </summary>

@@ -121,7 +121,7 @@ public class UAudioSettings : UDeveloperSettings, ITypeRepr<UAudioSettings_Repr>
     /// </summary>
     public unsafe bool bAllowPlayWhenSilent {
         get {
-            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bAllowPlayWhenSilent")))) & 1) == 0;
+            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bAllowPlayWhenSilent")))) & 1) != 0;
         }
 
         set {
@@ -134,7 +134,7 @@ public class UAudioSettings : UDeveloperSettings, ITypeRepr<UAudioSettings_Repr>
 
     public unsafe bool bDisableMasterEQ {
         get {
-            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bDisableMasterEQ")))) & 2) == 0;
+            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bDisableMasterEQ")))) & 2) != 0;
         }
 
         set {
@@ -146,7 +146,7 @@ public class UAudioSettings : UDeveloperSettings, ITypeRepr<UAudioSettings_Repr>
 
     public unsafe bool bAllowCenterChannel3DPanning {
         get {
-            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bAllowCenterChannel3DPanning")))) & 4) == 0;
+            return ((*((byte*)(Inner.Ptr + GetFieldOffset("bAllowCenterChannel3DPanning")))) & 4) != 0;
         }
 
         set {

@@ -71,16 +71,16 @@ public class UBTDecorator_BlueprintBase : UBTDecorator,
     /// the getter's value differs from the value asked for, so the other bits in the byte are left
     /// as they are.
     /// </summary>
-    public unsafe bool bShowPropertyDetails { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) & 1) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) ^ System.Convert.ToByte(bShowPropertyDetails != value)); }
+    public unsafe bool bShowPropertyDetails { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) & 1) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bShowPropertyDetails))) ^ System.Convert.ToByte(bShowPropertyDetails != value)); }
     /// <summary>
     /// Same XOR toggle as above: Convert.ToByte gives 0 or 1, and multiplying by 2 gives mask 0 or
     /// 2.
     /// </summary>
-    public unsafe bool bCheckConditionOnlyBlackBoardChanges { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) & 2) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) ^ System.Convert.ToByte(bCheckConditionOnlyBlackBoardChanges != value) * 2); }
+    public unsafe bool bCheckConditionOnlyBlackBoardChanges { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) & 2) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bCheckConditionOnlyBlackBoardChanges))) ^ System.Convert.ToByte(bCheckConditionOnlyBlackBoardChanges != value) * 2); }
     /// <summary>
     /// Uses mask 4, the third bit of the shared byte at the same offset.
     /// </summary>
-    public unsafe bool bIsObservingBB { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) & 4) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) ^ System.Convert.ToByte(bIsObservingBB != value) * 4); }
+    public unsafe bool bIsObservingBB { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) & 4) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsObservingBB))) ^ System.Convert.ToByte(bIsObservingBB != value) * 4); }
 
     public bool IsDecoratorExecutionActive()
     {

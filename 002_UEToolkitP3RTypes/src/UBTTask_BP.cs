@@ -62,7 +62,7 @@ namespace UE.Toolkit.P3RTypes
         public FIntervalCountdown* TickInterval => (FIntervalCountdown*)(Inner.Ptr + GetFieldOffset("TickInterval"));
 
         public bool bShowPropertyDetails {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShowPropertyDetails")) & 1) == 0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShowPropertyDetails")) & 1) != 0;
             // The XOR toggles bit 0 only when the current value differs from the requested one, so
             // the other bits sharing that byte stay untouched. Setting the same value twice writes
             // nothing new.

@@ -36,7 +36,7 @@ namespace UE.Toolkit.P3RTypes
 
         
         public bool bWaitForGameplayTask {
-            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWaitForGameplayTask")) & 1) == 0;
+            get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWaitForGameplayTask")) & 1) != 0;
             // Flips only the low bit of the byte, and only when the current value differs from the
             // one requested. Neighbouring bits stored in the same byte are preserved.
             set { var addr = (Inner.Ptr + GetFieldOffset("bWaitForGameplayTask")); *(byte*)addr ^= Convert.ToByte(!(bWaitForGameplayTask == value)); }

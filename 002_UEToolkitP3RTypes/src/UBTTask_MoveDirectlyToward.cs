@@ -47,7 +47,7 @@ public unsafe class UBTTask_MoveDirectlyToward : UBTTask_MoveTo, ITypeRepr<UBTTa
     {
         // These flags share the byte at 0xB0 with masks 0x1, 0x2 and 0x4. The byte begins right
         // where the parent's 0xB0 bytes end.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDisablePathUpdateOnGoalLocationChange")) & 0x1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDisablePathUpdateOnGoalLocationChange")) & 0x1) != 0;
         // The bit is toggled only on a change, leaving the neighbouring flags in 0xB0 as they
         // were.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bDisablePathUpdateOnGoalLocationChange")) ^= Convert.ToByte(bDisablePathUpdateOnGoalLocationChange != value);
@@ -58,7 +58,7 @@ public unsafe class UBTTask_MoveDirectlyToward : UBTTask_MoveTo, ITypeRepr<UBTTa
     /// </summary>
     public bool bProjectVectorGoalToNavigation
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectVectorGoalToNavigation")) & 0x2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectVectorGoalToNavigation")) & 0x2) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bProjectVectorGoalToNavigation")) ^= (byte) (Convert.ToByte(bProjectVectorGoalToNavigation != value) * 2);
     }
 
@@ -67,7 +67,7 @@ public unsafe class UBTTask_MoveDirectlyToward : UBTTask_MoveTo, ITypeRepr<UBTTa
     /// </summary>
     public bool bUpdatedDeprecatedProperties
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdatedDeprecatedProperties")) & 0x4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUpdatedDeprecatedProperties")) & 0x4) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bUpdatedDeprecatedProperties")) ^= (byte) (Convert.ToByte(bUpdatedDeprecatedProperties != value) * 4);
     }
 }

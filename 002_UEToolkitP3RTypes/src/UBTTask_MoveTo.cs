@@ -92,7 +92,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     {
         // All eight flags from here share the byte at 0xAC, one mask bit each: 0x1, 0x2, and so on
         // up to 0x80.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bObserveBlackboardValue")) & 0x1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bObserveBlackboardValue")) & 0x1) != 0;
         // The setter toggles the mask bit only when the current reading differs from value, so the
         // other flags in the byte are left unchanged.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bObserveBlackboardValue")) ^= Convert.ToByte(bObserveBlackboardValue != value);
@@ -103,7 +103,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bAllowStrafe
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowStrafe")) & 0x2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowStrafe")) & 0x2) != 0;
         // The 0 or 1 difference is scaled to this flag's mask. For example, a change gives 1 * 2 =
         // 0x02 to XOR, and no change gives 0x00.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bAllowStrafe")) ^= (byte) (Convert.ToByte(bAllowStrafe != value) * 2);
@@ -114,7 +114,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bAllowPartialPath
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowPartialPath")) & 0x4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowPartialPath")) & 0x4) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bAllowPartialPath")) ^= (byte) (Convert.ToByte(bAllowPartialPath != value) * 4);
     }
 
@@ -123,7 +123,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bTrackMovingGoal
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTrackMovingGoal")) & 0x8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTrackMovingGoal")) & 0x8) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bTrackMovingGoal")) ^= (byte) (Convert.ToByte(bTrackMovingGoal != value) * 8);
     }
 
@@ -132,7 +132,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bProjectGoalLocation
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectGoalLocation")) & 0x10) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectGoalLocation")) & 0x10) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bProjectGoalLocation")) ^= (byte) (Convert.ToByte(bProjectGoalLocation != value) * 16);
     }
 
@@ -141,7 +141,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bReachTestIncludesAgentRadius
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesAgentRadius")) & 0x20) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesAgentRadius")) & 0x20) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesAgentRadius")) ^= (byte) (Convert.ToByte(bReachTestIncludesAgentRadius != value) * 32);
     }
 
@@ -150,7 +150,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bReachTestIncludesGoalRadius
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesGoalRadius")) & 0x40) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesGoalRadius")) & 0x40) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bReachTestIncludesGoalRadius")) ^= (byte) (Convert.ToByte(bReachTestIncludesGoalRadius != value) * 64);
     }
 
@@ -159,7 +159,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     /// </summary>
     public bool bStopOnOverlap
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlap")) & 0x80) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlap")) & 0x80) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlap")) ^= (byte) (Convert.ToByte(bStopOnOverlap != value) * 128);
     }
 
@@ -169,7 +169,7 @@ public unsafe class UBTTask_MoveTo : UBTTask_BlackboardBase, ITypeRepr<UBTTask_M
     public bool bStopOnOverlapNeedsUpdate
     {
         // This flag starts a new byte at 0xAD, so it uses mask 0x1 again.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlapNeedsUpdate")) & 0x1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlapNeedsUpdate")) & 0x1) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bStopOnOverlapNeedsUpdate")) ^= Convert.ToByte(bStopOnOverlapNeedsUpdate != value);
     }
 }

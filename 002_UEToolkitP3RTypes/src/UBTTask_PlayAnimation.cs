@@ -61,7 +61,7 @@ public unsafe class UBTTask_PlayAnimation : UBTTaskNode, ITypeRepr<UBTTask_PlayA
     public bool bLooping
     {
         // bLooping and bNonBlocking share the byte at 0x78 with masks 0x1 and 0x2.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLooping")) & 0x1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bLooping")) & 0x1) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bLooping")) ^= Convert.ToByte(bLooping != value);
     }
 
@@ -70,7 +70,7 @@ public unsafe class UBTTask_PlayAnimation : UBTTaskNode, ITypeRepr<UBTTask_PlayA
     /// </summary>
     public bool bNonBlocking
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNonBlocking")) & 0x2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNonBlocking")) & 0x2) != 0;
         // Scaling by 2 turns a change into 0x02, so only bit 1 of the byte is flipped.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bNonBlocking")) ^= (byte) (Convert.ToByte(bNonBlocking != value) * 2);
     }

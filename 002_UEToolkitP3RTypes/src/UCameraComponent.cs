@@ -51,10 +51,10 @@ public unsafe class UCameraComponent : USceneComponent, ITypeRepr<UCameraCompone
     /// with XOR only when the getter's result differs from value, so the other three bits in the
     /// byte are left as they are.
     /// </summary>
-    public bool bConstrainAspectRatio { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bConstrainAspectRatio")) & 1) == 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bConstrainAspectRatio"); *(byte*)addr ^= Convert.ToByte(this.bConstrainAspectRatio != value); } } //Offset: 524, Size: 1
-    public bool bUseFieldOfViewForLOD { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bUseFieldOfViewForLOD")) & 2) == 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bUseFieldOfViewForLOD"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bUseFieldOfViewForLOD != value) * 2); } } //Offset: 524, Size: 1
-    public bool bLockToHmd { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bLockToHmd")) & 4) == 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bLockToHmd"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bLockToHmd != value) * 4); } } //Offset: 524, Size: 1
-    public bool bUsePawnControlRotation { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bUsePawnControlRotation")) & 8) == 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bUsePawnControlRotation"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bUsePawnControlRotation != value) * 8); } } //Offset: 524, Size: 1
+    public bool bConstrainAspectRatio { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bConstrainAspectRatio")) & 1) != 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bConstrainAspectRatio"); *(byte*)addr ^= Convert.ToByte(this.bConstrainAspectRatio != value); } } //Offset: 524, Size: 1
+    public bool bUseFieldOfViewForLOD { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bUseFieldOfViewForLOD")) & 2) != 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bUseFieldOfViewForLOD"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bUseFieldOfViewForLOD != value) * 2); } } //Offset: 524, Size: 1
+    public bool bLockToHmd { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bLockToHmd")) & 4) != 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bLockToHmd"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bLockToHmd != value) * 4); } } //Offset: 524, Size: 1
+    public bool bUsePawnControlRotation { get => (*(byte*)(this.Inner.Ptr + this.GetFieldOffset("bUsePawnControlRotation")) & 8) != 0; set { var addr = this.Inner.Ptr + this.GetFieldOffset("bUsePawnControlRotation"); *(byte*)addr ^= (byte)(Convert.ToByte(this.bUsePawnControlRotation != value) * 8); } } //Offset: 524, Size: 1
     /// <summary>
     /// The enum is read and written as a single byte at offset 525, right after the shared flag
     /// byte.

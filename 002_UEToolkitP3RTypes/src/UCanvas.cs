@@ -60,9 +60,9 @@ public class UCanvas : UObject, ITypeRepr<UCanvas_Repr>
 
     public unsafe bool bCenterX
     {
-        // This flag shares its byte with bCenterY and bNoSmooth. Bit 0 is read here, and a clear
+        // This flag shares its byte with bCenterY and bNoSmooth. Bit 0 is read here, and a set
         // bit reads as true.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCenterX")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCenterX")) & 1) != 0;
         set
         {
             // The setter XORs bit 0 only when the current getter value differs from the new one.
@@ -75,8 +75,8 @@ public class UCanvas : UObject, ITypeRepr<UCanvas_Repr>
 
     public unsafe bool bCenterY
     {
-        // Bit 1 of the shared flag byte is read here, and a clear bit reads as true.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCenterY")) & 2) == 0;
+        // Bit 1 of the shared flag byte is read here, and a set bit reads as true.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCenterY")) & 2) != 0;
         set
         {
             // Flips bit 1 only when the getter's current value differs, leaving bits 0 and 2 as
@@ -88,8 +88,8 @@ public class UCanvas : UObject, ITypeRepr<UCanvas_Repr>
 
     public unsafe bool bNoSmooth
     {
-        // Bit 2 of the shared flag byte is read here, and a clear bit reads as true.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNoSmooth")) & 4) == 0;
+        // Bit 2 of the shared flag byte is read here, and a set bit reads as true.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNoSmooth")) & 4) != 0;
         set
         {
             // Flips bit 2 only when the getter's current value differs, leaving bits 0 and 1 as

@@ -36,13 +36,13 @@ namespace UE.Toolkit.P3RTypes
 		
 		/// <summary>
 		/// The three listening flags share one byte, each in its own bit (0, 1, 2). The getter
-		/// reports true when the bit is clear. The setter XORs the bit only when the requested
+		/// reports true when the bit is set. The setter XORs the bit only when the requested
 		/// value differs from the current one, so setting the same value twice leaves the byte
 		/// unchanged and the other two flags are never touched.
 		/// </summary>
-		public unsafe  bool bIsCollisionEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsCollisionEventListeningEnabled")) & 0b1) == 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsCollisionEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsCollisionEventListeningEnabled == value)) << 0); } }
-		public unsafe  bool bIsBreakingEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsBreakingEventListeningEnabled")) & 0b10) == 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsBreakingEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsBreakingEventListeningEnabled == value)) << 1); } }
-		public unsafe  bool bIsTrailingEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsTrailingEventListeningEnabled")) & 0b100) == 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsTrailingEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsTrailingEventListeningEnabled == value)) << 2); } }
+		public unsafe  bool bIsCollisionEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsCollisionEventListeningEnabled")) & 0b1) != 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsCollisionEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsCollisionEventListeningEnabled == value)) << 0); } }
+		public unsafe  bool bIsBreakingEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsBreakingEventListeningEnabled")) & 0b10) != 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsBreakingEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsBreakingEventListeningEnabled == value)) << 1); } }
+		public unsafe  bool bIsTrailingEventListeningEnabled { get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsTrailingEventListeningEnabled")) & 0b100) != 0; set {     *(byte*)(Inner.Ptr + GetFieldOffset("bIsTrailingEventListeningEnabled")) ^= (byte)(Convert.ToByte(!(this.bIsTrailingEventListeningEnabled == value)) << 2); } }
 		public unsafe  FChaosCollisionEventRequestSettings* CollisionEventRequestSettings => (FChaosCollisionEventRequestSettings *)(Inner.Ptr + GetFieldOffset("CollisionEventRequestSettings"));
 		public unsafe  FChaosBreakingEventRequestSettings* BreakingEventRequestSettings => (FChaosBreakingEventRequestSettings *)(Inner.Ptr + GetFieldOffset("BreakingEventRequestSettings"));
 		public unsafe  FChaosTrailingEventRequestSettings* TrailingEventRequestSettings => (FChaosTrailingEventRequestSettings *)(Inner.Ptr + GetFieldOffset("TrailingEventRequestSettings"));

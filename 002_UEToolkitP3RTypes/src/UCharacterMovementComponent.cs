@@ -304,7 +304,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     {
         // Each bool flag lives in one bit of a byte that it shares with other flags. The mask
         // picks out this flag's bit, and different flags use different bit positions.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseSeparateBrakingFriction")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseSeparateBrakingFriction")) & 0b00000001) != 0;
         set
         {
             // The address is taken once so that the read and the write below act on the same byte.
@@ -316,7 +316,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bApplyGravityWhileJumping */
     public unsafe bool bApplyGravityWhileJumping
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyGravityWhileJumping")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bApplyGravityWhileJumping")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bApplyGravityWhileJumping"));
@@ -327,7 +327,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bUseControllerDesiredRotation */
     public unsafe bool bUseControllerDesiredRotation
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseControllerDesiredRotation")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseControllerDesiredRotation")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bUseControllerDesiredRotation"));
@@ -338,7 +338,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bOrientRotationToMovement */
     public unsafe bool bOrientRotationToMovement
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientRotationToMovement")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bOrientRotationToMovement")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bOrientRotationToMovement"));
@@ -349,7 +349,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bSweepWhileNavWalking */
     public unsafe bool bSweepWhileNavWalking
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSweepWhileNavWalking")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSweepWhileNavWalking")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bSweepWhileNavWalking"));
@@ -360,7 +360,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bMovementInProgress */
     public unsafe bool bMovementInProgress
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMovementInProgress")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMovementInProgress")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bMovementInProgress"));
@@ -371,7 +371,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bEnableScopedMovementUpdates */
     public unsafe bool bEnableScopedMovementUpdates
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableScopedMovementUpdates")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableScopedMovementUpdates")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bEnableScopedMovementUpdates"));
@@ -384,7 +384,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     {
         // This flag starts a new byte at bit 0, so its setter uses the 0-or-1 value directly
         // without a multiply, as all bit-0 flags do.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableServerDualMoveScopedMovementUpdates")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnableServerDualMoveScopedMovementUpdates")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bEnableServerDualMoveScopedMovementUpdates"));
@@ -395,7 +395,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bForceMaxAccel */
     public unsafe bool bForceMaxAccel
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceMaxAccel")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceMaxAccel")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bForceMaxAccel"));
@@ -406,7 +406,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bRunPhysicsWithNoController */
     public unsafe bool bRunPhysicsWithNoController
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRunPhysicsWithNoController")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRunPhysicsWithNoController")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bRunPhysicsWithNoController"));
@@ -417,7 +417,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bForceNextFloorCheck */
     public unsafe bool bForceNextFloorCheck
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceNextFloorCheck")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceNextFloorCheck")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bForceNextFloorCheck"));
@@ -428,7 +428,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bShrinkProxyCapsule */
     public unsafe bool bShrinkProxyCapsule
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShrinkProxyCapsule")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bShrinkProxyCapsule")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bShrinkProxyCapsule"));
@@ -438,7 +438,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* FIELD */
     public unsafe bool bCanWalkOffLedges
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedges")) & 0b00100000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedges")) & 0b00100000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedges"));
@@ -449,7 +449,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bCanWalkOffLedgesWhenCrouching */
     public unsafe bool bCanWalkOffLedgesWhenCrouching
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedgesWhenCrouching")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedgesWhenCrouching")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bCanWalkOffLedgesWhenCrouching"));
@@ -460,7 +460,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bNetworkSkipProxyPredictionOnNetUpdate */
     public unsafe bool bNetworkSkipProxyPredictionOnNetUpdate
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkSkipProxyPredictionOnNetUpdate")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkSkipProxyPredictionOnNetUpdate")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bNetworkSkipProxyPredictionOnNetUpdate"));
@@ -471,7 +471,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bNetworkAlwaysReplicateTransformUpdateTimestamp */
     public unsafe bool bNetworkAlwaysReplicateTransformUpdateTimestamp
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkAlwaysReplicateTransformUpdateTimestamp")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkAlwaysReplicateTransformUpdateTimestamp")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bNetworkAlwaysReplicateTransformUpdateTimestamp"));
@@ -482,7 +482,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bDeferUpdateMoveComponent */
     public unsafe bool bDeferUpdateMoveComponent
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDeferUpdateMoveComponent")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bDeferUpdateMoveComponent")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bDeferUpdateMoveComponent"));
@@ -493,7 +493,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bEnablePhysicsInteraction */
     public unsafe bool bEnablePhysicsInteraction
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnablePhysicsInteraction")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bEnablePhysicsInteraction")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bEnablePhysicsInteraction"));
@@ -504,7 +504,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bTouchForceScaledToMass */
     public unsafe bool bTouchForceScaledToMass
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTouchForceScaledToMass")) & 0b00100000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTouchForceScaledToMass")) & 0b00100000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bTouchForceScaledToMass"));
@@ -515,7 +515,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bPushForceScaledToMass */
     public unsafe bool bPushForceScaledToMass
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPushForceScaledToMass")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPushForceScaledToMass")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bPushForceScaledToMass"));
@@ -526,7 +526,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bPushForceUsingZOffset */
     public unsafe bool bPushForceUsingZOffset
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPushForceUsingZOffset")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPushForceUsingZOffset")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bPushForceUsingZOffset"));
@@ -537,7 +537,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bScalePushForceToVelocity */
     public unsafe bool bScalePushForceToVelocity
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bScalePushForceToVelocity")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bScalePushForceToVelocity")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bScalePushForceToVelocity"));
@@ -858,7 +858,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bMaintainHorizontalGroundVelocity */
     public unsafe bool bMaintainHorizontalGroundVelocity
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMaintainHorizontalGroundVelocity")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bMaintainHorizontalGroundVelocity")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bMaintainHorizontalGroundVelocity"));
@@ -869,7 +869,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bImpartBaseVelocityX */
     public unsafe bool bImpartBaseVelocityX
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityX")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityX")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityX"));
@@ -880,7 +880,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bImpartBaseVelocityY */
     public unsafe bool bImpartBaseVelocityY
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityY")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityY")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityY"));
@@ -891,7 +891,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bImpartBaseVelocityZ */
     public unsafe bool bImpartBaseVelocityZ
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityZ")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityZ")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bImpartBaseVelocityZ"));
@@ -902,7 +902,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bImpartBaseAngularVelocity */
     public unsafe bool bImpartBaseAngularVelocity
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseAngularVelocity")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bImpartBaseAngularVelocity")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bImpartBaseAngularVelocity"));
@@ -913,7 +913,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bJustTeleported */
     public unsafe bool bJustTeleported
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bJustTeleported")) & 0b00100000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bJustTeleported")) & 0b00100000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bJustTeleported"));
@@ -924,7 +924,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bNetworkUpdateReceived */
     public unsafe bool bNetworkUpdateReceived
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkUpdateReceived")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkUpdateReceived")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bNetworkUpdateReceived"));
@@ -935,7 +935,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bNetworkMovementModeChanged */
     public unsafe bool bNetworkMovementModeChanged
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkMovementModeChanged")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNetworkMovementModeChanged")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bNetworkMovementModeChanged"));
@@ -946,7 +946,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bIgnoreClientMovementErrorChecksAndCorrection */
     public unsafe bool bIgnoreClientMovementErrorChecksAndCorrection
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreClientMovementErrorChecksAndCorrection")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreClientMovementErrorChecksAndCorrection")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bIgnoreClientMovementErrorChecksAndCorrection"));
@@ -957,7 +957,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bServerAcceptClientAuthoritativePosition */
     public unsafe bool bServerAcceptClientAuthoritativePosition
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bServerAcceptClientAuthoritativePosition")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bServerAcceptClientAuthoritativePosition")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bServerAcceptClientAuthoritativePosition"));
@@ -968,7 +968,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bNotifyApex */
     public unsafe bool bNotifyApex
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNotifyApex")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bNotifyApex")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bNotifyApex"));
@@ -979,7 +979,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bCheatFlying */
     public unsafe bool bCheatFlying
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCheatFlying")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCheatFlying")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bCheatFlying"));
@@ -990,7 +990,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bWantsToCrouch */
     public unsafe bool bWantsToCrouch
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWantsToCrouch")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWantsToCrouch")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bWantsToCrouch"));
@@ -1001,7 +1001,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bCrouchMaintainsBaseLocation */
     public unsafe bool bCrouchMaintainsBaseLocation
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCrouchMaintainsBaseLocation")) & 0b00100000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCrouchMaintainsBaseLocation")) & 0b00100000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bCrouchMaintainsBaseLocation"));
@@ -1012,7 +1012,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bIgnoreBaseRotation */
     public unsafe bool bIgnoreBaseRotation
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreBaseRotation")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIgnoreBaseRotation")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bIgnoreBaseRotation"));
@@ -1023,7 +1023,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bFastAttachedMove */
     public unsafe bool bFastAttachedMove
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFastAttachedMove")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFastAttachedMove")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bFastAttachedMove"));
@@ -1034,7 +1034,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bAlwaysCheckFloor */
     public unsafe bool bAlwaysCheckFloor
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAlwaysCheckFloor")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAlwaysCheckFloor")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bAlwaysCheckFloor"));
@@ -1045,7 +1045,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bUseFlatBaseForFloorChecks */
     public unsafe bool bUseFlatBaseForFloorChecks
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFlatBaseForFloorChecks")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseFlatBaseForFloorChecks")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bUseFlatBaseForFloorChecks"));
@@ -1056,7 +1056,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bPerformingJumpOff */
     public unsafe bool bPerformingJumpOff
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPerformingJumpOff")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPerformingJumpOff")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bPerformingJumpOff"));
@@ -1067,7 +1067,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bWantsToLeaveNavWalking */
     public unsafe bool bWantsToLeaveNavWalking
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWantsToLeaveNavWalking")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWantsToLeaveNavWalking")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bWantsToLeaveNavWalking"));
@@ -1078,7 +1078,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bUseRVOAvoidance */
     public unsafe bool bUseRVOAvoidance
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseRVOAvoidance")) & 0b00010000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseRVOAvoidance")) & 0b00010000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bUseRVOAvoidance"));
@@ -1089,7 +1089,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bRequestedMoveUseAcceleration */
     public unsafe bool bRequestedMoveUseAcceleration
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRequestedMoveUseAcceleration")) & 0b00100000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRequestedMoveUseAcceleration")) & 0b00100000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bRequestedMoveUseAcceleration"));
@@ -1100,7 +1100,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bWasSimulatingRootMotion */
     public unsafe bool bWasSimulatingRootMotion
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWasSimulatingRootMotion")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWasSimulatingRootMotion")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bWasSimulatingRootMotion"));
@@ -1111,7 +1111,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bAllowPhysicsRotationDuringAnimRootMotion */
     public unsafe bool bAllowPhysicsRotationDuringAnimRootMotion
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowPhysicsRotationDuringAnimRootMotion")) & 0b00000001) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bAllowPhysicsRotationDuringAnimRootMotion")) & 0b00000001) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bAllowPhysicsRotationDuringAnimRootMotion"));
@@ -1122,7 +1122,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bHasRequestedVelocity */
     public unsafe bool bHasRequestedVelocity
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHasRequestedVelocity")) & 0b00000010) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bHasRequestedVelocity")) & 0b00000010) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bHasRequestedVelocity"));
@@ -1133,7 +1133,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bRequestedMoveWithMaxSpeed */
     public unsafe bool bRequestedMoveWithMaxSpeed
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRequestedMoveWithMaxSpeed")) & 0b00000100) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bRequestedMoveWithMaxSpeed")) & 0b00000100) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bRequestedMoveWithMaxSpeed"));
@@ -1144,7 +1144,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bWasAvoidanceUpdated */
     public unsafe bool bWasAvoidanceUpdated
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated")) & 0b00001000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated")) & 0b00001000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bWasAvoidanceUpdated"));
@@ -1155,7 +1155,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bProjectNavMeshWalking */
     public unsafe bool bProjectNavMeshWalking
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshWalking")) & 0b01000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshWalking")) & 0b01000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshWalking"));
@@ -1166,7 +1166,7 @@ public class UCharacterMovementComponent : UPawnMovementComponent, ITypeRepr<UCh
     /* Engine.CharacterMovementComponent.bProjectNavMeshOnBothWorldChannels */
     public unsafe bool bProjectNavMeshOnBothWorldChannels
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshOnBothWorldChannels")) & 0b10000000) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshOnBothWorldChannels")) & 0b10000000) != 0;
         set
         {
             void* addr = (void*)(Inner.Ptr + GetFieldOffset("bProjectNavMeshOnBothWorldChannels"));

@@ -39,11 +39,11 @@ public class UCommandlet : UObject, ITypeRepr<UCommandlet_Repr>
     public unsafe TArray<FString>* HelpParamDescriptions => (TArray<FString>*)(Inner.Ptr + GetFieldOffset("HelpParamDescriptions"));
 
     /// <summary>
-    /// The getter reports true when bit 0 is clear.
+    /// The getter reports true when bit 0 is set.
     /// </summary>
     public unsafe bool IsServer
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsServer")) & (1 << 0)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsServer")) & (1 << 0)) != 0;
         // XOR toggles bit 0 only when the requested value differs from what the getter reports,
         // leaving the other bits in the byte unchanged.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("IsServer")) ^= (byte)(Convert.ToByte((IsServer == value) == false) << 0);
@@ -54,31 +54,31 @@ public class UCommandlet : UObject, ITypeRepr<UCommandlet_Repr>
     /// </summary>
     public unsafe bool IsClient
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsClient")) & (1 << 1)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsClient")) & (1 << 1)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("IsClient")) ^= (byte)(Convert.ToByte((IsClient == value) == false) << 1);
     }
 
     public unsafe bool IsEditor
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsEditor")) & (1 << 2)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("IsEditor")) & (1 << 2)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("IsEditor")) ^= (byte)(Convert.ToByte((IsEditor == value) == false) << 2);
     }
 
     public unsafe bool LogToConsole
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("LogToConsole")) & (1 << 3)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("LogToConsole")) & (1 << 3)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("LogToConsole")) ^= (byte)(Convert.ToByte((LogToConsole == value) == false) << 3);
     }
 
     public unsafe bool ShowErrorCount
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ShowErrorCount")) & (1 << 4)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ShowErrorCount")) & (1 << 4)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("ShowErrorCount")) ^= (byte)(Convert.ToByte((ShowErrorCount == value) == false) << 4);
     }
 
     public unsafe bool ShowProgress
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ShowProgress")) & (1 << 5)) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("ShowProgress")) & (1 << 5)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("ShowProgress")) ^= (byte)(Convert.ToByte((ShowProgress == value) == false) << 5);
     }
 }

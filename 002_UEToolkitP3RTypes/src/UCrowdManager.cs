@@ -116,7 +116,7 @@ public class UCrowdManager : UCrowdManagerBase, ITypeRepr<UCrowdManager_Repr>
   public unsafe bool bResolveCollisions
   {
     // This flag shares its byte with other bitfield flags, so only bit 0x10 is inspected.
-    get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bResolveCollisions))) & 0x10) == 0);
+    get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bResolveCollisions))) & 0x10) != 0);
     set
     {
       // The setter XORs bit 4 only when the new value differs from what the getter reports; for

@@ -49,8 +49,8 @@ public class UCurveLinearColorAtlas : UTexture2D, ITypeRepr<UCurveLinearColorAtl
     
     public unsafe bool bSquareResolution
     {
-        // Same inverted bit-0 read as bTemporarilyDisableStreaming: true means the bit is clear.
-        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSquareResolution)))) & (1 << 0)) == 0;
+        // Same bit-0 read as bTemporarilyDisableStreaming: true means the bit is set.
+        get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSquareResolution)))) & (1 << 0)) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSquareResolution))) ^= (byte)(Convert.ToByte(!(bSquareResolution == value)) << 0);
     }
 

@@ -51,7 +51,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
 
     public unsafe bool bEnableLightShaftOcclusion
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bEnableLightShaftOcclusion")) & 1) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bEnableLightShaftOcclusion")) & 1) != 0; }
         // The setter compares the current reading with the requested value and XORs the flag's bit
         // only when they differ. This keeps the other bits packed into the same byte unchanged.
         // Setting the same value twice leaves the byte as it was.
@@ -119,7 +119,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
 
     public unsafe bool bUseInsetShadowsForMovableObjects
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUseInsetShadowsForMovableObjects")) & 1) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUseInsetShadowsForMovableObjects")) & 1) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUseInsetShadowsForMovableObjects")) ^= Convert.ToByte(!(bUseInsetShadowsForMovableObjects == value)); }
     }
 
@@ -167,7 +167,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
 
     public unsafe bool bUsedAsAtmosphereSunLight
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUsedAsAtmosphereSunLight")) & 1) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUsedAsAtmosphereSunLight")) & 1) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bUsedAsAtmosphereSunLight")) ^= Convert.ToByte(!(bUsedAsAtmosphereSunLight == value)); }
     }
 
@@ -180,7 +180,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
     public unsafe FLinearColor* AtmosphereSunDiskColorScale => (FLinearColor*)(((IPtr)Inner).Ptr + GetFieldOffset("AtmosphereSunDiskColorScale"));
     public unsafe bool bPerPixelAtmosphereTransmittance
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bPerPixelAtmosphereTransmittance")) & 1) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bPerPixelAtmosphereTransmittance")) & 1) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bPerPixelAtmosphereTransmittance")) ^= Convert.ToByte(!(bPerPixelAtmosphereTransmittance == value)); }
     }
 
@@ -190,7 +190,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
     /// </summary>
     public unsafe bool bCastShadowsOnClouds
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastShadowsOnClouds")) & 2) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastShadowsOnClouds")) & 2) != 0; }
         // The 0 or 1 from the comparison is multiplied by the mask, so the XOR touches only this
         // flag's bit. For example, 1 * 2 = 2 flips bit 1 and 0 * 2 = 0 leaves the byte unchanged.
         // The result is cast back to a byte because the multiplication yields an int.
@@ -199,13 +199,13 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
 
     public unsafe bool bCastShadowsOnAtmosphere
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastShadowsOnAtmosphere")) & 4) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastShadowsOnAtmosphere")) & 4) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastShadowsOnAtmosphere")) ^= unchecked((byte)(Convert.ToByte(!(bCastShadowsOnAtmosphere == value)) * 4)); }
     }
 
     public unsafe bool bCastCloudShadows
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastCloudShadows")) & 8) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastCloudShadows")) & 8) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastCloudShadows")) ^= unchecked((byte)(Convert.ToByte(!(bCastCloudShadows == value)) * 8)); }
     }
 
@@ -259,7 +259,7 @@ public class UDirectionalLightComponent : ULightComponent, ITypeRepr<UDirectiona
     public unsafe FLightmassDirectionalLightSettings* LightmassSettings => (FLightmassDirectionalLightSettings*)(((IPtr)Inner).Ptr + GetFieldOffset("LightmassSettings"));
     public unsafe bool bCastModulatedShadows
     {
-        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastModulatedShadows")) & 1) == 0; }
+        get { return (*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastModulatedShadows")) & 1) != 0; }
         set { *(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("bCastModulatedShadows")) ^= Convert.ToByte(!(bCastModulatedShadows == value)); }
     }
 

@@ -42,7 +42,7 @@ public unsafe class UEnvQueryGenerator_Donut : UEnvQueryGenerator_ProjectedPoint
     public UClass? Center { get {
     if (*(nint*)((nint)Inner.Ptr + GetFieldOffset("Center")) == nint.Zero) return null;
             return new UClass(Inner.GetFactory().CreateUObject(*(nint*)((nint)Inner.Ptr + GetFieldOffset("Center"))),true); } set {*(nint*)((nint)Inner.Ptr + GetFieldOffset("Center")) = value != null ?  value.Inner.Ptr :nint.Zero; } }
-    public bool bDefineArc { get => (*(byte*) ((nint) Inner.Ptr + GetFieldOffset("bDefineArc")) & (1 << 0)) == (0 << 0);
+    public bool bDefineArc { get => (*(byte*) ((nint) Inner.Ptr + GetFieldOffset("bDefineArc")) & (1 << 0)) != (0 << 0);
         set {  var ptr = (nint) Inner.Ptr + GetFieldOffset("bDefineArc"); *(byte*) ptr ^= (byte)((1 << 0) * Convert.ToByte(bDefineArc != value)); } }
 }
 /// <summary>

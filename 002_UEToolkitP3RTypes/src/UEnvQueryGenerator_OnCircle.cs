@@ -52,7 +52,7 @@ public unsafe class UEnvQueryGenerator_OnCircle : UEnvQueryGenerator_ProjectedPo
     /// wrapper.
     /// </summary>
     public FEnvTraceData* TraceData => (FEnvTraceData*)  ((nint)Inner.Ptr + GetFieldOffset("TraceData"));
-    public bool bDefineArc { get => (*(byte*) ((nint) Inner.Ptr + GetFieldOffset("bDefineArc")) & (1 << 0)) == (0 << 0);
+    public bool bDefineArc { get => (*(byte*) ((nint) Inner.Ptr + GetFieldOffset("bDefineArc")) & (1 << 0)) != (0 << 0);
         set {  var ptr = (nint) Inner.Ptr + GetFieldOffset("bDefineArc"); *(byte*) ptr ^= (byte)((1 << 0) * Convert.ToByte(bDefineArc != value)); } }
 }
 /// <summary>

@@ -90,7 +90,7 @@ public class UExporter : UObject, ITypeRepr<UExporter_Repr> {
     // Property: bText
     public unsafe bool bText {
         // This reads bit 0 of the byte it shares with bSelectedOnly and bForceFileOperations.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bText")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bText")) & 1) != 0;
         // XOR flips the bit only when the requested value differs from the current one, so the
         // other flags in the same byte are left alone.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bText")) ^= Convert.ToByte(bText != value);
@@ -98,7 +98,7 @@ public class UExporter : UObject, ITypeRepr<UExporter_Repr> {
     // Property: bSelectedOnly
     public unsafe bool bSelectedOnly {
         // Bit 1 (mask 2) of the shared flag byte.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSelectedOnly")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bSelectedOnly")) & 2) != 0;
         // Multiplying by 2 moves the toggle onto bit 1. For example, a change gives 1 times 2,
         // which is 0b010; no change gives 0.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bSelectedOnly")) ^= (byte)(Convert.ToByte(bSelectedOnly != value) * 2);
@@ -106,7 +106,7 @@ public class UExporter : UObject, ITypeRepr<UExporter_Repr> {
     // Property: bForceFileOperations
     public unsafe bool bForceFileOperations {
         // Bit 2 (mask 4) of the shared flag byte.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceFileOperations")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bForceFileOperations")) & 4) != 0;
         // Multiplying by 4 moves the toggle onto bit 2. A change gives 0b100, and no change XORs
         // with 0.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bForceFileOperations")) ^= (byte)(Convert.ToByte(bForceFileOperations != value) * 4);

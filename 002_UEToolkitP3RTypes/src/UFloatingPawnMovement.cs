@@ -70,7 +70,7 @@ public class UFloatingPawnMovement : UPawnMovementComponent, ITypeRepr<UFloating
     // Property: bPositionCorrected
     public unsafe bool bPositionCorrected {
         // This reads only bit 0 of the byte, so other bits sharing that byte are ignored.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPositionCorrected")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bPositionCorrected")) & 1) != 0;
         // XOR with 1 happens only when the value changes, so a repeated set with the same value
         // leaves the byte untouched.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bPositionCorrected")) ^= Convert.ToByte(bPositionCorrected != value);

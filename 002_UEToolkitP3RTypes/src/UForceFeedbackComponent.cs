@@ -50,11 +50,11 @@ namespace UE.Toolkit.P3RTypes
         /// only when the getter's reading differs from the new value, so the other bits are left
         /// untouched.
         /// </summary>
-        public unsafe bool bAutoDestroy { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bAutoDestroy"))) & (1 << 0)) == 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bAutoDestroy"))) ^= (Byte)(Convert.ToByte(!(bAutoDestroy == value)) << 0); }
-        public unsafe bool bStopWhenOwnerDestroyed { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed"))) & (1 << 1)) == 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed"))) ^= (Byte)(Convert.ToByte(!(bStopWhenOwnerDestroyed == value)) << 1); }
-        public unsafe bool bLooping { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bLooping"))) & (1 << 2)) == 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bLooping"))) ^= (Byte)(Convert.ToByte(!(bLooping == value)) << 2); }
-        public unsafe bool bIgnoreTimeDilation { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"))) & (1 << 3)) == 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"))) ^= (Byte)(Convert.ToByte(!(bIgnoreTimeDilation == value)) << 3); }
-        public unsafe bool bOverrideAttenuation { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bOverrideAttenuation"))) & (1 << 4)) == 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bOverrideAttenuation"))) ^= (Byte)(Convert.ToByte(!(bOverrideAttenuation == value)) << 4); }
+        public unsafe bool bAutoDestroy { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bAutoDestroy"))) & (1 << 0)) != 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bAutoDestroy"))) ^= (Byte)(Convert.ToByte(!(bAutoDestroy == value)) << 0); }
+        public unsafe bool bStopWhenOwnerDestroyed { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed"))) & (1 << 1)) != 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bStopWhenOwnerDestroyed"))) ^= (Byte)(Convert.ToByte(!(bStopWhenOwnerDestroyed == value)) << 1); }
+        public unsafe bool bLooping { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bLooping"))) & (1 << 2)) != 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bLooping"))) ^= (Byte)(Convert.ToByte(!(bLooping == value)) << 2); }
+        public unsafe bool bIgnoreTimeDilation { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"))) & (1 << 3)) != 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bIgnoreTimeDilation"))) ^= (Byte)(Convert.ToByte(!(bIgnoreTimeDilation == value)) << 3); }
+        public unsafe bool bOverrideAttenuation { get => (((*(Byte*)(this.Inner.Ptr + GetFieldOffset("bOverrideAttenuation"))) & (1 << 4)) != 0) ? true : false; set => (*(Byte*)(this.Inner.Ptr + GetFieldOffset("bOverrideAttenuation"))) ^= (Byte)(Convert.ToByte(!(bOverrideAttenuation == value)) << 4); }
         public unsafe float IntensityMultiplier { get => *(float*)(this.Inner.Ptr + GetFieldOffset("IntensityMultiplier")); set => *(float*)(this.Inner.Ptr + GetFieldOffset("IntensityMultiplier"))= value; }
 
         /// <summary>

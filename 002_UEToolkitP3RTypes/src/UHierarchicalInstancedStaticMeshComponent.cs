@@ -44,10 +44,10 @@ public class UHierarchicalInstancedStaticMeshComponent : UInstancedStaticMeshCom
     public unsafe FBox* UnbuiltInstanceBounds => (FBox*)(Inner.Ptr + GetFieldOffset(nameof(UnbuiltInstanceBounds)));
     public unsafe TArray<FBox>* UnbuiltInstanceBoundsList => (TArray<FBox>*)(Inner.Ptr + GetFieldOffset(nameof(UnbuiltInstanceBoundsList)));
     /// <summary>
-    /// The getter reports true when bit 0 is clear. The setter flips only that bit when the new
+    /// The getter reports true when bit 0 is set. The setter flips only that bit when the new
     /// value differs from the current one, which keeps the other bit fields in the byte.
     /// </summary>
-    public unsafe bool bEnableDensityScaling { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableDensityScaling))) & 1) == 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableDensityScaling))) ^= Convert.ToByte(bEnableDensityScaling != value); }
+    public unsafe bool bEnableDensityScaling { get => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableDensityScaling))) & 1) != 0; set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bEnableDensityScaling))) ^= Convert.ToByte(bEnableDensityScaling != value); }
     public unsafe int OcclusionLayerNumNodes{ get => *(int*)(Inner.Ptr + GetFieldOffset(nameof(OcclusionLayerNumNodes))); set => *(int*)(Inner.Ptr + GetFieldOffset(nameof(OcclusionLayerNumNodes))) = value; }
     public unsafe FBoxSphereBounds* CacheMeshExtendedBounds => (FBoxSphereBounds*)(Inner.Ptr + GetFieldOffset(nameof(CacheMeshExtendedBounds)));
     /// <summary>

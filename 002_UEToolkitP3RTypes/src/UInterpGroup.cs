@@ -86,7 +86,7 @@ public class UInterpGroup : UObject, ITypeRepr<UInterpGroup_Repr>
     public unsafe bool bCollapsed
     {
         // Reads only bit 1 of the shared flag byte.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCollapsed")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bCollapsed")) & 1) != 0;
         set
         {
             // XOR flips bit 1 only when the stored state differs from value, so the other four
@@ -101,7 +101,7 @@ public class UInterpGroup : UObject, ITypeRepr<UInterpGroup_Repr>
     public unsafe bool bVisible
     {
         // Same scheme as bCollapsed, using mask 2.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVisible")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bVisible")) & 2) != 0;
         set
         {
             var address = Inner.Ptr + GetFieldOffset("bVisible");
@@ -114,7 +114,7 @@ public class UInterpGroup : UObject, ITypeRepr<UInterpGroup_Repr>
     public unsafe bool bIsFolder
     {
         // Same scheme as bCollapsed, using mask 4.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsFolder")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsFolder")) & 4) != 0;
         set
         {
             var address = Inner.Ptr + GetFieldOffset("bIsFolder");
@@ -127,7 +127,7 @@ public class UInterpGroup : UObject, ITypeRepr<UInterpGroup_Repr>
     public unsafe bool bIsParented
     {
         // Same scheme as bCollapsed, using mask 8.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsParented")) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsParented")) & 8) != 0;
         set
         {
             var address = Inner.Ptr + GetFieldOffset("bIsParented");
@@ -140,7 +140,7 @@ public class UInterpGroup : UObject, ITypeRepr<UInterpGroup_Repr>
     public unsafe bool bIsSelected
     {
         // Same scheme as bCollapsed, using mask 16.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsSelected")) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsSelected")) & 16) != 0;
         set
         {
             var address = Inner.Ptr + GetFieldOffset("bIsSelected");

@@ -40,7 +40,7 @@ public unsafe partial class UInterpTrackToggle : UInterpTrack, ITypeRepr<UInterp
     
     public bool bActivateSystemEachUpdate
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateSystemEachUpdate")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateSystemEachUpdate")) & 1) != 0;
         // Flips bit 0 only when the current reading differs from value. The other flags in this
         // byte are left alone, and a matching write leaves the byte unchanged.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bActivateSystemEachUpdate")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateSystemEachUpdate")) ^ (Convert.ToByte(!(this.bActivateSystemEachUpdate == value)) << 0));
@@ -48,26 +48,26 @@ public unsafe partial class UInterpTrackToggle : UInterpTrack, ITypeRepr<UInterp
     
     public bool bActivateWithJustAttachedFlag
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateWithJustAttachedFlag")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateWithJustAttachedFlag")) & 2) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bActivateWithJustAttachedFlag")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bActivateWithJustAttachedFlag")) ^ (Convert.ToByte(!(this.bActivateWithJustAttachedFlag == value)) << 1));
     }
     
     public bool bFireEventsWhenForwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 4) != 0;
         // Mask 4 in the getter pairs with shift 2 here (1 << 2 = 4), so change both together.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenForwards == value)) << 2));
     }
     
     public bool bFireEventsWhenBackwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 8) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 8) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenBackwards == value)) << 3));
     }
     
     public bool bFireEventsWhenJumpingForwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) & 16) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) & 16) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenJumpingForwards == value)) << 4));
     }
 }

@@ -37,7 +37,7 @@ public unsafe partial class UInterpTrackVisibility : UInterpTrack, ITypeRepr<UIn
     
     public bool bFireEventsWhenForwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) & 1) != 0;
         // Here the flags start at bit 0, while the same names sit at bits 2–4 on the toggle track.
         // Each class's masks follow its own layout.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenForwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenForwards == value)) << 0));
@@ -45,13 +45,13 @@ public unsafe partial class UInterpTrackVisibility : UInterpTrack, ITypeRepr<UIn
     
     public bool bFireEventsWhenBackwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 2) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) & 2) != 0;
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenBackwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenBackwards == value)) << 1));
     }
     
     public bool bFireEventsWhenJumpingForwards
     {
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) & 4) == 0;
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) & 4) != 0;
         // Mask 4 in the getter matches shift 2 in the setter. Both must move together if the bit
         // changes.
         set => *(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) = (byte) (*(byte*)(Inner.Ptr + GetFieldOffset("bFireEventsWhenJumpingForwards")) ^ (Convert.ToByte(!(this.bFireEventsWhenJumpingForwards == value)) << 2));

@@ -38,8 +38,8 @@ public class ULayer : UObject, ITypeRepr<ULayer_Repr>
     }
     public unsafe bool bIsVisible
     {
-        // Reads true when bit 0 is clear, so the stored bit is the inverse of the returned value.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsVisible")) & 1) == 0;
+        // Reads true when bit 0 is set.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsVisible")) & 1) != 0;
         set
         {
             // Flips bit 0 only when the requested value differs from the current one, leaving the

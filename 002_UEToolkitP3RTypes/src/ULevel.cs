@@ -98,8 +98,8 @@ public class ULevel : UObject, ITypeRepr<ULevel_Repr>
     public unsafe FIntVector*LightBuildLevelOffset => (FIntVector*)(Inner.Ptr + GetFieldOffset("LightBuildLevelOffset"));
     public unsafe bool bIsLightingScenario
     {
-        // Bit 0 of the shared flag byte, read inverted: a clear bit reads as true.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsLightingScenario")) & 1) == 0;
+        // Bit 0 of the shared flag byte: a set bit reads as true.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsLightingScenario")) & 1) != 0;
         set
         {
             // The XOR flips the bit only when the value changes, so setting the same value twice
@@ -110,8 +110,8 @@ public class ULevel : UObject, ITypeRepr<ULevel_Repr>
     }
     public unsafe bool bTextureStreamingRotationChanged
     {
-        // Bit 3 (mask 0x8) of the same byte as bIsLightingScenario, also read inverted.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTextureStreamingRotationChanged")) & 0x8) == 0;
+        // Bit 3 (mask 0x8) of the same byte as bIsLightingScenario.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bTextureStreamingRotationChanged")) & 0x8) != 0;
         set
         {
             var fieldPtr = Inner.Ptr + GetFieldOffset("bTextureStreamingRotationChanged");
@@ -120,8 +120,8 @@ public class ULevel : UObject, ITypeRepr<ULevel_Repr>
     }
     public unsafe bool bStaticComponentsRegisteredInStreamingManager
     {
-        // Bit 4 (mask 0x10) of the shared byte, read inverted.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStaticComponentsRegisteredInStreamingManager")) & 0x10) == 0;
+        // Bit 4 (mask 0x10) of the shared byte.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bStaticComponentsRegisteredInStreamingManager")) & 0x10) != 0;
         set
         {
             var fieldPtr = Inner.Ptr + GetFieldOffset("bStaticComponentsRegisteredInStreamingManager");
@@ -130,8 +130,8 @@ public class ULevel : UObject, ITypeRepr<ULevel_Repr>
     }
     public unsafe bool bIsVisible
     {
-        // Bit 5 (mask 0x20) of the shared byte, read inverted; a byte of 0x20 reads as false.
-        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsVisible")) & 0x20) == 0;
+        // Bit 5 (mask 0x20) of the shared byte; a byte of 0x20 reads as true.
+        get => (*(byte*)(Inner.Ptr + GetFieldOffset("bIsVisible")) & 0x20) != 0;
         set
         {
             var fieldPtr = Inner.Ptr + GetFieldOffset("bIsVisible");

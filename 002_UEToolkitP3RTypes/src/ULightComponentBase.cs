@@ -51,11 +51,11 @@ namespace UE.Toolkit.P3RTypes
         }
         /// <summary>
         /// These flags are packed bits in one byte: bit 0 here, through bit 7 for bCastDeepShadow.
-        /// The getter reads a cleared bit as true, so a byte of 0x01 reports bAffectsWorld false.
+        /// The getter reads a set bit as true, so a byte of 0x01 reports bAffectsWorld true.
         /// </summary>
         public bool bAffectsWorld
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectsWorld")) >> 0) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectsWorld")) >> 0) & 1) != 0;
             // Toggles the bit with XOR only when the current reading differs from the requested
             // value, so setting the same value twice leaves the byte unchanged and the other bits
             // are never touched.
@@ -63,37 +63,37 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool CastShadows
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastShadows")) >> 1) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastShadows")) >> 1) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("CastShadows")) ^= (byte)(System.Convert.ToByte(!(CastShadows == value)) << 1);
         }
         public bool CastStaticShadows
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastStaticShadows")) >> 2) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastStaticShadows")) >> 2) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("CastStaticShadows")) ^= (byte)(System.Convert.ToByte(!(CastStaticShadows == value)) << 2);
         }
         public bool CastDynamicShadows
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastDynamicShadows")) >> 3) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("CastDynamicShadows")) >> 3) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("CastDynamicShadows")) ^= (byte)(System.Convert.ToByte(!(CastDynamicShadows == value)) << 3);
         }
         public bool bAffectTranslucentLighting
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectTranslucentLighting")) >> 4) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectTranslucentLighting")) >> 4) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bAffectTranslucentLighting")) ^= (byte)(System.Convert.ToByte(!(bAffectTranslucentLighting == value)) << 4);
         }
         public bool bTransmission
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bTransmission")) >> 5) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bTransmission")) >> 5) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bTransmission")) ^= (byte)(System.Convert.ToByte(!(bTransmission == value)) << 5);
         }
         public bool bCastVolumetricShadow
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastVolumetricShadow")) >> 6) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastVolumetricShadow")) >> 6) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bCastVolumetricShadow")) ^= (byte)(System.Convert.ToByte(!(bCastVolumetricShadow == value)) << 6);
         }
         public bool bCastDeepShadow
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastDeepShadow")) >> 7) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastDeepShadow")) >> 7) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bCastDeepShadow")) ^= (byte)(System.Convert.ToByte(!(bCastDeepShadow == value)) << 7);
         }
         /// <summary>
@@ -102,17 +102,17 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public bool bCastRaytracedShadow
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastRaytracedShadow")) >> 0) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCastRaytracedShadow")) >> 0) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bCastRaytracedShadow")) ^= (byte)(System.Convert.ToByte(!(bCastRaytracedShadow == value)) << 0);
         }
         public bool bAffectReflection
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectReflection")) >> 1) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectReflection")) >> 1) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bAffectReflection")) ^= (byte)(System.Convert.ToByte(!(bAffectReflection == value)) << 1);
         }
         public bool bAffectGlobalIllumination
         {
-            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectGlobalIllumination")) >> 2) & 1) == 0;
+            get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bAffectGlobalIllumination")) >> 2) & 1) != 0;
             set => *(byte*)(Inner.Ptr + GetFieldOffset("bAffectGlobalIllumination")) ^= (byte)(System.Convert.ToByte(!(bAffectGlobalIllumination == value)) << 2);
         }
         /// <summary>

@@ -9,32 +9,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
-/// <summary>
-/// Map at 64 leaves four padding bytes after CharId at 52; 64 + 80 puts the end at 144, and the
-/// declared size is 192.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 192)]
-public unsafe struct UAppCharFaceAnimDataAsset_Repr
-{
-    [FieldOffset(0)]
-    public UDataAsset_Repr Super;
-    
-    [FieldOffset(48)]
-    public EAppCharCategoryType Category;
-    
-    [FieldOffset(52)]
-    public int CharId;
-    
-    [FieldOffset(64)]
-    public TMap<int, nint> Anims;
-    
-    public UAppCharFaceAnimDataAsset ToManaged(IUnrealFactory factory)
-    {
-        fixed (UAppCharFaceAnimDataAsset_Repr* ptr = &this)
-            return new UAppCharFaceAnimDataAsset(factory.CreateUObject((nint)ptr));
-    }
-}
-
 public unsafe class UAppCharFaceAnimDataAsset : UDataAsset, ITypeRepr<UAppCharFaceAnimDataAsset_Repr>
 {
     static Dictionary<string, int>? FieldOffsets;

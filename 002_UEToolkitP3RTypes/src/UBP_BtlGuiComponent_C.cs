@@ -11,11 +11,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-// Repr for UBP_BtlGuiComponent_C
-public readonly struct UBP_BtlGuiComponent_C_Repr
-{
-}
-
 // Code for UBP_BtlGuiComponent_C
 public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_BtlGuiComponent_C_Repr>
 {

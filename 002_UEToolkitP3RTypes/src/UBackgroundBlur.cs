@@ -90,21 +90,4 @@ namespace UE.Toolkit.P3RTypes
             Inner.ProcessEvent("SetVerticalAlignment", [new FunctionParam.ByteParam(new Ptr<byte>((byte*)&InVerticalAlignment))], out _);
         }
     }
-    [StructLayout(LayoutKind.Explicit, Size = 1096, Pack = 8)]
-    public partial struct UBackgroundBlur_Repr
-    {
-        /// <summary>
-        /// Only Super is declared here; the remaining bytes of the 1096-byte size are reached
-        /// through the offset table.
-        /// </summary>
-        [FieldOffset(0)] public UContentWidget_Repr Super;
-
-        public unsafe UBackgroundBlur ToManaged(IUnrealFactory factory)
-        {
-            fixed (UBackgroundBlur_Repr* repr = &this)
-            {
-                return new UBackgroundBlur(factory.CreateUObject((nint)repr));
-            }
-        }
-    }
 }

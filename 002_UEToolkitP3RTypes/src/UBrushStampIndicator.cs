@@ -93,14 +93,3 @@ public class UBrushStampIndicator : UInteractiveGizmo, ITypeRepr<UBrushStampIndi
     }
   }
 }
-/// <summary>
-/// Unmanaged Unreal Engine structure type for the Unreal C++ <see cref="UBrushStampIndicator"/> class.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 424, Pack = 8)]
-public partial struct UBrushStampIndicator_Repr {
-  /// <summary>
-  /// Unreal struct <see cref="UInteractiveGizmo"/>.
-  /// </summary>
-  [FieldOffset(0)]
-  public UInteractiveGizmo_Repr Super;
-}

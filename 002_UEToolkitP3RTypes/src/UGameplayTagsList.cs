@@ -8,21 +8,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-/// <summary>
-/// The config file name sits at 0x28, and the row array at 0x58, for 0xA0 bytes in all.
-/// </summary>
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 0xA0)]
-public unsafe struct UGameplayTagsList_Repr {
-    [FieldOffset(0x0)] public UObject_Repr Super;
-    [FieldOffset(0x28)] public FString ConfigFileName;
-    [FieldOffset(0x58)] public TArray<FGameplayTagTableRow> GameplayTagList;
-    
-    public UGameplayTagsList ToManaged(IUnrealFactory factory) {
-        fixed (UGameplayTagsList_Repr* ptr = &this)
-            return new UGameplayTagsList(factory.CreateUObject((nint)ptr));
-    }
-}
-
 public unsafe class UGameplayTagsList : UObject, ITypeRepr<UGameplayTagsList_Repr> {
     private static Dictionary<string, int> FieldOffsets;
     public UGameplayTagsList(IUObject inner, bool genOffsets = true) : base(inner, false)

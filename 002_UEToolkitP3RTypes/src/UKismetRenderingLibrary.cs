@@ -14,13 +14,6 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes
 {
-    // Class KismetRenderingLibrary.KismetRenderingLibrary
-    // Size: 48 bytes (Inherited: 48 bytes)
-    [StructLayout(LayoutKind.Sequential, Size = 48)]
-    public struct UKismetRenderingLibrary_Repr
-    {
-    
-    }
     
     
     // Class KismetRenderingLibrary.KismetRenderingLibrary

@@ -16,19 +16,8 @@ namespace UE.Toolkit.P3RTypes;
 /// they appear in the list.
 /// </summary>
 [NativeType(Name = "UKismetStringLibrary", Size = 80, IsStructClass = true)]
-public unsafe class UKismetStringLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetStringLibrary.UKismetStringLibrary_Repr>
+public unsafe class UKismetStringLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetStringLibrary_Repr>
 {
-
-    /// <summary>
-    /// Empty layout placeholder so the class can satisfy ITypeRepr. Both this struct and the class
-    /// carry Size 80, and Repr reinterprets the native object as this struct, so the two sizes must
-    /// stay equal.
-    /// </summary>
-    [NativeType(Name = "UKismetStringLibrary_Repr", Size = 80, IsStructClass = true)]
-    public struct UKismetStringLibrary_Repr 
-    {
-
-    }
 
     /// <summary>
     /// Shared across all instances and filled at most once by the first constructor that asks for

@@ -143,23 +143,3 @@ public partial class UAIPerceptionComponent : UActorComponent, ITypeRepr<UAIPerc
 		new BoolParam(&bEnable, 255, null)], out var _);
 	}
 }
-
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 40)]
-public unsafe partial struct UAIPerceptionComponent_Repr
-{
-	[FieldOffset(0)]
-	public UActorComponent_Repr Super;
-	
-	/// <summary>
-	/// Super at offset 0 lets this pointer double as an actor-component pointer; size stays 40 with
-	/// no own fields mapped here.
-	/// </summary>
-	public UAIPerceptionComponent ToManaged(IUnrealFactory factory) 
-	{
-		fixed (UAIPerceptionComponent_Repr* ptr = &this)
-		{
-			return new (factory.CreateUObject((nint)ptr));
-		}
-	}
-
-}

@@ -62,30 +62,4 @@ public unsafe struct UAtlEvtSubsystem_Repr
 
 // ----------------------------------------
 
-public unsafe class UAtlEvtSubsystem : UGameInstanceSubsystem, ITypeRepr<UAtlEvtSubsystem_Repr>
-{
-    private static Dictionary<string, Int32> FieldOffsets = null!;
-    /// <summary>
-    /// The offset table is static and built once by the first instance that asks for it; base is
-    /// passed false so the parent does not build its own table.
-    /// </summary>
-    public UAtlEvtSubsystem(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-    /// <summary>
-    /// Throws KeyNotFoundException for a name the table does not hold, and also fails if no
-    /// instance has yet been built with genOffsets true.
-    /// </summary>
-    protected override Int32 GetFieldOffset(string Name)
-    {
-        return FieldOffsets[Name];
-    }
-
-    public UAtlEvtSubsystem_Repr* Repr => (UAtlEvtSubsystem_Repr*)Inner.Ptr;
-}
-
 // ----------------------------------------

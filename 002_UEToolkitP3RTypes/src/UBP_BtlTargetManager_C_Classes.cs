@@ -50,26 +50,5 @@ public struct UBP_BtlTargetManager_C_Repr
 
 #endregion Repr
 #region Managed
-public unsafe partial class UBP_BtlTargetManager_C : UBtlTargetsManagerComponent, ITypeRepr<UBP_BtlTargetManager_C_Repr>
-{
-    private static Dictionary<string, int>? FieldOffsets;
-    /// <summary>
-    /// Throws if no instance was built with genOffsets set, since FieldOffsets stays null until
-    /// then.
-    /// </summary>
-    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-
-    public UBP_BtlTargetManager_C(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        // Offsets are computed once per type and shared by all instances; passing false to base
-        // keeps the parent from building its own table.
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    public UBP_BtlTargetManager_C_Repr* Repr => (UBP_BtlTargetManager_C_Repr*)Inner.Ptr;
-}
 
 #endregion Managed

@@ -69,31 +69,3 @@ unsafe public struct UBlueprint_Repr
         }
     }
 }
-
-public class UBlueprint : UBlueprintCore, ITypeRepr<UBlueprint_Repr>
-{
-    private static Dictionary<string, int>? FieldOffsets;
-
-    /// <summary>
-    /// Passes false to the base so only this class builds its offset table, once per type, on first
-    /// construction with genOffsets set.
-    /// </summary>
-    public UBlueprint(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    /// <summary>
-    /// Throws KeyNotFoundException for a name missing from the table, and a null dereference if no
-    /// instance was built with genOffsets true.
-    /// </summary>
-    protected override int GetFieldOffset(string Name)
-    {
-        return FieldOffsets![Name];
-    }
-
-    public unsafe UBlueprint_Repr* Repr => (UBlueprint_Repr*)Inner.Ptr;
-}

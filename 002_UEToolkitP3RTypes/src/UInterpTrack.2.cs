@@ -61,43 +61,6 @@ public unsafe struct UInterpTrack_Repr
 	[FieldOffset(104)] public bool bIsRecording;
 }
 
-//Representation of UE UInterpTrack
-public unsafe class UInterpTrack : UntypedClass, ITypeRepr<UInterpTrack_Repr>
-{
-	/// <summary>
-	/// Each class level keeps its own static map, so a subclass lookup never falls through to a
-	/// parent's table. Initialisation is a check-then-assign with no lock, so concurrent first
-	/// constructions may each build the map and the last one to assign is kept.
-	/// </summary>
-	private static Dictionary<String, int>? FieldOffsets;
-	/// <summary>
-	/// Passes false to the base so that only the most derived class builds its offset table.
-	/// Wrapping with genOffsets false leaves FieldOffsets null if no instance has built it yet, and
-	/// the first accessor call then throws.
-	/// </summary>
-	public UInterpTrack(IUObject inner, bool genOffsets = true) : base(inner, false)
-	{
-		if (genOffsets)
-			if (FieldOffsets is null)
-				FieldOffsets = CreateFieldOffsets();
-	}
-
-	/// <summary>
-	/// A missing name throws KeyNotFoundException. A null table (see the constructor) throws
-	/// NullReferenceException.
-	/// </summary>
-	protected override int GetFieldOffset(String Name)
-	{
-		return FieldOffsets[Name];
-	}
-
-	/// <summary>
-	/// A raw reinterpretation of the wrapped pointer with no type check. Its fixed offsets must
-	/// match the live object's layout.
-	/// </summary>
-	public UInterpTrack_Repr* Repr { get => ((UInterpTrack_Repr*) Inner.Ptr); }
-}
-
 //Representation of UE UInterpTrackFloatBase
 [StructLayout( LayoutKind.Explicit, Pack = 8, Size = 144)]
 public unsafe struct UInterpTrackFloatBase_Repr

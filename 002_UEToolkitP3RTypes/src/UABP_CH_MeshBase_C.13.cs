@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes;
 /// by function name, so each argument list must match that blueprint function's parameters in
 /// count, order and size.
 /// </summary>
-public class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
+public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
 {
     public unsafe void SetFootLocking(FName Enable_FootIK_Curve, FName FootLockCurve, FName IKFootBone, ref float CurrentFootLockAlpha, ref FVector CurrentFootLockLocation, ref FRotator CurrentFootLockRotation, float FootLockCurveValue, float CallFunc_GetCurveValue_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue, USkeletalMeshComponent CallFunc_GetOwningComponent_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue_1, FTransform CallFunc_GetSocketTransform_ReturnValue, FVector CallFunc_BreakTransform_Location, FRotator CallFunc_BreakTransform_Rotation, FVector CallFunc_BreakTransform_Scale, bool CallFunc_GreaterEqual_FloatFloat_ReturnValue, bool CallFunc_Less_FloatFloat_ReturnValue, float CallFunc_GetCurveValue_ReturnValue_1, bool CallFunc_GreaterEqual_FloatFloat_ReturnValue_1, bool CallFunc_BooleanOR_ReturnValue)
     {

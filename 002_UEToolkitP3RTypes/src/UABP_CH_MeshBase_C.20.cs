@@ -17,7 +17,7 @@ namespace UE.Toolkit.P3RTypes
     /// Typed wrapper over the engine's animation blueprint class. Calls go through the wrapped
     /// engine object.
     /// </summary>
-    public class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
+    public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
     {
         /// <summary>
         /// Runs the blueprint's "Get Foot Offsets" routine on this instance. Every parameter is

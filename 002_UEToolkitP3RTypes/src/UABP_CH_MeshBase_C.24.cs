@@ -15,7 +15,7 @@ namespace UE.Toolkit.P3RTypes
     /// Wraps one animation blueprint instance. Each method forwards its arguments to the blueprint
     /// event of the matching name through Inner.ProcessEvent, and it discards the returned output.
     /// </summary>
-    public class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
+    public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
     {
         /// <summary>
         /// Each parameter's address is taken directly. This holds only because ProcessEvent runs

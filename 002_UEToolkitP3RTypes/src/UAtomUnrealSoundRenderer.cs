@@ -6,7 +6,6 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using FString = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString;
 using FVector = UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector;
-using TBaseDelegate = UE.Toolkit.Core.Types.Unreal.UE5_4_4.TBaseDelegate;
 
 namespace UE.Toolkit.P3RTypes;
 

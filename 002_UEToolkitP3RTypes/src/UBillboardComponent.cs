@@ -6,7 +6,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class UBillboardComponent 
 	: UPrimitiveComponent,
-	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UBillboardComponent_Repr>
+	  UE.Toolkit.P3RTypes.ITypeRepr<UBillboardComponent_Repr>
 {
 	public UBillboardComponent(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
 		: base(inner, false)

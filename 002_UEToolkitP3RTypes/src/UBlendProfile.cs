@@ -12,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class UBlendProfile 
 	: UObject,
-	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UBlendProfile_Repr>
+	  UE.Toolkit.P3RTypes.ITypeRepr<UBlendProfile_Repr>
 {
 	public UBlendProfile(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
 		: base(inner, false)

@@ -6,7 +6,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class UBlendableInterface 
 	: UInterface,
-	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UBlendableInterface_Repr>
+	  UE.Toolkit.P3RTypes.ITypeRepr<UBlendableInterface_Repr>
 {
 	public UBlendableInterface(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
 		: base(inner, false)

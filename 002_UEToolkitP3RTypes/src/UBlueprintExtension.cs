@@ -6,7 +6,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class UBlueprintExtension 
 	: UObject,
-	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UBlueprintExtension_Repr>
+	  UE.Toolkit.P3RTypes.ITypeRepr<UBlueprintExtension_Repr>
 {
 	public UBlueprintExtension(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
 		: base(inner, false)

@@ -25,9 +25,9 @@ public class UBrushBuilder : UObject, ITypeRepr<UBrushBuilder_Repr>
     /// <summary>
     /// Points at the engine string in place; writes through it change the object's own storage.
     /// </summary>
-    public unsafe Toolkit.FString* BitmapFilename => (Toolkit.FString*)(Inner.Ptr + GetFieldOffset("BitmapFilename"));
+    public unsafe FString* BitmapFilename => (FString*)(Inner.Ptr + GetFieldOffset("BitmapFilename"));
 
-    public unsafe Toolkit.FString* Tooltip => (Toolkit.FString*)(Inner.Ptr + GetFieldOffset("Tooltip"));
+    public unsafe FString* Tooltip => (FString*)(Inner.Ptr + GetFieldOffset("Tooltip"));
 
     /// <summary> When adding a new brush in the editor, if parameters are bad, whether to display "point-placement" message. </summary>
     public unsafe bool NotifyBadParams
@@ -42,16 +42,16 @@ public class UBrushBuilder : UObject, ITypeRepr<UBrushBuilder_Repr>
     /// <summary>
     /// Points at the array header in place; its element buffer belongs to the engine.
     /// </summary>
-    public unsafe Toolkit.TArray<FVector>* Vertices => (Toolkit.TArray<FVector>*)(Inner.Ptr + GetFieldOffset("Vertices"));
+    public unsafe TArray<FVector>* Vertices => (TArray<FVector>*)(Inner.Ptr + GetFieldOffset("Vertices"));
 
-    public unsafe Toolkit.TArray<FBuilderPoly>* Polys => (Toolkit.TArray<FBuilderPoly>*)(Inner.Ptr + GetFieldOffset("Polys"));
+    public unsafe TArray<FBuilderPoly>* Polys => (TArray<FBuilderPoly>*)(Inner.Ptr + GetFieldOffset("Polys"));
 
     /// <summary> Layer. </summary>
-    public unsafe Toolkit.FName Layer
+    public unsafe FName Layer
     {
-        get => *(Toolkit.FName*)(Inner.Ptr + GetFieldOffset("Layer"));
+        get => *(FName*)(Inner.Ptr + GetFieldOffset("Layer"));
 
-        set => *(Toolkit.FName*)(Inner.Ptr + GetFieldOffset("Layer")) = value;
+        set => *(FName*)(Inner.Ptr + GetFieldOffset("Layer")) = value;
     }
 
     /// <summary> Whether to merge planar surfaces after building. </summary>
@@ -74,12 +74,12 @@ public class UBrushBuilder : UObject, ITypeRepr<UBrushBuilder_Repr>
 public unsafe struct UBrushBuilder_Repr
 {
     [FieldOffset(0)] public UObject_Repr Super;
-    [FieldOffset(40)] public Toolkit.FString BitmapFilename;
-    [FieldOffset(56)] public Toolkit.FString Tooltip;
+    [FieldOffset(40)] public FString BitmapFilename;
+    [FieldOffset(56)] public FString Tooltip;
     [FieldOffset(72)] public bool NotifyBadParams;
-    [FieldOffset(80)] public Toolkit.TArray<FVector> Vertices;
-    [FieldOffset(96)] public Toolkit.TArray<FBuilderPoly> Polys;
-    [FieldOffset(112)] public Toolkit.FName Layer;
+    [FieldOffset(80)] public TArray<FVector> Vertices;
+    [FieldOffset(96)] public TArray<FBuilderPoly> Polys;
+    [FieldOffset(112)] public FName Layer;
     [FieldOffset(120)] public bool MergeCoplanars;
 
     public UBrushBuilder ToManaged(IUnrealFactory factory)

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Size: 0x158
-	public class UFldDungeonInfoSupportController : UFldDungeonComponentBase, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UFldDungeonInfoSupportController_Repr>
+	public class UFldDungeonInfoSupportController : UFldDungeonComponentBase, UE.Toolkit.P3RTypes.ITypeRepr<UFldDungeonInfoSupportController_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -14,7 +14,7 @@ namespace UE.Toolkit.P3RTypes;
 /// memory in place through Inner.Ptr plus a field offset, so changes are seen by the engine at once
 /// with no copy or flush.
 /// </summary>
-public class UGameUserSettings : UObject, UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<UGameUserSettings_Repr> {
+public class UGameUserSettings : UObject, UE.Toolkit.P3RTypes.ITypeRepr<UGameUserSettings_Repr> {
     /// <summary>
     /// One offset table is shared by every instance. It is built by the first constructor call that
     /// passes genOffsets as true, and later instances reuse it.

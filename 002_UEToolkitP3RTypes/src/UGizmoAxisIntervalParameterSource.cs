@@ -13,7 +13,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper for a float source with a min/max interval. Both bounds are raw floats read and written
 /// directly in native memory.
 /// </summary>
-public class UGizmoAxisIntervalParameterSource : UGizmoBaseFloatParameterSource, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoAxisIntervalParameterSource_Repr>
+public class UGizmoAxisIntervalParameterSource : UGizmoBaseFloatParameterSource, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoAxisIntervalParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -13,7 +13,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper for a float source driven by translation along an axis. Plain fields can be reached; the
 /// interface fields cannot.
 /// </summary>
-public class UGizmoAxisTranslationParameterSource : UGizmoBaseFloatParameterSource, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoAxisTranslationParameterSource_Repr>
+public class UGizmoAxisTranslationParameterSource : UGizmoBaseFloatParameterSource, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoAxisTranslationParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

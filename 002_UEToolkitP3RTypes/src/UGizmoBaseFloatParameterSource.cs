@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over the native base float parameter source. It has no fields beyond UObject, and the
 /// float sources below derive from it.
 /// </summary>
-public class UGizmoBaseFloatParameterSource : UObject, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoBaseFloatParameterSource_Repr>
+public class UGizmoBaseFloatParameterSource : UObject, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoBaseFloatParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

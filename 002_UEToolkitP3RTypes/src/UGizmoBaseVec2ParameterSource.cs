@@ -11,7 +11,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// <summary>
 /// Wrapper over the native base 2D-vector parameter source. It has no fields beyond UObject.
 /// </summary>
-public class UGizmoBaseVec2ParameterSource : UObject, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoBaseVec2ParameterSource_Repr>
+public class UGizmoBaseVec2ParameterSource : UObject, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoBaseVec2ParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

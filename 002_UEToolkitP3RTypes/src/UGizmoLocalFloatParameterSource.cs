@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper for a float source that stores its value inside the object. It exposes Value directly
 /// and LastChange by address.
 /// </summary>
-public class UGizmoLocalFloatParameterSource : UGizmoBaseFloatParameterSource, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoLocalFloatParameterSource_Repr>
+public class UGizmoLocalFloatParameterSource : UGizmoBaseFloatParameterSource, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoLocalFloatParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper for a 2D-vector source stored inside the object. Both members are returned as pointers
 /// into native memory.
 /// </summary>
-public class UGizmoLocalVec2ParameterSource : UGizmoBaseVec2ParameterSource, Toolkit.Core.Types.Unreal.ITypeRepr<UGizmoLocalVec2ParameterSource_Repr>
+public class UGizmoLocalVec2ParameterSource : UGizmoBaseVec2ParameterSource, UE.Toolkit.P3RTypes.ITypeRepr<UGizmoLocalVec2ParameterSource_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

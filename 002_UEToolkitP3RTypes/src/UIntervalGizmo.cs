@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native interval gizmo. It exposes object references, which read as null when the
 /// native pointer is 0, and two arrays that are reached by address.
 /// </summary>
-public class UIntervalGizmo : UInteractiveGizmo, Toolkit.Core.Types.Unreal.ITypeRepr<UIntervalGizmo_Repr>
+public class UIntervalGizmo : UInteractiveGizmo, UE.Toolkit.P3RTypes.ITypeRepr<UIntervalGizmo_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

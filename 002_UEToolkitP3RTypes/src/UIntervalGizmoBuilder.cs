@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native interval gizmo builder object. It adds no fields of its own, so only the
 /// offset table and the Repr view differ from the base.
 /// </summary>
-public class UIntervalGizmoBuilder : UInteractiveGizmoBuilder, Toolkit.Core.Types.Unreal.ITypeRepr<UIntervalGizmoBuilder_Repr>
+public class UIntervalGizmoBuilder : UInteractiveGizmoBuilder, UE.Toolkit.P3RTypes.ITypeRepr<UIntervalGizmoBuilder_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -12,7 +12,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over a native key-as-modifier input behavior. It adds no fields, only its offset table
 /// and the Repr view.
 /// </summary>
-public class UKeyAsModifierInputBehavior : UInputBehavior, Toolkit.Core.Types.Unreal.ITypeRepr<UKeyAsModifierInputBehavior_Repr>
+public class UKeyAsModifierInputBehavior : UInputBehavior, UE.Toolkit.P3RTypes.ITypeRepr<UKeyAsModifierInputBehavior_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

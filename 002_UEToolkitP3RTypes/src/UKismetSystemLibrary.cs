@@ -15,7 +15,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 /// Wrapper over the engine's system library object; each method marshals its arguments into
 /// parameter objects and dispatches by function name through ProcessEvent.
 /// </summary>
-public class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetSystemLibrary_Repr>
+public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr<UKismetSystemLibrary_Repr>
 {
     static Dictionary<string,int> FieldOffsets;
     public UKismetSystemLibrary(IUObject inner, bool genOffsets = true) : base(inner, false)

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0x3C, from the calls that pass it.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x3C)]
+public struct FSkelMeshSkinWeightInfo
+{
+}

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0x10, from the layouts that embed it and the calls that pass it.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x10)]
+public struct FSourceEffectEQSettings
+{
+}

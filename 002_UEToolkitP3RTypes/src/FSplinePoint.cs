@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0x44, from the calls that pass it.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x44)]
+public struct FSplinePoint
+{
+}

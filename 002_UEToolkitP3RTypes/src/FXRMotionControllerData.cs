@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0xA0, from the calls that pass it.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0xA0)]
+public struct FXRMotionControllerData
+{
+}

@@ -1,0 +1,6 @@
+namespace UE.Toolkit.P3RTypes;
+
+public enum EConfig : byte
+{
+    Ptr64
+}

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// Size 0x38, from the layouts that embed it and the calls that pass it.
+/// Size 0x38, from the layouts that embed it and the notes beside its uses.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 0x38)]
 public struct FAIDamageEvent

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// Size 0x34, from the calls that pass it.
+/// Size 0x34, from the calls that pass it and the notes beside its uses.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size = 0x34)]
 public struct FMantle_Asset

@@ -1,0 +1,5 @@
+namespace UE.Toolkit.P3RTypes;
+
+public enum EEvtMovieOperation : byte
+{
+}

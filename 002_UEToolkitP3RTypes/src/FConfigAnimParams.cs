@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace UE.Toolkit.P3RTypes;
+
+/// <summary>
+/// Size 0x34, from the layouts that embed it, the calls that pass it and the notes beside its uses.
+/// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x34)]
+public struct FConfigAnimParams
+{
+}

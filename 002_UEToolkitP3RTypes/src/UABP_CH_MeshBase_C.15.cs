@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {
     public unsafe partial class UABP_CH_MeshBase_C : UE.Toolkit.P3RTypes.UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>

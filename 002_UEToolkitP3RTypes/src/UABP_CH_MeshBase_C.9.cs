@@ -11,15 +11,6 @@ namespace UE.Toolkit.P3RTypes;
 
 public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
 {
-    /// <summary>
-    /// Each property reads or writes the named field on the engine object whenever it is accessed;
-    /// none of them cache a value. A field name that does not match the blueprint's own name will
-    /// not resolve.
-    /// </summary>
-    public unsafe GroundedEntryState GroundedEntryState { get => Inner.ReadField<GroundedEntryState>("GroundedEntryState"); set => Inner.WriteField<GroundedEntryState>("GroundedEntryState", value); }
-    public unsafe ACharacter Character { get => Inner.ReadField<ACharacter>("Character"); set => Inner.WriteField<ACharacter>("Character", value); }
-    public unsafe float DeltaTimeX { get => Inner.ReadField<float>("DeltaTimeX"); set => Inner.WriteField<float>("DeltaTimeX", value); }
-    public unsafe EEvtCharaAnimationLookAtType LookAtType { get => Inner.ReadField<EEvtCharaAnimationLookAtType>("LookAtType"); set => Inner.WriteField<EEvtCharaAnimationLookAtType>("LookAtType", value); }
     public unsafe void AnimNotify_Hips_RF()
     {
         // Engine notification names contain spaces, so the string is kept verbatim even though the

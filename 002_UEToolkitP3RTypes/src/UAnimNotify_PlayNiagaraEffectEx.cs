@@ -8,6 +8,7 @@ using System;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 
 public unsafe class UAnimNotify_PlayNiagaraEffectEx : UAnimNotify, ITypeRepr<UAnimNotify_PlayNiagaraEffectEx_Repr>

@@ -6,6 +6,7 @@ using System.IO.MemoryMappedFiles;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 public class UAtomDeviceWatcher : UObject, ITypeRepr<UAtomDeviceWatcher_Repr>
 {

@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming

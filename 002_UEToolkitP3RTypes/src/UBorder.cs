@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types;
 using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -8,6 +8,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using Common = UE.Toolkit.Core.Types.Unreal.Common;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 
 using System.Runtime.InteropServices;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 // ReSharper disable RedundantNameQualifier
 // ReSharper disable InconsistentNaming

@@ -7,12 +7,13 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>
 /// Typed view over a live engine input settings object. Fields are read and written in place at
 /// offsets looked up by name, and functions go through ProcessEvent.
 /// </summary>
-public unsafe class UInputSettings : UObject.UObject, ITypeRepr<UInputSettings_Repr>
+public unsafe class UInputSettings : UObject, ITypeRepr<UInputSettings_Repr>
 {
     static Dictionary<string, int> FieldOffsets;
 

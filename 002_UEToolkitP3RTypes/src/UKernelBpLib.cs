@@ -78,14 +78,14 @@ public class UKernelBpLib : UBlueprintFunctionLibrary, ITypeRepr<UKernelBpLib_Re
             }, out Ret);
     }
 
-    public unsafe void StartBf(UObject WorldContextObject, Types.Unreal.UE5_4_4.TSoftObjectPtr<UBfAsset_Repr> InAsset, int ProcNo, bool PlayerStop, bool BmdSearchOff, FLatentActionInfo LatentInfo, ref int Result)
+    public unsafe void StartBf(UObject WorldContextObject, UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<UBfAsset_Repr> InAsset, int ProcNo, bool PlayerStop, bool BmdSearchOff, FLatentActionInfo LatentInfo, ref int Result)
     {
         var local_WorldContextObject = WorldContextObject?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam Ret;
         Inner.ProcessEvent("StartBf",
             new List<IFunctionParam>{
                 new ObjectParam(new Ptr<nint>(&local_WorldContextObject)),
-                new SoftObjectParam(new Ptr<Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InAsset)),
+                new SoftObjectParam(new Ptr<UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InAsset)),
                 new IntParam(new Ptr<int>(&ProcNo)),
                 new BoolParam(new Ptr<bool>(&PlayerStop)),
                 new BoolParam(new Ptr<bool>(&BmdSearchOff)),
@@ -94,15 +94,15 @@ public class UKernelBpLib : UBlueprintFunctionLibrary, ITypeRepr<UKernelBpLib_Re
             }, out Ret);
     }
 
-    public unsafe void StartBfEx(UObject WorldContextObject, Types.Unreal.UE5_4_4.TSoftObjectPtr<UBfAsset_Repr> InBfAsset, Types.Unreal.UE5_4_4.TSoftObjectPtr<UBmdAsset_Repr> InBmdAsset, int ProcNo, bool PlayerStop, bool BmdSearchOff, FLatentActionInfo LatentInfo, ref int Result)
+    public unsafe void StartBfEx(UObject WorldContextObject, UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<UBfAsset_Repr> InBfAsset, UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<UBmdAsset_Repr> InBmdAsset, int ProcNo, bool PlayerStop, bool BmdSearchOff, FLatentActionInfo LatentInfo, ref int Result)
     {
         var local_WorldContextObject = WorldContextObject?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam Ret;
         Inner.ProcessEvent("StartBfEx",
             new List<IFunctionParam>{
                 new ObjectParam(new Ptr<nint>(&local_WorldContextObject)),
-                new SoftObjectParam(new Ptr<Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InBfAsset)),
-                new SoftObjectParam(new Ptr<Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InBmdAsset)),
+                new SoftObjectParam(new Ptr<UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InBfAsset)),
+                new SoftObjectParam(new Ptr<UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>>((UE.Toolkit.Core.Types.Unreal.UE5_4_4.TSoftObjectPtr<int>*)&InBmdAsset)),
                 new IntParam(new Ptr<int>(&ProcNo)),
                 new BoolParam(new Ptr<bool>(&PlayerStop)),
                 new BoolParam(new Ptr<bool>(&BmdSearchOff)),
@@ -111,15 +111,15 @@ public class UKernelBpLib : UBlueprintFunctionLibrary, ITypeRepr<UKernelBpLib_Re
             }, out Ret);
     }
 
-    public unsafe void StartBfPath(UObject WorldContextObject, Types.Unreal.UE5_4_4.FString BfAssetPath, Types.Unreal.UE5_4_4.FString BmdAssetPath, int ProcNo, FLatentActionInfo LatentInfo, ref int Result)
+    public unsafe void StartBfPath(UObject WorldContextObject, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString BfAssetPath, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString BmdAssetPath, int ProcNo, FLatentActionInfo LatentInfo, ref int Result)
     {
         var local_WorldContextObject = WorldContextObject?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam Ret;
         Inner.ProcessEvent("StartBfPath",
             new List<IFunctionParam>{
                 new ObjectParam(new Ptr<nint>(&local_WorldContextObject)),
-                new StringParam(new Ptr<Types.Unreal.UE5_4_4.FString>(&BfAssetPath)),
-                new StringParam(new Ptr<Types.Unreal.UE5_4_4.FString>(&BmdAssetPath)),
+                new StringParam(new Ptr<UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString>(&BfAssetPath)),
+                new StringParam(new Ptr<UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString>(&BmdAssetPath)),
                 new IntParam(new Ptr<int>(&ProcNo)),
                 new StructParam(new IntPtr(&LatentInfo), 24),
                 new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Result))),

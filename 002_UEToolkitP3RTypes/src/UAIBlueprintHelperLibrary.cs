@@ -49,15 +49,15 @@ namespace UE.Toolkit.P3RTypes
             var TargetActorPtr = TargetActor != null ? TargetActor.Inner.Ptr : IntPtr.Zero;
             // The parameter order must match the engine function's signature, because each entry
             // points at a local on this stack frame that is read during the call.
-            var _callResult = Inner.ProcessEvent("CreateMoveToProxyObject", new List<IFunctionParam>(6)
+            Inner.ProcessEvent("CreateMoveToProxyObject", new List<IFunctionParam>(6)
 {
 new ObjectParam(new Ptr<IntPtr>(&WorldContextObjectPtr)),
 new ObjectParam(new Ptr<IntPtr>(&PawnPtr)),
 new StructParam(new IntPtr(&Destination), sizeof(FVector)),
 new ObjectParam(new Ptr<IntPtr>(&TargetActorPtr)),
 new FloatParam(new Ptr<float>(&AcceptanceRadius)),
-new BoolParam(new Ptr<bool>(&bStopOnOverlap)){MaxValue = 0xFF}
-}, out var _);
+new BoolParam(new Ptr<bool>(&bStopOnOverlap), 0xFF)
+}, out var _callResult);
             // A zero result becomes null rather than a wrapper around a null pointer.
             return ((ObjectParam)_callResult).Value == IntPtr.Zero ? null : new UAIAsyncTaskBlueprintProxy(Inner.GetFactory().CreateUObject(((ObjectParam)_callResult).Value), true);
         }
@@ -65,50 +65,50 @@ new BoolParam(new Ptr<bool>(&bStopOnOverlap)){MaxValue = 0xFF}
         public unsafe AAIController GetAIController(AActor ControlledActor)
         {
             var ControlledActorPtr = ControlledActor != null ? ControlledActor.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetAIController", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetAIController", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&ControlledActorPtr))
-}, out var _);
+}, out var _callResult);
             return ((ObjectParam)_callResult).Value == IntPtr.Zero ? null : new AAIController(Inner.GetFactory().CreateUObject(((ObjectParam)_callResult).Value), true);
         }
 
         public unsafe UBlackboardComponent GetBlackboard(AActor Target)
         {
             var TargetPtr = Target != null ? Target.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetBlackboard", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetBlackboard", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&TargetPtr))
-}, out var _);
+}, out var _callResult);
             return ((ObjectParam)_callResult).Value == IntPtr.Zero ? null : new UBlackboardComponent(Inner.GetFactory().CreateUObject(((ObjectParam)_callResult).Value), true);
         }
 
         public unsafe UNavigationPath GetCurrentPath(AController Controller)
         {
             var ControllerPtr = Controller != null ? Controller.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetCurrentPath", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetCurrentPath", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&ControllerPtr))
-}, out var _);
+}, out var _callResult);
             return ((ObjectParam)_callResult).Value == IntPtr.Zero ? null : new UNavigationPath(Inner.GetFactory().CreateUObject(((ObjectParam)_callResult).Value), true);
         }
 
         public unsafe int GetCurrentPathIndex(AController Controller)
         {
             var ControllerPtr = Controller != null ? Controller.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetCurrentPathIndex", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetCurrentPathIndex", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&ControllerPtr))
-}, out var _);
+}, out var _callResult);
             return ((IntParam)_callResult).Value;
         }
 
         public unsafe global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.TArray<FVector> GetCurrentPathPoints(AController Controller)
         {
             var ControllerPtr = Controller != null ? Controller.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetCurrentPathPoints", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetCurrentPathPoints", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&ControllerPtr))
-}, out var _);
+}, out var _callResult);
 // The returned array is copied out of the call result into a local of the engine's array layout
 // before it is returned by value.
 global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.TArray<FVector> _resultValue;
@@ -119,19 +119,19 @@ return _resultValue;
         public unsafe int GetNextNavLinkIndex(AController Controller)
         {
             var ControllerPtr = Controller != null ? Controller.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("GetNextNavLinkIndex", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("GetNextNavLinkIndex", new List<IFunctionParam>(1)
 {
 new ObjectParam(new Ptr<IntPtr>(&ControllerPtr))
-}, out var _);
+}, out var _callResult);
             return ((IntParam)_callResult).Value;
         }
 
         public unsafe bool IsValidAIDirection(FVector DirectionVector)
         {
-            var _callResult = Inner.ProcessEvent("IsValidAIDirection", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("IsValidAIDirection", new List<IFunctionParam>(1)
 {
 new StructParam(new IntPtr(&DirectionVector), sizeof(FVector))
-}, out var _);
+}, out var _callResult);
             // The result is read from the value the engine wrote, not from a check done on this
             // side.
             return ((BoolParam)_callResult).Value;
@@ -139,19 +139,19 @@ new StructParam(new IntPtr(&DirectionVector), sizeof(FVector))
 
         public unsafe bool IsValidAILocation(FVector Location)
         {
-            var _callResult = Inner.ProcessEvent("IsValidAILocation", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("IsValidAILocation", new List<IFunctionParam>(1)
 {
 new StructParam(new IntPtr(&Location), sizeof(FVector))
-}, out var _);
+}, out var _callResult);
             return ((BoolParam)_callResult).Value;
         }
 
         public unsafe bool IsValidAIRotation(FRotator Rotation)
         {
-            var _callResult = Inner.ProcessEvent("IsValidAIRotation", new List<IFunctionParam>(1)
+            Inner.ProcessEvent("IsValidAIRotation", new List<IFunctionParam>(1)
 {
 new StructParam(new IntPtr(&Rotation), sizeof(FRotator))
-}, out var _);
+}, out var _callResult);
             return ((BoolParam)_callResult).Value;
         }
 
@@ -162,8 +162,8 @@ new StructParam(new IntPtr(&Rotation), sizeof(FRotator))
             Inner.ProcessEvent("LockAIResourcesWithAnimation", new List<IFunctionParam>(3)
 {
 new ObjectParam(new Ptr<IntPtr>(&AnimInstancePtr)),
-new BoolParam(new Ptr<bool>(&bLockMovement)){MaxValue = 0xFF},
-new BoolParam(new Ptr<bool>(&LockAILogic)){MaxValue = 0xFF}
+new BoolParam(new Ptr<bool>(&bLockMovement), 0xFF),
+new BoolParam(new Ptr<bool>(&LockAILogic), 0xFF)
 }, out var _);
         }
 
@@ -180,7 +180,7 @@ new BoolParam(new Ptr<bool>(&LockAILogic)){MaxValue = 0xFF}
 new ObjectParam(new Ptr<IntPtr>(&TargetPtr)),
 new NameParam(new Ptr<global::UE.Toolkit.Core.Types.Unreal.UE5_4_4.FName>(&Message)),
 new ObjectParam(new Ptr<IntPtr>(&MessageSourcePtr)),
-new BoolParam(new Ptr<bool>(&bSuccess)){MaxValue = 0xFF}
+new BoolParam(new Ptr<bool>(&bSuccess), 0xFF)
 }, out var _);
         }
 
@@ -220,16 +220,16 @@ new StructParam(new IntPtr(Unsafe.AsPointer(ref Goal)), sizeof(FVector))
             var PawnClassPtr = PawnClass != null ? PawnClass.Inner.Ptr : IntPtr.Zero;
             var BehaviorTreePtr = BehaviorTree != null ? BehaviorTree.Inner.Ptr : IntPtr.Zero;
             var OwnerPtr = Owner != null ? Owner.Inner.Ptr : IntPtr.Zero;
-            var _callResult = Inner.ProcessEvent("SpawnAIFromClass", new List<IFunctionParam>(7)
+            Inner.ProcessEvent("SpawnAIFromClass", new List<IFunctionParam>(7)
 {
 new ObjectParam(new Ptr<IntPtr>(&WorldContextObjectPtr)),
 new ObjectParam(new Ptr<IntPtr>(&PawnClassPtr)),
 new ObjectParam(new Ptr<IntPtr>(&BehaviorTreePtr)),
 new StructParam(new IntPtr(&Location), sizeof(FVector)),
 new StructParam(new IntPtr(&Rotation), sizeof(FRotator)),
-new BoolParam(new Ptr<bool>(&bNoCollisionFail)){MaxValue = 0xFF},
+new BoolParam(new Ptr<bool>(&bNoCollisionFail), 0xFF),
 new ObjectParam(new Ptr<IntPtr>(&OwnerPtr))
-}, out var _);
+}, out var _callResult);
             return ((ObjectParam)_callResult).Value == IntPtr.Zero ? null : new APawn(Inner.GetFactory().CreateUObject(((ObjectParam)_callResult).Value), true);
         }
 
@@ -243,8 +243,8 @@ new ObjectParam(new Ptr<IntPtr>(&OwnerPtr))
             Inner.ProcessEvent("UnlockAIResourcesWithAnimation", new List<IFunctionParam>(3)
 {
 new ObjectParam(new Ptr<IntPtr>(&AnimInstancePtr)),
-new BoolParam(new Ptr<bool>(&bUnlockMovement)){MaxValue = 0xFF},
-new BoolParam(new Ptr<bool>(&UnlockAILogic)){MaxValue = 0xFF}
+new BoolParam(new Ptr<bool>(&bUnlockMovement), 0xFF),
+new BoolParam(new Ptr<bool>(&UnlockAILogic), 0xFF)
 }, out var _);
         }
     }

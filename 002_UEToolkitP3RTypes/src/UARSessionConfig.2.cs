@@ -24,7 +24,7 @@ namespace UE.Toolkit.P3RTypes
         /// address lazily through GetFieldOffset on each access rather than through cached
         /// pointers.
         /// </summary>
-        public UARSessionConfig(IUObject inner, bool genOffsets = true) : base(inner, genSetupFieldPointers: false)
+        public UARSessionConfig(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             
             // An instance built with genOffsets false before any other instance leaves the table

@@ -23,7 +23,7 @@ public unsafe class UAutoDestroySubsystem : UTickableWorldSubsystem, ITypeRepr<U
     /// Passing genOffsets false skips building the table, so field getters only work if another
     /// instance has already built it.
     /// </summary>
-    public UAutoDestroySubsystem(IUObject inner, bool genOffsets = true) : base(inner, init: false)
+    public UAutoDestroySubsystem(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
     {
         if (genOffsets && FieldOffsets == null)
         {

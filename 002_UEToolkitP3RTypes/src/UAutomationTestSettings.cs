@@ -17,7 +17,7 @@ public unsafe class UAutomationTestSettings : UObject, ITypeRepr<UAutomationTest
     /// </summary>
     static Dictionary<string, int>? FieldOffsets = null;
 
-    public UAutomationTestSettings(IUObject inner, bool genOffsets = true) : base(inner, init: false)
+    public UAutomationTestSettings(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
     {
         if (genOffsets && FieldOffsets == null)
         {

@@ -18,7 +18,7 @@ public unsafe class UAvoidanceManager : UObject, ITypeRepr<UAvoidanceManager_Rep
     /// </summary>
     static Dictionary<string, int>? FieldOffsets = null;
 
-    public UAvoidanceManager(IUObject inner, bool genOffsets = true) : base(inner, init: false)
+    public UAvoidanceManager(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
     {
         if (genOffsets && FieldOffsets == null)
         {

@@ -38,12 +38,12 @@ namespace UE.Toolkit.P3RTypes
             // The parameter records point at the address of this method's own by-value copy, so
             // the engine reads and writes that stack copy, and anything it writes back is never
             // seen by the caller.
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CharacterTransform), (nint) 48, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CharacterTransform), 48, (IUnrealMemoryInternal) null);
             ++index;
             // The byte sizes passed with each struct (48 for a transform, 136 for a hit result, 12
             // for a vector or rotator) are fixed per type here, and a wrong size would make the
             // engine copy the wrong number of bytes.
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), 136, (IUnrealMemoryInternal) null);
             ++index;
             // Every bool parameter in this class is passed with the full byte mask, so the whole
             // byte is treated as the flag.
@@ -69,15 +69,15 @@ namespace UE.Toolkit.P3RTypes
             CollectionsMarshal.SetCount<IFunctionParam>(list, num);
             Span<IFunctionParam> span = CollectionsMarshal.AsSpan<IFunctionParam>(list);
             int index = 0;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans), (nint) 48, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans), 48, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans_1), (nint) 48, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans_1), 48, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), 136, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new BoolParam(new Ptr<bool>(&CallFunc_K2_SetActorTransform_ReturnValue), byte.MaxValue, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult_1), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult_1), 136, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new BoolParam(new Ptr<bool>(&CallFunc_K2_SetActorTransform_ReturnValue_1), byte.MaxValue, (IUnrealMemoryInternal) null);
             uobjectInner.ProcessEvent(callFuncName, list, out functionParam);
@@ -102,9 +102,9 @@ namespace UE.Toolkit.P3RTypes
             ++index;
             span[index] = (IFunctionParam) new ObjectParam(new Ptr<IntPtr>(&CallFunc_GetAttachParentActor_ReturnValue_Nullable), (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans), (nint) 48, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_GetInitialTransform_trans), 48, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), 136, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new BoolParam(new Ptr<bool>(&CallFunc_K2_SetActorTransform_ReturnValue), byte.MaxValue, (IUnrealMemoryInternal) null);
             uobjectInner.ProcessEvent(callFuncName, list, out functionParam);
@@ -170,7 +170,7 @@ namespace UE.Toolkit.P3RTypes
             ++index;
             // A 12-byte struct means three 4-byte floats, so this vector and the rotators below
             // are passed as single-precision values.
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetActorLocation_ReturnValue), (nint) 12, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetActorLocation_ReturnValue), 12, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new BoolParam(new Ptr<bool>(&CallFunc_Array_IsValidIndex_ReturnValue), byte.MaxValue, (IUnrealMemoryInternal) null);
             ++index;
@@ -182,17 +182,17 @@ namespace UE.Toolkit.P3RTypes
             ++index;
             span[index] = (IFunctionParam) new ObjectParam(new Ptr<IntPtr>(&CallFunc_GetMainCameraRoot_Scene_Component_1_Nullable), (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetComponentRotation_ReturnValue), (nint) 12, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetComponentRotation_ReturnValue), 12, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new ObjectParam(new Ptr<IntPtr>(&CallFunc_GetMainCameraRoot_Scene_Component_2_Nullable), (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetComponentLocation_ReturnValue), (nint) 12, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_GetComponentLocation_ReturnValue), 12, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_FindLookAtRotation_ReturnValue), (nint) 12, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_FindLookAtRotation_ReturnValue), 12, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_RInterpTo_ReturnValue), (nint) 12, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_RInterpTo_ReturnValue), 12, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetWorldRotation_SweepHitResult), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetWorldRotation_SweepHitResult), 136, (IUnrealMemoryInternal) null);
             uobjectInner.ProcessEvent(callFuncName, list, out functionParam);
         }
 
@@ -211,9 +211,9 @@ namespace UE.Toolkit.P3RTypes
             CollectionsMarshal.SetCount<IFunctionParam>(list, num);
             Span<IFunctionParam> span = CollectionsMarshal.AsSpan<IFunctionParam>(list);
             int index = 0;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&trans), (nint) 48, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&trans), 48, (IUnrealMemoryInternal) null);
             ++index;
-            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), (nint) 136, (IUnrealMemoryInternal) null);
+            span[index] = (IFunctionParam) new StructParam(new IntPtr(&CallFunc_K2_SetActorTransform_SweepHitResult), 136, (IUnrealMemoryInternal) null);
             ++index;
             span[index] = (IFunctionParam) new BoolParam(new Ptr<bool>(&CallFunc_K2_SetActorTransform_ReturnValue), byte.MaxValue, (IUnrealMemoryInternal) null);
             ++index;

@@ -59,7 +59,7 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
         // Invoke Func
         Inner.ProcessEvent("GetUIColorModel", argsList, out _);
         // Handle return value, byref and assign properties.
-        Model = Model_native != IntPtr.Zero ? new ABP_BtlUIColorModel_C(this.Inner.GetFactory().CreateUObject(Model_native), isAlreadyReferenced: true) : null;
+        Model = Model_native != IntPtr.Zero ? new ABP_BtlUIColorModel_C(this.Inner.GetFactory().CreateUObject(Model_native)) : null;
     }
     
     
@@ -128,7 +128,7 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
         // Invoke Func
         Inner.ProcessEvent("FindGUIActor", argsList, out _);
         // Handle return value, byref and assign properties.
-        GuiActor = GuiActor_native != IntPtr.Zero ? new ABP_BtlGuiBaseActor_C(this.Inner.GetFactory().CreateUObject(GuiActor_native), isAlreadyReferenced: true) : null;
+        GuiActor = GuiActor_native != IntPtr.Zero ? new ABP_BtlGuiBaseActor_C(this.Inner.GetFactory().CreateUObject(GuiActor_native)) : null;
     }
     
     

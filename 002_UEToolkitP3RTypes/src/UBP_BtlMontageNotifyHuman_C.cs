@@ -88,10 +88,10 @@ public unsafe partial class UBP_BtlMontageNotifyHuman_C : UAnimNotify_BtlPlayMon
         Inner.ProcessEvent(
             "GetHitStrFromNotify",
             [
-                new EnumParam(direct: (nint) (&HitType),1),
-                new StringParam(direct: new Ptr<FString>((FString*) Unsafe.AsPointer(ref str))),
-                new NameParam(direct: new Ptr<FName>(&CallFunc_Get_Hit_Notify_Name_Notify_Name)),
-                new StringParam(direct: new Ptr<FString>(&CallFunc_Conv_NameToString_ReturnValue))
+                new EnumParam((nint) (&HitType),1),
+                new StringParam(new Ptr<FString>((FString*) Unsafe.AsPointer(ref str))),
+                new NameParam(new Ptr<FName>(&CallFunc_Get_Hit_Notify_Name_Notify_Name)),
+                new StringParam(new Ptr<FString>(&CallFunc_Conv_NameToString_ReturnValue))
             ],
             out _
             );

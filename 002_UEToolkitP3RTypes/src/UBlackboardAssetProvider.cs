@@ -1,4 +1,5 @@
 using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Collections.Generic;

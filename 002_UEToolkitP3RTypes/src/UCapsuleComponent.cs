@@ -113,8 +113,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 		// into them. The order has to match the engine signature, radius first.
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeight)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeight)))
 		};
 		Inner.ProcessEvent("GetScaledCapsuleSize", Params, out var OutParms);
 	}
@@ -124,8 +124,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
 		};
 		Inner.ProcessEvent("GetScaledCapsuleSize_WithoutHemisphere", Params, out var OutParms);
 	}
@@ -179,8 +179,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeight)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeight)))
 		};
 		Inner.ProcessEvent("GetUnscaledCapsuleSize", Params, out var OutParms);
 	}
@@ -190,8 +190,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
 		};
 		Inner.ProcessEvent("GetUnscaledCapsuleSize_WithoutHemisphere", Params, out var OutParms);
 	}

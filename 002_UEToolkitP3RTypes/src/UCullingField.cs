@@ -87,9 +87,9 @@ public unsafe class UCullingField : UFieldNodeBase, ITypeRepr<UCullingField_Repr
         var param_Field = Field != null ? Field.Inner.Ptr : IntPtr.Zero;
         Inner.ProcessEvent("SetCullingField", new List<IFunctionParam>()
         {
-            new FunctionParam.ObjectParam(Ptr.New(&param_Culling)),
-            new FunctionParam.ObjectParam(Ptr.New(&param_Field)),
-            new FunctionParam.ByteParam(Ptr.New((byte*)&Operation)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&param_Culling)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&param_Field)),
+            new FunctionParam.ByteParam(new Ptr<byte>((byte*)&Operation)),
         }, out var retparms);
         // A zero return maps to null; otherwise a fresh wrapper over the returned node.
         return ((FunctionParam.ObjectParam)retparms).Value == IntPtr.Zero ? null : new UCullingField(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam)retparms).Value));

@@ -25,7 +25,7 @@ public class UCurveLinearColor : UCurveBase, ITypeRepr<UCurveLinearColor_Repr>
     /// </summary>
     public UCurveLinearColor(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
-        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets<UCurveLinearColor>();
+        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ public class UCurveLinearColorAtlas : UTexture2D, ITypeRepr<UCurveLinearColorAtl
 
     public UCurveLinearColorAtlas(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
-        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets<UCurveLinearColorAtlas>();
+        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
     }
 
     protected override int GetFieldOffset(string Name)

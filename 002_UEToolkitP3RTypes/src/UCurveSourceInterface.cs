@@ -20,7 +20,7 @@ public class UCurveSourceInterface : UInterface, ITypeRepr<UCurveSourceInterface
 
     public UCurveSourceInterface(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
-        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets<UCurveSourceInterface>();
+        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
     }
 
     protected override int GetFieldOffset(string Name)

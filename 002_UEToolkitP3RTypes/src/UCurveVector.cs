@@ -18,7 +18,7 @@ public class UCurveVector : UCurveBase, ITypeRepr<UCurveVector_Repr>
 
     public UCurveVector(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
-        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets<UCurveVector>();
+        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
     }
 
     protected override int GetFieldOffset(string Name)

@@ -30,7 +30,7 @@ public class UFldManagerSubsystem : UGameInstanceSubsystem, ITypeRepr<UFldManage
 	/// Passes postConstructed false to the base constructor.
 	/// </summary>
 	public UFldManagerSubsystem(UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject inner, bool genOffsets = true)
-		: base(inner, postConstructed: false)
+		: base(inner, genOffsets: false)
 	{
 		// Builds the table only once per process; constructing later instances does not rebuild
 		// it, even with genOffsets true.

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -33,9 +34,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         // ProcessEvent looks the function up by this exact name, so the string must match the
         // engine function's name.
         Inner.ProcessEvent(
-            funcName: "GetConvenientWindowedResolutions",
-            param: list,
-            output: out IFunctionParam output
+            "GetConvenientWindowedResolutions",
+            list,
+            out IFunctionParam output
         );
 
         // Writing outputs
@@ -80,9 +81,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
     
         Inner.ProcessEvent(
-            funcName: "GetCurrentBundleState",
-            param: list,
-            output: out IFunctionParam output
+            "GetCurrentBundleState",
+            list,
+            out IFunctionParam output
         );
 
         // The cast assumes the engine's return value arrives as a BoolParam. A different output
@@ -97,9 +98,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetDefaultLanguage",
-            param: list,
-            output: out IFunctionParam output
+            "GetDefaultLanguage",
+            list,
+            out IFunctionParam output
         );
 
         // Reinterpret IFunctionParam as strong type, and read its value
@@ -111,9 +112,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetDefaultLocale",
-            param: list,
-            output: out IFunctionParam output
+            "GetDefaultLocale",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -124,9 +125,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetDeviceId",
-            param: list,
-            output: out IFunctionParam output
+            "GetDeviceId",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -148,9 +149,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetDisplayName",
-            param: list,
-            output: out IFunctionParam output
+            "GetDisplayName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -161,9 +162,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetEngineVersion",
-            param: list,
-            output: out IFunctionParam output
+            "GetEngineVersion",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -174,9 +175,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetFrameCount",
-            param: list,
-            output: out IFunctionParam output
+            "GetFrameCount",
+            list,
+            out IFunctionParam output
         );
 
         // The frame count comes back as a 64-bit value, read through Int64Param.
@@ -188,9 +189,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetGameBundleId",
-            param: list,
-            output: out IFunctionParam output
+            "GetGameBundleId",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -201,9 +202,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetGameName",
-            param: list,
-            output: out IFunctionParam output
+            "GetGameName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -229,9 +230,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetGamepadButtonGlyph",
-            param: list,
-            output: out IFunctionParam output
+            "GetGamepadButtonGlyph",
+            list,
+            out IFunctionParam output
         );
 
         // A zero object pointer from the engine maps to null. Otherwise the raw pointer is wrapped
@@ -252,9 +253,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetGamepadControllerName",
-            param: list,
-            output: out IFunctionParam output
+            "GetGamepadControllerName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -276,9 +277,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetGameTimeInSeconds",
-            param: list,
-            output: out IFunctionParam output
+            "GetGameTimeInSeconds",
+            list,
+            out IFunctionParam output
         );
 
         return ((FloatParam) output).Value;
@@ -289,9 +290,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetLocalCurrencyCode",
-            param: list,
-            output: out IFunctionParam output
+            "GetLocalCurrencyCode",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -302,9 +303,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetLocalCurrencySymbol",
-            param: list,
-            output: out IFunctionParam output
+            "GetLocalCurrencySymbol",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -315,9 +316,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetMinYResolutionFor3DView",
-            param: list,
-            output: out IFunctionParam output
+            "GetMinYResolutionFor3DView",
+            list,
+            out IFunctionParam output
         );
 
         return ((IntParam) output).Value;
@@ -328,9 +329,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetMinYResolutionForUI",
-            param: list,
-            output: out IFunctionParam output
+            "GetMinYResolutionForUI",
+            list,
+            out IFunctionParam output
         );
 
         return ((IntParam) output).Value;
@@ -352,9 +353,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetObjectFromPrimaryAssetId",
-            param: list,
-            output: out IFunctionParam output
+            "GetObjectFromPrimaryAssetId",
+            list,
+            out IFunctionParam output
         );
 
         // Same null mapping as the glyph lookup, but the result is wrapped as a plain UObject.
@@ -376,9 +377,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetObjectName",
-            param: list,
-            output: out IFunctionParam output
+            "GetObjectName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -398,9 +399,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetOuterObject",
-            param: list,
-            output: out IFunctionParam output
+            "GetOuterObject",
+            list,
+            out IFunctionParam output
         );
 
         // A zero outer pointer, for example for a top-level object, gives null.
@@ -421,9 +422,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetPathName",
-            param: list,
-            output: out IFunctionParam output
+            "GetPathName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -434,9 +435,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetPlatformUserDir",
-            param: list,
-            output: out IFunctionParam output
+            "GetPlatformUserDir",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -447,9 +448,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetPlatformUserName",
-            param: list,
-            output: out IFunctionParam output
+            "GetPlatformUserName",
+            list,
+            out IFunctionParam output
         );
 
         return ((StringParam) output).Value;
@@ -460,9 +461,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         var list = new List<IFunctionParam>(0);
 
         Inner.ProcessEvent(
-            funcName: "GetPreferredLanguages",
-            param: list,
-            output: out IFunctionParam output
+            "GetPreferredLanguages",
+            list,
+            out IFunctionParam output
         );
 
         // languages is filled only by Write through its address. The copy of the engine's returned
@@ -489,9 +490,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetPrimaryAssetIdFromClass",
-            param: list,
-            output: out IFunctionParam output
+            "GetPrimaryAssetIdFromClass",
+            list,
+            out IFunctionParam output
         );
 
         // assetId is filled by Write from the engine's returned struct. Its layout must match what
@@ -517,9 +518,9 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         );
 
         Inner.ProcessEvent(
-            funcName: "GetPrimaryAssetIdFromObject",
-            param: list,
-            output: out IFunctionParam output
+            "GetPrimaryAssetIdFromObject",
+            list,
+            out IFunctionParam output
         );
 
         FPrimaryAssetId assetId;

@@ -73,11 +73,11 @@ public class UACBLoadObject : UActorComponent, ITypeRepr<UACBLoadObject_Repr>
     public void OnLoadCompleted()
     {
         // Takes no parameters; the result of the call and its return value are both discarded.
-        _ = Inner.ProcessEvent("OnLoadCompleted", [], out var rv);
+        Inner.ProcessEvent("OnLoadCompleted", [], out var rv);
     }
 
     public void OnLoadFailed()
     {
-        _ = Inner.ProcessEvent("OnLoadFailed", [], out var rv);
+        Inner.ProcessEvent("OnLoadFailed", [], out var rv);
     }
 }

@@ -26,7 +26,7 @@ public class UAnimCompress : UAnimBoneCompressionCodec, ITypeRepr<UAnimCompress_
     /// The flag is bit 0 of a byte that can hold other bitfields. The setter XORs in 1 only when
     /// the value changes, so the other bits keep their values.
     /// </summary>
-    public unsafe bool bNeedsSkeleton { get => (((*(((byte*)(Inner.Ptr + GetFieldOffset("bNeedsSkeleton"))) & 0x1) != 0) ? true : false)); set => *(byte*)(Inner.Ptr + GetFieldOffset("bNeedsSkeleton")) ^= Convert.ToByte(!(bNeedsSkeleton == value)); }
+    public unsafe bool bNeedsSkeleton { get => (((*((byte*)(Inner.Ptr + GetFieldOffset("bNeedsSkeleton"))) & 0x1) != 0) ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset("bNeedsSkeleton")) ^= Convert.ToByte(!(bNeedsSkeleton == value)); }
     /// <summary>
     /// The format is read as one byte and cast, so the enum's stored size has to be one byte for
     /// the setter's write to stay inside the field.

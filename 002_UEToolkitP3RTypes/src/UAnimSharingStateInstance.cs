@@ -59,7 +59,7 @@ public unsafe class UAnimSharingStateInstance : UAnimInstance, ITypeRepr<UAnimSh
     {
         Inner.ProcessEvent("GetInstancedActors", new List<IFunctionParam>(1)
         {
-            ((ArrayParam)new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Actors)))
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Actors)))
         }, out _);
     }
 }

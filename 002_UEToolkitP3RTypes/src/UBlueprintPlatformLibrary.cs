@@ -39,7 +39,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
         // header, not the caller's variable.
         Inner.ProcessEvent(
             functionName: "CancelLocalNotification",
-            @params: new() {
+            parameters: new() {
                 /*[0x000(0x010)] ActivationEvent*/ new StringParam(new Ptr<FString>(&ActivationEvent))                     
             }
         );
@@ -49,7 +49,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
     {
         Inner.ProcessEvent(
             functionName: "CancelLocalNotificationById",
-            @params: new() {
+            parameters: new() {
                 /*[0x000(0x004)] NotificationId*/ new IntParam(new Ptr<int>(&NotificationId))                               
             }
         );
@@ -59,7 +59,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
     {
         Inner.ProcessEvent(
             functionName: "ClearAllLocalNotifications",
-            @params: new()
+            parameters: new()
         );
     }
     // Function /Script/Engine.BlueprintPlatformLibrary:GetDeviceOrientation
@@ -68,11 +68,11 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
         // Takes no arguments; the result comes back as one byte in the return parameter.
         Inner.ProcessEvent(
             functionName: "GetDeviceOrientation",
-            @params: new(),
+            parameters: new(),
             out IFunctionParam returnValue
         );
 
-        var retByte_0 = returnValue.ToValue<ByteParam>();                                                           // [0x000(0x001)]
+        var retByte_0 = (ByteParam)returnValue;                                                           // [0x000(0x001)]
 
         // The byte is cast with no range check, so a value outside the enum passes through
         // unchanged.
@@ -93,7 +93,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
                     // 0x000 is padded up to 8 for the string's alignment.
                     Inner.ProcessEvent(
                         functionName: "GetLaunchNotification",
-                        @params: new() {
+                        parameters: new() {
                             /*[0x000(0x001)] NotificationLaunchedApp*/ new BoolParam(new Ptr<bool>(NotificationLaunchedAppPtr)),
                             /*[0x008(0x010)] ActivationEvent*/ new StringParam(new Ptr<FString>(ActivationEventPtr)),
                             /*[0x018(0x004)] FireDate*/ new IntParam(new Ptr<int>(FireDatePtr))                        
@@ -120,7 +120,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
                         // 0x18 = 0x024, and 0x024 + 0x18 = 0x03C.
                         Inner.ProcessEvent(
                             functionName: "ScheduleLocalNotificationAtTime",
-                            @params: new() {
+                            parameters: new() {
                                 /*[0x000(0x008)] FireDateTime*/ new StructParam((nint)FireDateTimePtr, 8),
                                 /*[0x008(0x001)] LocalTime*/ new BoolParam(new Ptr<bool>(&LocalTime)),
                                 /*[0x00C(0x018)] Title*/ new TextParam((nint)TitlePtr, 24),
@@ -132,7 +132,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
                         );
 
                         // The returned int sits at 0x064, right after the string at 0x054 + 0x10.
-                        var retInt_9 = returnValue.ToValue<IntParam>();                                                 // [0x064(0x004)]
+                        var retInt_9 = (IntParam)returnValue;                                                 // [0x064(0x004)]
 
                         return retInt_9.Value;
                     }
@@ -149,7 +149,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
             // 0x010 after the bool at 0x008.
             Inner.ProcessEvent(
                 functionName: "ScheduleLocalNotificationBadgeAtTime",
-                @params: new() {
+                parameters: new() {
                     /*[0x000(0x008)] FireDateTime*/ new StructParam((nint)FireDateTimePtr, 8),
                     /*[0x008(0x001)] LocalTime*/ new BoolParam(new Ptr<bool>(&LocalTime)),
                     /*[0x010(0x010)] ActivationEvent*/ new StringParam(new Ptr<FString>(&ActivationEvent))                    
@@ -158,7 +158,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
             );
 
             // The return sits at 0x020, the end of the string at 0x010 + 0x10.
-            var retInt_7 = returnValue.ToValue<IntParam>();                                                         // [0x020(0x004)]
+            var retInt_7 = (IntParam)returnValue;                                                         // [0x020(0x004)]
 
             return retInt_7.Value;
         }
@@ -170,7 +170,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
         // for cancelling by id.
         Inner.ProcessEvent(
             functionName: "ScheduleLocalNotificationBadgeFromNow",
-            @params: new() {
+            parameters: new() {
                 /*[0x000(0x004)] inSecondsFromNow*/ new IntParam(new Ptr<int>(&inSecondsFromNow)),
                 /*[0x004(0x010)] ActivationEvent*/ new StringParam(new Ptr<FString>(&ActivationEvent))                
             }
@@ -189,7 +189,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
                     // seconds count.
                     Inner.ProcessEvent(
                         functionName: "ScheduleLocalNotificationFromNow",
-                        @params: new() {
+                        parameters: new() {
                             /*[0x000(0x004)] inSecondsFromNow*/ new IntParam(new Ptr<int>(&inSecondsFromNow)),
                             /*[0x008(0x018)] Title*/ new TextParam((nint)TitlePtr, 24),
                             /*[0x020(0x018)] Body*/ new TextParam((nint)BodyPtr, 24),
@@ -200,7 +200,7 @@ public class UBlueprintPlatformLibrary : UBlueprintFunctionLibrary, ITypeRepr<UB
                     );
 
                     // The returned int is at 0x060, after the string at 0x050 + 0x10.
-                    var retInt_6 = returnValue.ToValue<IntParam>();                                                 // [0x060(0x004)]
+                    var retInt_6 = (IntParam)returnValue;                                                 // [0x060(0x004)]
 
                     return retInt_6.Value;
                 }

@@ -49,7 +49,7 @@ public unsafe class UBtlPersonaInterface : UInterface, ITypeRepr<UBtlPersonaInte
 		// A null owner is passed to the engine as a zero pointer rather than rejected.
 		nint argCache_PersonaOwner = PersonaOwner != null ? ((IPtr)PersonaOwner.Inner).Ptr : nint.Zero;
 		const int size = 1; List<IFunctionParam> args = new(size); CollectionsMarshal.SetCount(args, size); Span<IFunctionParam> argsSpan = CollectionsMarshal.AsSpan(args);
-		argsSpan[0] = new ObjectParam(argCache_PersonaOwner);
+		argsSpan[0] = new ObjectParam(&argCache_PersonaOwner);
 		Inner.ProcessEvent("GetPersonaTransformFromSkillCondition", args, out var ret);
 		// The returned struct is copied out of the parameter buffer into a local, so the caller
 		// gets a value that no longer depends on that buffer.
@@ -60,7 +60,7 @@ public unsafe class UBtlPersonaInterface : UInterface, ITypeRepr<UBtlPersonaInte
 	{
 		nint argCache_PersonaOwner = PersonaOwner != null ? ((IPtr)PersonaOwner.Inner).Ptr : nint.Zero;
 		const int size = 1; List<IFunctionParam> args = new(size); CollectionsMarshal.SetCount(args, size); Span<IFunctionParam> argsSpan = CollectionsMarshal.AsSpan(args);
-		argsSpan[0] = new ObjectParam(argCache_PersonaOwner);
+		argsSpan[0] = new ObjectParam(&argCache_PersonaOwner);
 		Inner.ProcessEvent("SetPersonaOwner", args, out var ret);
 	}
 }

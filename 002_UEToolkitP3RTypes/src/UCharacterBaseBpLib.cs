@@ -42,7 +42,7 @@ public unsafe FString GetSoftClassPath(UObject WorldContextObject, TSoftObjectPt
 	IntPtr originalWorldContextObject = WorldContextObject != null ? WorldContextObject.Inner.Ptr : 0;
 	IFunctionParam result;
 	// Arguments are passed by the address of locals, which must stay alive until the call returns.
-	Inner.ProcessEvent("GetSoftClassPath", [new ObjectParam(new(&originalWorldContextObject)), new SoftObjectParam(new(&AnimBP))], out result);
+	Inner.ProcessEvent("GetSoftClassPath", [new ObjectParam(new(&originalWorldContextObject)), new SoftObjectParam(new((TSoftObjectPtr<int>*)&AnimBP))], out result);
 	// The result is expected to be a string parameter; any other kind makes the casts throw.
 	return ((FunctionParamCopyable<FString>)(StringParam)result).Value;
 }

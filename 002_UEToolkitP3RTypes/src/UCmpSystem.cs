@@ -60,7 +60,7 @@ public unsafe class UCmpSystem : UCmpMenuBase, ITypeRepr<UCmpSystem_Repr>
         var Actor_ = Actor is null ? IntPtr.Zero : Actor.Inner.Ptr;
         // EndPlayReason is handed over as a single byte, so only its low byte reaches the engine;
         // the result and returned parameter are ignored.
-        var result = Inner.ProcessEvent("OnEndPlaySubProcess", [new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new(&Actor_)),new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ByteParam(new((byte*)(&EndPlayReason)))], out var returnedParam);
+        Inner.ProcessEvent("OnEndPlaySubProcess", [new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new(&Actor_)),new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ByteParam(new((byte*)(&EndPlayReason)))], out var returnedParam);
     }
 }
 

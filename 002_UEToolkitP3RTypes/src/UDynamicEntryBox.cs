@@ -59,7 +59,7 @@ public unsafe class UDynamicEntryBox : UDynamicEntryBoxBase, ITypeRepr<UDynamicE
         Inner.ProcessEvent("BP_CreateEntryOfClass", [
             
             new FunctionParam.ObjectParam(
-                (nint)Unsafe.AsPointer(ref __p_EntryClass)
+                (nint*)Unsafe.AsPointer(ref __p_EntryClass)
             ),
         ], out var _p0);
         return ((FunctionParamCopyable<nint>)(FunctionParam.ObjectParam)_p0).Value == nint.Zero ? null : new UUserWidget(Inner.GetFactory().CreateUObject(((FunctionParamCopyable<nint>)(FunctionParam.ObjectParam)_p0).Value), true);
@@ -76,7 +76,7 @@ public unsafe class UDynamicEntryBox : UDynamicEntryBoxBase, ITypeRepr<UDynamicE
         Inner.ProcessEvent("RemoveEntry", [
             
             new FunctionParam.ObjectParam(
-                (nint)Unsafe.AsPointer(ref __p_EntryWidget)
+                (nint*)Unsafe.AsPointer(ref __p_EntryWidget)
             ),
         ], out var _);
     }
@@ -91,7 +91,7 @@ public unsafe class UDynamicEntryBox : UDynamicEntryBoxBase, ITypeRepr<UDynamicE
         Inner.ProcessEvent("Reset", [
             
             new FunctionParam.BoolParam(
-                (nint)Unsafe.AsPointer(ref bDeleteWidgets)
+                (bool*)Unsafe.AsPointer(ref bDeleteWidgets)
             ),
         ], out var _);
     }

@@ -47,8 +47,8 @@ public class UEditableMeshFactory : UObject, ITypeRepr<UEditableMeshFactory_Repr
         // address, or zero when no component is given.
         var inVar = PrimitiveComponent is not null ? PrimitiveComponent.Inner.Ptr : 0;
         Inner.ProcessEvent("MakeEditableMesh", [
-            new ObjectParam((nint)(&inVar)),
-            new IntParam((nint)(&LODIndex))
+            new ObjectParam(&inVar),
+            new IntParam(&LODIndex)
         ], out var ret);
 
         // A zero result comes back as null despite the non-nullable return type, so callers must

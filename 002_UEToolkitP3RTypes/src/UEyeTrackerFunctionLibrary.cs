@@ -88,7 +88,7 @@ public class UEyeTrackerFunctionLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
         var span = CollectionsMarshal.AsSpan(list);
         // The parameter points at a stack local, so it stays valid only until ProcessEvent
         // returns.
-        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(nint)(&value));
+        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(&value));
         Inner.ProcessEvent("SetEyeTrackedPlayer", list, out funcReturn);
     }
 }

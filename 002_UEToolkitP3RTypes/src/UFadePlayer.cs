@@ -57,7 +57,7 @@ namespace UE.Toolkit.P3RTypes
         {
              // Type and Props are passed by address. Props is marshalled as a 16-byte block, so
              // FFadeProperties must stay 16 bytes to match what the engine function expects.
-             Inner.ProcessEvent("FadeIn", [new IntParam(&Type), new StructParam((IntPtr)Unsafe.AsPointer<FFadeProperties>(ref Props), (uint)16)], out IFunctionParam __Result);
+             Inner.ProcessEvent("FadeIn", [new IntParam(&Type), new StructParam((IntPtr)Unsafe.AsPointer<FFadeProperties>(ref Props), 16)], out IFunctionParam __Result);
         }
         ///<summary>Method: void FadeOut(int Type, [Ref] FFadeProperties* Props)</summary>
         ///<param name="Type"> int</param>
@@ -67,7 +67,7 @@ namespace UE.Toolkit.P3RTypes
         {
              // Same marshalling as FadeIn. The struct size passed here must match FFadeProperties
              // or the engine reads past or short of it.
-             Inner.ProcessEvent("FadeOut", [new IntParam(&Type), new StructParam((IntPtr)Unsafe.AsPointer<FFadeProperties>(ref Props), (uint)16)], out IFunctionParam __Result);
+             Inner.ProcessEvent("FadeOut", [new IntParam(&Type), new StructParam((IntPtr)Unsafe.AsPointer<FFadeProperties>(ref Props), 16)], out IFunctionParam __Result);
         }
         ///<summary>Method: FColor GetColor()</summary>
         ///<returns> FColor</returns>

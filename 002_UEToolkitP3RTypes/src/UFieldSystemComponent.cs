@@ -74,7 +74,7 @@ nint IP1 = Field == null ? nint.Zero : Field.Inner.Ptr;
 // field.
 Inner.ProcessEvent("AddFieldCommand", new List<IFunctionParam>(4)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new ByteParam((byte*)&Target),
                 new ObjectParam(&IP0),
                 new ObjectParam(&IP1),
@@ -88,7 +88,7 @@ nint IP1 = Field == null ? nint.Zero : Field.Inner.Ptr;
 // Same parameter order and null handling as AddFieldCommand.
 Inner.ProcessEvent("AddPersistentField", new List<IFunctionParam>(4)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new ByteParam((byte*)&Target),
                 new ObjectParam(&IP0),
                 new ObjectParam(&IP1),
@@ -100,7 +100,7 @@ public unsafe void ApplyLinearForce(bool Enabled, FVector Direction, float Magni
 // Each FVector is passed as a 12 byte block, so the engine vector must be three 4 byte floats.
 Inner.ProcessEvent("ApplyLinearForce", new List<IFunctionParam>(3)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Direction), 12),
                 new FloatParam(&Magnitude),
             }, out _);
@@ -112,7 +112,7 @@ nint IP0 = MetaData == null ? nint.Zero : MetaData.Inner.Ptr;
 nint IP1 = Field == null ? nint.Zero : Field.Inner.Ptr;
 Inner.ProcessEvent("ApplyPhysicsField", new List<IFunctionParam>(4)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new ByteParam((byte*)&Target),
                 new ObjectParam(&IP0),
                 new ObjectParam(&IP1),
@@ -123,7 +123,7 @@ public unsafe void ApplyRadialForce(bool Enabled, FVector Position, float Magnit
 {
 Inner.ProcessEvent("ApplyRadialForce", new List<IFunctionParam>(3)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Position), 12),
                 new FloatParam(&Magnitude),
             }, out _);
@@ -133,7 +133,7 @@ public unsafe void ApplyRadialVectorFalloffForce(bool Enabled, FVector Position,
 {
 Inner.ProcessEvent("ApplyRadialVectorFalloffForce", new List<IFunctionParam>(4)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Position), 12),
                 new FloatParam(&Radius),
                 new FloatParam(&Magnitude),
@@ -144,7 +144,7 @@ public unsafe void ApplyStayDynamicField(bool Enabled, FVector Position, float R
 {
 Inner.ProcessEvent("ApplyStayDynamicField", new List<IFunctionParam>(3)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Position), 12),
                 new FloatParam(&Radius),
             }, out _);
@@ -154,7 +154,7 @@ public unsafe void ApplyStrainField(bool Enabled, FVector Position, float Radius
 {
 Inner.ProcessEvent("ApplyStrainField", new List<IFunctionParam>(5)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Position), 12),
                 new FloatParam(&Radius),
                 new FloatParam(&Magnitude),
@@ -168,7 +168,7 @@ public unsafe void ApplyUniformVectorFalloffForce(bool Enabled, FVector Position
 // vector.
 Inner.ProcessEvent("ApplyUniformVectorFalloffForce", new List<IFunctionParam>(5)
             {
-                (Enabled? BoolParam.PARAM_TRUE : BoolParam.PARAM_FALSE),
+                new BoolParam(&Enabled),
                 new StructParam((IntPtr)(&Position), 12),
                 new StructParam((IntPtr)(&Direction), 12),
                 new FloatParam(&Radius),

@@ -106,7 +106,7 @@ public class UFldEnemyComp : UFldLocalActorComp, ITypeRepr<UFldEnemyComp_Repr>
     /// </summary>
     unsafe public EFldEnemyType EnemyType
     {
-        get => (EFldEnemyType)*(byte*)(Inner.Ptr + GetFieldOffset("EnemyType"));
+        get => (EFldEnemyType)(*(byte*)(Inner.Ptr + GetFieldOffset("EnemyType")));
         set => *(EFldEnemyType*)(Inner.Ptr +  GetFieldOffset("EnemyType")) = value;
     }
     unsafe public int ID

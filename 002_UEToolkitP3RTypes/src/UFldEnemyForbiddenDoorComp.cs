@@ -47,12 +47,12 @@ public class UFldEnemyForbiddenDoorComp : UFldEnemyComp, ITypeRepr<UFldEnemyForb
     /// </summary>
     unsafe public EFldEnemyState State
     {
-        get => (EFldEnemyState)*(uint*)(Inner.Ptr + GetFieldOffset("State"));
+        get => (EFldEnemyState)(*(uint*)(Inner.Ptr + GetFieldOffset("State")));
         set => *(int*)(Inner.Ptr +  GetFieldOffset("State")) = (int)(uint)value;
     }
     unsafe public EFldEnemyState NextState
     {
-        get => (EFldEnemyState)*(uint*)(Inner.Ptr + GetFieldOffset("NextState"));
+        get => (EFldEnemyState)(*(uint*)(Inner.Ptr + GetFieldOffset("NextState")));
         set => *(int*)(Inner.Ptr +  GetFieldOffset("NextState")) = (int)(uint)value;
     }
     unsafe public bool bIsLoading

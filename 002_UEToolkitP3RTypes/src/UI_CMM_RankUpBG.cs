@@ -40,13 +40,13 @@ public class AUICmmRankUpBG : AUIDrawBaseActor, ITypeRepr<AUICmmRankUpBG_Repr>
     /// The getter reads one byte, matching the one-byte fields at 701 to 704; the setter writes the
     /// enum's full width.
     /// </summary>
-    public unsafe EUIBlendFactor SrcColor { get => (EUIBlendFactor)*(byte*)(Inner.Ptr + GetFieldOffset("SrcColor")); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("SrcColor")) = value; }
+    public unsafe EUIBlendFactor SrcColor { get => (EUIBlendFactor)(*(byte*)(Inner.Ptr + GetFieldOffset("SrcColor"))); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("SrcColor")) = value; }
     
-    public unsafe EUIBlendFactor DstColor { get => (EUIBlendFactor)*(byte*)(Inner.Ptr + GetFieldOffset("DstColor")); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("DstColor")) = value; }
+    public unsafe EUIBlendFactor DstColor { get => (EUIBlendFactor)(*(byte*)(Inner.Ptr + GetFieldOffset("DstColor"))); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("DstColor")) = value; }
     
-    public unsafe EUIBlendFactor SrcAlpha { get => (EUIBlendFactor)*(byte*)(Inner.Ptr + GetFieldOffset("SrcAlpha")); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("SrcAlpha")) = value; }
+    public unsafe EUIBlendFactor SrcAlpha { get => (EUIBlendFactor)(*(byte*)(Inner.Ptr + GetFieldOffset("SrcAlpha"))); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("SrcAlpha")) = value; }
     
-    public unsafe EUIBlendFactor DstAlpha { get => (EUIBlendFactor)*(byte*)(Inner.Ptr + GetFieldOffset("DstAlpha")); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("DstAlpha")) = value; }
+    public unsafe EUIBlendFactor DstAlpha { get => (EUIBlendFactor)(*(byte*)(Inner.Ptr + GetFieldOffset("DstAlpha"))); set => *(EUIBlendFactor*)(Inner.Ptr + GetFieldOffset("DstAlpha")) = value; }
     
     /// <summary>
     /// Reading any nonzero byte as true tolerates values the game may store other than 1.

@@ -24,7 +24,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new StructParam((nint) (&B), 12, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LessLess_VectorRotator",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		((StructParam) __out__!).Write((nint) (&__result__));
@@ -39,7 +39,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		IFunctionParam __out__;
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Black",
-			funcParams: new List<IFunctionParam>(0),
+			parameters: new List<IFunctionParam>(0),
 			out __out__
 		);
 		// Write copies the returned struct bytes into this local, which is then returned by value.
@@ -54,7 +54,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		IFunctionParam __out__;
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Blue",
-			funcParams: new List<IFunctionParam>(0),
+			parameters: new List<IFunctionParam>(0),
 			out __out__
 		);
 		var __result__ = new FLinearColor();
@@ -74,7 +74,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new FloatParam(new Ptr<float>(&InDesaturation), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Desaturated",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		((StructParam) __out__!).Write((nint) (&__result__));
@@ -90,7 +90,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new StructParam((nint) (&C2), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Distance",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		// The float result is read directly from the returned parameter object, with no copy
@@ -106,7 +106,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_GetLuminance",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		return ((FloatParam) __out__!).Value;
@@ -120,7 +120,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_GetMax",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		return ((FloatParam) __out__!).Value;
@@ -134,7 +134,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_GetMin",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		return ((FloatParam) __out__!).Value;
@@ -144,7 +144,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		IFunctionParam __out__;
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Gray",
-			funcParams: new List<IFunctionParam>(0),
+			parameters: new List<IFunctionParam>(0),
 			out __out__
 		);
 		var __result__ = new FLinearColor();
@@ -156,7 +156,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		IFunctionParam __out__;
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Green",
-			funcParams: new List<IFunctionParam>(0),
+			parameters: new List<IFunctionParam>(0),
 			out __out__
 		);
 		var __result__ = new FLinearColor();
@@ -178,7 +178,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[2] = new FloatParam(new Ptr<float>(&Tolerance), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_IsNearEqual",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		return ((BoolParam) __out__!).Value;
@@ -197,7 +197,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Quantize",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		((StructParam) __out__!).Write((nint) (&__result__));
@@ -213,7 +213,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_QuantizeRound",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		((StructParam) __out__!).Write((nint) (&__result__));
@@ -224,7 +224,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		IFunctionParam __out__;
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Red",
-			funcParams: new List<IFunctionParam>(0),
+			parameters: new List<IFunctionParam>(0),
 			out __out__
 		);
 		var __result__ = new FLinearColor();
@@ -247,7 +247,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new StructParam((nint) (&InColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_Set",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -269,7 +269,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[4] = new FloatParam(new Ptr<float>(&A), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetFromHSV",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -288,7 +288,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new StructParam((nint) Unsafe.AsPointer(ref InColor), 4, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetFromPow22",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -302,7 +302,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new StructParam((nint) Unsafe.AsPointer(ref InSRGB), 4, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetFromSRGB",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -318,7 +318,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[0] = new StructParam((nint) Unsafe.AsPointer(ref InOutColor), 16, null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetRandomHue",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -339,7 +339,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[4] = new FloatParam(new Ptr<float>(&A), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetRGBA",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -357,7 +357,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new FloatParam(new Ptr<float>(&InTemperature), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_SetTemperature",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 	}
@@ -376,7 +376,7 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
 		span[1] = new FloatParam(new Ptr<float>(&InOpacity), null);
 		((IUObject)Inner!).ProcessEvent(
 			functionName: "LinearColor_ToNewOpacity",
-			funcParams: funcParams,
+			parameters: funcParams,
 			out __out__
 		);
 		((StructParam) __out__!).Write((nint) (&__result__));

@@ -52,7 +52,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         PSpan[iParam++] = new FloatParam(new Ptr<float>(&Value));;
         // Passes the caller's ref directly, so the engine reads the live struct; Size 32 must
         // match the engine layout of FDebugFloatHistory or the copy will be truncated or overrun.
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref FloatHistory), Size: 32);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref FloatHistory), size: 32);;
         Inner.ProcessEvent((string)Function, Parms, out OutParms);
         // The updated history comes back through OutParms rather than the ref argument, so it is
         // copied into a fresh local and returned; the caller's FloatHistory is only guaranteed to
@@ -75,7 +75,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         PSpan[iParam++] = new StringParam(new Ptr<FString>(&Context));;
         // FText is passed by address with Size 24; this size has to match the engine's FText
         // layout.
-        PSpan[iParam++] = new TextParam((IntPtr)Unsafe.AsPointer(ref Description), Size: 24);;
+        PSpan[iParam++] = new TextParam((IntPtr)Unsafe.AsPointer(ref Description), size: 24);;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&PrimaryObject_Ptr));;
         Inner.ProcessEvent((string)Function, Parms, out OutParms);
         // The return value arrives as the out parameter, so the cast must match the function's
@@ -94,8 +94,8 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         ;
         Int32 iParam = 0;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&WorldContextObject_Ptr));;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxPos), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxExtent), Size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxPos), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxExtent), size: 12);;
         // The typed array is reinterpreted as TArray<int> only to hand its header address to
         // ArrayParam; the element type does not matter for that address, but the header layout
         // must match.
@@ -120,8 +120,8 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         ;
         Int32 iParam = 0;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&WorldContextObject_Ptr));;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxPos), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Extent), Size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref BoxPos), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Extent), size: 12);;
         PSpan[iParam++] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref ObjectTypes)));;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&ComponentClassFilter_Ptr));;
         PSpan[iParam++] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref ActorsToIgnore)));;
@@ -140,10 +140,10 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         ;
         Int32 iParam = 0;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&WorldContextObject_Ptr));;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Start), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref End), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref HalfSize), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Orientation), Size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Start), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref End), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref HalfSize), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Orientation), size: 12);;
         // The enum is read as a single byte through its address, which assumes ETraceTypeQuery is
         // byte-sized; a wider underlying type would pass only its low byte.
         PSpan[iParam++] = new ByteParam(new Ptr<Byte>((Byte*)(&TraceChannel)));;
@@ -156,8 +156,8 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         PSpan[iParam++] = new BoolParam(new Ptr<bool>(&bIgnoreSelf), 255);;
         // FLinearColor is four floats, hence 16 bytes; the vectors and rotators above are three
         // floats, hence 12 bytes.
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceColor), Size: 16);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceHitColor), Size: 16);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceColor), size: 16);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceHitColor), size: 16);;
         PSpan[iParam++] = new FloatParam(new Ptr<float>(&DrawTime));;
         Inner.ProcessEvent((string)Function, Parms, out OutParms);
         return ((BoolParam)OutParms).Value;
@@ -173,10 +173,10 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         ;
         Int32 iParam = 0;
         PSpan[iParam++] = new ObjectParam(new Ptr<IntPtr>(&WorldContextObject_Ptr));;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Start), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref End), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref HalfSize), Size: 12);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Orientation), Size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Start), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref End), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref HalfSize), size: 12);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref Orientation), size: 12);;
         // The profile is passed as an FName, where BoxTraceMulti passes a byte trace channel; the
         // two methods are otherwise identical in order and sizes.
         PSpan[iParam++] = new NameParam(new Ptr<FName>(&ProfileName));;
@@ -185,8 +185,8 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         PSpan[iParam++] = new ByteParam(new Ptr<Byte>((Byte*)(&DrawDebugType)));;
         PSpan[iParam++] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref OutHits)));;
         PSpan[iParam++] = new BoolParam(new Ptr<bool>(&bIgnoreSelf), 255);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceColor), Size: 16);;
-        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceHitColor), Size: 16);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceColor), size: 16);;
+        PSpan[iParam++] = new StructParam((IntPtr)Unsafe.AsPointer(ref TraceHitColor), size: 16);;
         PSpan[iParam++] = new FloatParam(new Ptr<float>(&DrawTime));;
         Inner.ProcessEvent((string)Function, Parms, out OutParms);
         return ((BoolParam)OutParms).Value;

@@ -50,7 +50,7 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
     /// </summary>
     public unsafe FCriLipsMouthInfo GetInfo()
     {
-        _ = Inner.ProcessEvent("GetInfo", [], out var rv);
+        Inner.ProcessEvent("GetInfo", [], out var rv);
         // Left uninitialized; every byte relies on the write below filling it.
         FCriLipsMouthInfo r;
         ((StructParam)rv).Write((nint)(&r));
@@ -59,7 +59,7 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
 
     public unsafe FCriLipsMouthInfo GetInfoAtSilence()
     {
-        _ = Inner.ProcessEvent("GetInfoAtSilence", [], out var rv);
+        Inner.ProcessEvent("GetInfoAtSilence", [], out var rv);
         FCriLipsMouthInfo r;
         ((StructParam)rv).Write((nint)(&r));
         return r;
@@ -67,7 +67,7 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
 
     public unsafe FCriLipsMorphTargetBlendAmountAsJapanese GetMorphTargetBlendAmountAsJapanese()
     {
-        _ = Inner.ProcessEvent("GetMorphTargetBlendAmountAsJapanese", [], out var rv);
+        Inner.ProcessEvent("GetMorphTargetBlendAmountAsJapanese", [], out var rv);
         FCriLipsMorphTargetBlendAmountAsJapanese r;
         ((StructParam)rv).Write((nint)(&r));
         return r;
@@ -75,7 +75,7 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
 
     public float GetSilenceThreshold()
     {
-        _ = Inner.ProcessEvent("GetSilenceThreshold", [], out var rv);
+        Inner.ProcessEvent("GetSilenceThreshold", [], out var rv);
         // Assumes the engine's return value is a float parameter; a different kind makes the cast
         // throw.
         return ((FloatParam)rv).Value;
@@ -83,7 +83,7 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
 
     public float GetVolume()
     {
-        _ = Inner.ProcessEvent("GetVolume", [], out var rv);
+        Inner.ProcessEvent("GetVolume", [], out var rv);
         return ((FloatParam)rv).Value;
     }
 
@@ -93,19 +93,19 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
     /// </summary>
     public unsafe void Init(int MaxInputSamplingRate)
     {
-        _ = Inner.ProcessEvent("Init", [new IntParam(new Ptr<int>(&MaxInputSamplingRate), null)], out var rv);
+        Inner.ProcessEvent("Init", [new IntParam(new Ptr<int>(&MaxInputSamplingRate), null)], out var rv);
     }
 
     public bool IsAtSilence()
     {
-        _ = Inner.ProcessEvent("IsAtSilence", [], out var rv);
+        Inner.ProcessEvent("IsAtSilence", [], out var rv);
         // The cast throws if the return value is not a bool parameter.
         return ((BoolParam)rv).Value;
     }
 
     public unsafe void SetSamplingRate(int SamplingRateHz)
     {
-        _ = Inner.ProcessEvent("SetSamplingRate", [new IntParam(new Ptr<int>(&SamplingRateHz), null)], out var rv);
+        Inner.ProcessEvent("SetSamplingRate", [new IntParam(new Ptr<int>(&SamplingRateHz), null)], out var rv);
     }
 
     /// <summary>
@@ -113,6 +113,6 @@ public class ULipsAnalyzerBase : UObject, ITypeRepr<ULipsAnalyzerBase_Repr>
     /// </summary>
     public unsafe void SetSilenceThreshold(float VolumeDb)
     {
-        _ = Inner.ProcessEvent("SetSilenceThreshold", [new FloatParam(new Ptr<float>(&VolumeDb), null)], out var rv);
+        Inner.ProcessEvent("SetSilenceThreshold", [new FloatParam(new Ptr<float>(&VolumeDb), null)], out var rv);
     }
 }

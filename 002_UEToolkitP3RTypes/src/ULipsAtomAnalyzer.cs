@@ -68,12 +68,12 @@ public class ULipsAtomAnalyzer : ULipsAnalyzerBase, ITypeRepr<ULipsAtomAnalyzer_
     public unsafe void Attach(UAtomComponent InAtomComponent)
     {
         var _InAtomComponent = InAtomComponent is not null ? InAtomComponent.Inner.Ptr : IntPtr.Zero;
-        _ = Inner.ProcessEvent("Attach", [new ObjectParam(new Ptr<nint>(&_InAtomComponent), null)], out var rv);
+        Inner.ProcessEvent("Attach", [new ObjectParam(new Ptr<nint>(&_InAtomComponent), null)], out var rv);
     }
 
     public void Detach()
     {
         // Called with no parameters; any result is discarded.
-        _ = Inner.ProcessEvent("Detach", [], out var rv);
+        Inner.ProcessEvent("Detach", [], out var rv);
     }
 }

@@ -12,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 
 using UABP_CH_MeshBase_C_Ptr = IPtr;
 
-public partial class UABP_CH_MeshBase_C(UABP_CH_MeshBase_C_Ptr inner) : UAnimInstanceCore(inner), ITypeRepr<UABP_CH_MeshBase_C_Repr>
+public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_MeshBase_C_Repr>
 {
     /// <summary>
     /// Simple direct-call version with no need for creating parameters
@@ -35,7 +35,7 @@ public partial class UABP_CH_MeshBase_C(UABP_CH_MeshBase_C_Ptr inner) : UAnimIns
         // Order matters: the engine lays the function's parameter frame out in declaration order,
         // so entries must follow the routine's signature exactly. Inserting, dropping or
         // reordering one entry shifts every later value into the wrong slot, with no error raised.
-        IList<IFunctionParam> _parameters =
+        List<IFunctionParam> _parameters =
         [
             new ObjectParam(&CharaBPPtr, null),
             new FloatParam(&DeltaTime, null),

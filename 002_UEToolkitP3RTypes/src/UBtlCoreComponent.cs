@@ -410,7 +410,7 @@ public class UBtlCoreComponent : UActorComponent, ITypeRepr<UBtlCoreComponent_Re
         /// The bool is pinned and passed by address, so the engine can write the capture flag back
         /// into the caller's variable. The method result is a separate output.
         /// </summary>
-        public unsafe bool IsEventResult(ref bool IsCaptureResult) { fixed (void* _refc2 = &IsCaptureResult) Inner.ProcessEvent("IsEventResult", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam(new UE.Toolkit.Core.Types.Ptr<bool>((bool*)_refc2), 0xff, (UE.Toolkit.Core.Types.Interfaces.IUnrealMemoryInternal)null)}, out var _burr2); return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam)_burr2).Value; }
+        public unsafe bool IsEventResult(ref bool IsCaptureResult) { fixed (void* _refc2 = &IsCaptureResult) { Inner.ProcessEvent("IsEventResult", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam(new UE.Toolkit.Core.Types.Ptr<bool>((bool*)_refc2), 0xff, (UE.Toolkit.Core.Types.Interfaces.IUnrealMemoryInternal)null)}, out var _burr2); return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam)_burr2).Value; } }
         public bool IsNeedToFinale() { Inner.ProcessEvent("IsNeedToFinale", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {}, out var _burr2); return ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam)_burr2).Value; }
         /// <summary>
         /// Passes the caller's struct in place at 36 bytes, like the other ref encounter calls, so
@@ -498,7 +498,7 @@ public class UBtlCoreComponent : UActorComponent, ITypeRepr<UBtlCoreComponent_Re
         /// The input is passed in place, so it may be changed by the call, and a separate result
         /// struct is copied out and returned. The two can differ after the call.
         /// </summary>
-        public unsafe FBtlEncountParam SetupIndependentBattle(ref FBtlEncountParam EncountParam) { fixed (void* _refc2 = &EncountParam) Inner.ProcessEvent("SetupIndependentBattle", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam(new IntPtr(_refc2), 36, (UE.Toolkit.Core.Types.Interfaces.IUnrealMemoryInternal)null)}, out var _burr2); FBtlEncountParam _burr3; ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam)_burr2).Write((nint)(&_burr3)); return _burr3; }
+        public unsafe FBtlEncountParam SetupIndependentBattle(ref FBtlEncountParam EncountParam) { fixed (void* _refc2 = &EncountParam) { Inner.ProcessEvent("SetupIndependentBattle", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam(new IntPtr(_refc2), 36, (UE.Toolkit.Core.Types.Interfaces.IUnrealMemoryInternal)null)}, out var _burr2); FBtlEncountParam _burr3; ((UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.StructParam)_burr2).Write((nint)(&_burr3)); return _burr3; } }
         public void ShowDebugData() => Inner.ProcessEvent("ShowDebugData", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>() {}, out var _);
         /// <summary>
         /// The flag controls whether the spawned characters start hidden.

@@ -190,7 +190,7 @@ public unsafe class UFldBpFuncLib : UBlueprintFunctionLibrary,
             var LatentInfoCopy = LatentInfo;
             // The struct is copied and passed by address as 0x18 bytes. If FLatentActionInfo
             // changes size, this number must change with it.
-            __ParamSpan[__ParamIdx] = new StructParam((nint)&LatentInfoCopy, 0x18);
+            __ParamSpan[__ParamIdx] = new StructParam((nint)(&LatentInfoCopy), 0x18);
 
             ++__ParamIdx;
         }
@@ -735,7 +735,7 @@ public unsafe class UFldBpFuncLib : UBlueprintFunctionLibrary,
         }
         {
             var LatentInfoCopy = LatentInfo;
-            __ParamSpan[__ParamIdx] = new StructParam((nint)&LatentInfoCopy, 0x18);
+            __ParamSpan[__ParamIdx] = new StructParam((nint)(&LatentInfoCopy), 0x18);
 
             ++__ParamIdx;
         }
@@ -776,7 +776,7 @@ public unsafe class UFldBpFuncLib : UBlueprintFunctionLibrary,
         }
         {
             var LatentInfoCopy = LatentInfo;
-            __ParamSpan[__ParamIdx] = new StructParam((nint)&LatentInfoCopy, 0x18);
+            __ParamSpan[__ParamIdx] = new StructParam((nint)(&LatentInfoCopy), 0x18);
 
             ++__ParamIdx;
         }
@@ -806,7 +806,7 @@ public unsafe class UFldBpFuncLib : UBlueprintFunctionLibrary,
         {
             var LatentInfoCopy = LatentInfo;
             // The latent info is passed as a 0x18-byte struct copy, as in the other latent calls.
-            __ParamSpan[__ParamIdx] = new StructParam((nint)&LatentInfoCopy, 0x18);
+            __ParamSpan[__ParamIdx] = new StructParam((nint)(&LatentInfoCopy), 0x18);
 
             ++__ParamIdx;
         }

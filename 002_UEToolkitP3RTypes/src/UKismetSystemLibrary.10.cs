@@ -22,7 +22,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         IFunctionParam retVal;
         // The parameter wraps a pointer to the local copy on this method's stack, so the engine
         // reads it only during the ProcessEvent call; the pointer must not outlive this frame.
-        List<IFunctionParam> @params = [new SoftClassParam(new Ptr<TSoftClassPtr<UObject_Repr>>(&SoftClassReference))];
+        List<IFunctionParam> @params = [new SoftClassParam(new Ptr<TSoftClassPtr<int>>((TSoftClassPtr<int>*)&SoftClassReference))];
         inner.ProcessEvent(name, @params, out retVal);
         
         // The engine's return value arrives as a StructParam and is copied into this zeroed local
@@ -38,7 +38,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
 
         const string name = "GetPrimaryAssetIdFromSoftObjectReference";
         IFunctionParam retVal;
-        List<IFunctionParam> @params = [new SoftObjectParam(new Ptr<TSoftObjectPtr<UObject_Repr>>(&SoftObjectReference))];
+        List<IFunctionParam> @params = [new SoftObjectParam(new Ptr<TSoftObjectPtr<int>>((TSoftObjectPtr<int>*)&SoftObjectReference))];
         inner.ProcessEvent(name, @params, out retVal);
         
         FPrimaryAssetId result = new();
@@ -62,7 +62,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         List<IFunctionParam> @params =
         [
             new StructParam(new IntPtr(Unsafe.AsPointer(ref PrimaryAssetType)), 8),
-            new ArrayParam(new Ptr<TArray<FPrimaryAssetId>>((TArray<FPrimaryAssetId>*)Unsafe.AsPointer(ref OutPrimaryAssetIdList)))
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref OutPrimaryAssetIdList)))
         ];
         inner.ProcessEvent(name, @params, out retVal);
     }
@@ -86,11 +86,11 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         // flag, then the output list.
         List<IFunctionParam> @params =
         [
-            new ArrayParam(new Ptr<TArray<FName>>((TArray<FName>*)Unsafe.AsPointer(ref RequiredBundles))),
-            new ArrayParam(new Ptr<TArray<FName>>((TArray<FName>*)Unsafe.AsPointer(ref ExcludedBundles))),
-            new ArrayParam(new Ptr<TArray<FPrimaryAssetType>>((TArray<FPrimaryAssetType>*)Unsafe.AsPointer(ref ValidTypes))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref RequiredBundles))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref ExcludedBundles))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref ValidTypes))),
             new BoolParam(new Ptr<bool>(&bForceCurrentState), 255),
-            new ArrayParam(new Ptr<TArray<FPrimaryAssetId>>((TArray<FPrimaryAssetId>*)Unsafe.AsPointer(ref OutPrimaryAssetIdList)))
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref OutPrimaryAssetIdList)))
         ];
         inner.ProcessEvent(name, @params, out retVal);
     }
@@ -177,7 +177,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
 
         const string name = "GetSupportedFullscreenResolutions";
         IFunctionParam retVal;
-        List<IFunctionParam> @params = [new ArrayParam(new Ptr<TArray<FIntPoint>>((TArray<FIntPoint>*)Unsafe.AsPointer(ref Resolutions)))];
+        List<IFunctionParam> @params = [new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Resolutions)))];
         inner.ProcessEvent(name, @params, out retVal);
         
         return ((BoolParam)retVal).Value;

@@ -50,7 +50,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingNewMontage = NewMontage?.Inner.Ptr ?? nint.Zero;
         // AnimAssets is passed by address, not copied, so the caller's array must stay in place
         // until ProcessEvent returns; the enum is marshalled as one byte.
-        var addPlayEvtMultiMontageAnimNotify_ret_marshalling = Inner.ProcessEvent("AddPlayEvtMultiMontageAnimNotify", [new FunctionParam.IntParam(Index), new FunctionParam.ObjectParam(marshallingNewMontage), new FunctionParam.ArrayParam(Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.EnumParam(ref EvtCharaAnimationType, 1), new FunctionParam.FloatParam(CurrentMontageBlendOut), new FunctionParam.FloatParam(NextMontageBlendIn)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("AddPlayEvtMultiMontageAnimNotify", [new FunctionParam.IntParam(&Index), new FunctionParam.ObjectParam(&marshallingNewMontage), new FunctionParam.ArrayParam((TArray<int>*)Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.EnumParam((nint)(&EvtCharaAnimationType), 1), new FunctionParam.FloatParam(&CurrentMontageBlendOut), new FunctionParam.FloatParam(&NextMontageBlendIn)], out var addPlayEvtMultiMontageAnimNotify_ret_marshalling_p); var addPlayEvtMultiMontageAnimNotify_ret_marshalling = (FunctionParam.ObjectParam)addPlayEvtMultiMontageAnimNotify_ret_marshalling_p;
         // A zero object pointer in the result maps to null; any other value is wrapped in a fresh
         // UAnimMontage built by the inner object's factory, so two calls returning the same native
         // montage give two distinct wrappers.
@@ -61,7 +61,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     {
         // Location is passed by address as a 12-byte struct, three single-precision floats, so the
         // vector must stay pinned for the duration of the call.
-        Inner.ProcessEvent("AddViewSlaveLocation", [new FunctionParam.StructParam(Unsafe.AsPointer(ref Location), 12), new FunctionParam.FloatParam(BoostFactor), new FunctionParam.BoolParam(bOverrideLocation), new FunctionParam.FloatParam(Duration)]);
+        Inner.ProcessEvent("AddViewSlaveLocation", [new FunctionParam.StructParam((nint)Unsafe.AsPointer(ref Location), 12), new FunctionParam.FloatParam(&BoostFactor), new FunctionParam.BoolParam(&bOverrideLocation), new FunctionParam.FloatParam(&Duration)]);
     }
 
     public unsafe int AllActorBinding(AActor? BindingActor, FString TargetName)
@@ -69,7 +69,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         // Each null wrapper is sent as a zero pointer; the native side receives no object rather
         // than the call failing here.
         var marshallingBindingActor = BindingActor?.Inner.Ptr ?? nint.Zero;
-        var allActorBinding_ret = Inner.ProcessEvent("AllActorBinding", [new FunctionParam.ObjectParam(marshallingBindingActor), new FunctionParam.StringParam(TargetName)]).Cast<FunctionParam.IntParam>();
+        Inner.ProcessEvent("AllActorBinding", [new FunctionParam.ObjectParam(&marshallingBindingActor), new FunctionParam.StringParam(&TargetName)], out var allActorBinding_ret_p); var allActorBinding_ret = (FunctionParam.IntParam)allActorBinding_ret_p;
         return allActorBinding_ret.Value;
     }
 
@@ -81,7 +81,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     {
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var createSlotAnimationAsDynamicMontage_ret_marshalling = Inner.ProcessEvent("CreateSlotAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("CreateSlotAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var createSlotAnimationAsDynamicMontage_ret_marshalling_p); var createSlotAnimationAsDynamicMontage_ret_marshalling = (FunctionParam.ObjectParam)createSlotAnimationAsDynamicMontage_ret_marshalling_p;
         return createSlotAnimationAsDynamicMontage_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(createSlotAnimationAsDynamicMontage_ret_marshalling.Value));
     }
 
@@ -93,7 +93,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     {
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var createSlotOffsetAnimationAsDynamicMontage_ret_marshalling = Inner.ProcessEvent("CreateSlotOffsetAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(StartOffsetTime), new FunctionParam.FloatParam(EndOffsetTime), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("CreateSlotOffsetAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&StartOffsetTime), new FunctionParam.FloatParam(&EndOffsetTime), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var createSlotOffsetAnimationAsDynamicMontage_ret_marshalling_p); var createSlotOffsetAnimationAsDynamicMontage_ret_marshalling = (FunctionParam.ObjectParam)createSlotOffsetAnimationAsDynamicMontage_ret_marshalling_p;
         return createSlotOffsetAnimationAsDynamicMontage_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(createSlotOffsetAnimationAsDynamicMontage_ret_marshalling.Value));
     }
 
@@ -104,7 +104,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe AAtlEvtEventManager? FindAtlEvtEventManager(ULevelStreaming? TargetLevelStreaming)
     {
         var marshallingTargetLevelStreaming = TargetLevelStreaming?.Inner.Ptr ?? nint.Zero;
-        var findAtlEvtEventManager_ret_marshalling = Inner.ProcessEvent("FindAtlEvtEventManager", [new FunctionParam.ObjectParam(marshallingTargetLevelStreaming)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("FindAtlEvtEventManager", [new FunctionParam.ObjectParam(&marshallingTargetLevelStreaming)], out var findAtlEvtEventManager_ret_marshalling_p); var findAtlEvtEventManager_ret_marshalling = (FunctionParam.ObjectParam)findAtlEvtEventManager_ret_marshalling_p;
         return findAtlEvtEventManager_ret_marshalling.Value == nint.Zero ? null : new AAtlEvtEventManager(Inner.GetFactory().CreateUObject(findAtlEvtEventManager_ret_marshalling.Value));
     }
 
@@ -115,14 +115,14 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe ALevelSequenceActor? FindLevelSequenceActor(ULevelStreaming? TargetLevelStreaming)
     {
         var marshallingTargetLevelStreaming = TargetLevelStreaming?.Inner.Ptr ?? nint.Zero;
-        var findLevelSequenceActor_ret_marshalling = Inner.ProcessEvent("FindLevelSequenceActor", [new FunctionParam.ObjectParam(marshallingTargetLevelStreaming)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("FindLevelSequenceActor", [new FunctionParam.ObjectParam(&marshallingTargetLevelStreaming)], out var findLevelSequenceActor_ret_marshalling_p); var findLevelSequenceActor_ret_marshalling = (FunctionParam.ObjectParam)findLevelSequenceActor_ret_marshalling_p;
         return findLevelSequenceActor_ret_marshalling.Value == nint.Zero ? null : new ALevelSequenceActor(Inner.GetFactory().CreateUObject(findLevelSequenceActor_ret_marshalling.Value));
     }
 
     public unsafe FName GetAnimationSlotName(EEvtCharaAnimationSlotType SlotType)
     {
         // The slot type enum is marshalled as a single byte, so values must fit in that range.
-        var getAnimationSlotName_ret = Inner.ProcessEvent("GetAnimationSlotName", [new FunctionParam.EnumParam(ref SlotType, 1)]).Cast<FunctionParam.NameParam>();
+        Inner.ProcessEvent("GetAnimationSlotName", [new FunctionParam.EnumParam((nint)(&SlotType), 1)], out var getAnimationSlotName_ret_p); var getAnimationSlotName_ret = (FunctionParam.NameParam)getAnimationSlotName_ret_p;
         return getAnimationSlotName_ret.Value;
     }
 
@@ -135,7 +135,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var getBindingID_ret = new FMovieSceneObjectBindingID();
         // Write copies straight into the address of the stack local, so the struct layout must
         // match the native one exactly.
-        Inner.ProcessEvent("GetBindingID", [new FunctionParam.ObjectParam(marshallingSequenceActor), new FunctionParam.StringParam(ObjectDisplayName)]).Cast<FunctionParam.StructParam>().Write((nint)(&getBindingID_ret));
+        Inner.ProcessEvent("GetBindingID", [new FunctionParam.ObjectParam(&marshallingSequenceActor), new FunctionParam.StringParam(&ObjectDisplayName)], out var getBindingID_p); ((FunctionParam.StructParam)getBindingID_p).Write((nint)(&getBindingID_ret));
         return getBindingID_ret;
     }
 
@@ -145,13 +145,13 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     /// </summary>
     public unsafe bool IsCondition(EEvtConditionalBranchCompType CompareType, int LHS, int RHS)
     {
-        var isCondition_ret = Inner.ProcessEvent("IsCondition", [new FunctionParam.EnumParam(ref CompareType, 1), new FunctionParam.IntParam(LHS), new FunctionParam.IntParam(RHS)]).Cast<FunctionParam.BoolParam>();
+        Inner.ProcessEvent("IsCondition", [new FunctionParam.EnumParam((nint)(&CompareType), 1), new FunctionParam.IntParam(&LHS), new FunctionParam.IntParam(&RHS)], out var isCondition_ret_p); var isCondition_ret = (FunctionParam.BoolParam)isCondition_ret_p;
         return isCondition_ret.Value;
     }
 
     public unsafe void LoadSublevel(FString SublevelName)
     {
-        Inner.ProcessEvent("LoadSublevel", [new FunctionParam.StringParam(SublevelName)]);
+        Inner.ProcessEvent("LoadSublevel", [new FunctionParam.StringParam(&SublevelName)]);
     }
 
     /// <summary>
@@ -160,7 +160,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     /// </summary>
     public unsafe FName MakeSeasonSublevel(int FieldMajorID, int FieldMinorID, ECldSeason Season, bool bStreamingPath)
     {
-        var makeSeasonSublevel_ret = Inner.ProcessEvent("MakeSeasonSublevel", [new FunctionParam.IntParam(FieldMajorID), new FunctionParam.IntParam(FieldMinorID), new FunctionParam.EnumParam(ref Season, 1), new FunctionParam.BoolParam(bStreamingPath)]).Cast<FunctionParam.NameParam>();
+        Inner.ProcessEvent("MakeSeasonSublevel", [new FunctionParam.IntParam(&FieldMajorID), new FunctionParam.IntParam(&FieldMinorID), new FunctionParam.EnumParam((nint)(&Season), 1), new FunctionParam.BoolParam(&bStreamingPath)], out var makeSeasonSublevel_ret_p); var makeSeasonSublevel_ret = (FunctionParam.NameParam)makeSeasonSublevel_ret_p;
         return makeSeasonSublevel_ret.Value;
     }
 
@@ -173,7 +173,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var playSlotAnimationAsDynamicMontageLoop_ret_marshalling = Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoop", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoop", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotAnimationAsDynamicMontageLoop_ret_marshalling_p); var playSlotAnimationAsDynamicMontageLoop_ret_marshalling = (FunctionParam.ObjectParam)playSlotAnimationAsDynamicMontageLoop_ret_marshalling_p;
         return playSlotAnimationAsDynamicMontageLoop_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotAnimationAsDynamicMontageLoop_ret_marshalling.Value));
     }
 
@@ -186,7 +186,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling = Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoopOnLastFrame", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoopOnLastFrame", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling_p); var playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling = (FunctionParam.ObjectParam)playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling_p;
         return playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotAnimationAsDynamicMontageLoopOnLastFrame_ret_marshalling.Value));
     }
 
@@ -199,7 +199,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling = Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoopSecOnLastFrame", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(StartOffsetTime), new FunctionParam.FloatParam(EndOffsetTime), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageLoopSecOnLastFrame", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&StartOffsetTime), new FunctionParam.FloatParam(&EndOffsetTime), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling_p); var playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling = (FunctionParam.ObjectParam)playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling_p;
         return playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotAnimationAsDynamicMontageLoopSecOnLastFrame_ret_marshalling.Value));
     }
 
@@ -213,7 +213,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset2 = Asset2?.Inner.Ptr ?? nint.Zero;
-        var playSlotAnimationAsDynamicMontageTwo_ret_marshalling = Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageTwo", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.ObjectParam(marshallingAsset2), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotAnimationAsDynamicMontageTwo", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.ObjectParam(&marshallingAsset2), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotAnimationAsDynamicMontageTwo_ret_marshalling_p); var playSlotAnimationAsDynamicMontageTwo_ret_marshalling = (FunctionParam.ObjectParam)playSlotAnimationAsDynamicMontageTwo_ret_marshalling_p;
         return playSlotAnimationAsDynamicMontageTwo_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotAnimationAsDynamicMontageTwo_ret_marshalling.Value));
     }
 
@@ -226,7 +226,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingBaseAnimAsset = BaseAnimAsset?.Inner.Ptr ?? nint.Zero;
-        var playSlotMultiAnimationAsDynamicMontage_ret_marshalling = Inner.ProcessEvent("PlaySlotMultiAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingBaseAnimAsset), new FunctionParam.ArrayParam(Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.EnumParam(ref EvtCharaAnimationType, 1), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotMultiAnimationAsDynamicMontage", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingBaseAnimAsset), new FunctionParam.ArrayParam((TArray<int>*)Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.EnumParam((nint)(&EvtCharaAnimationType), 1), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotMultiAnimationAsDynamicMontage_ret_marshalling_p); var playSlotMultiAnimationAsDynamicMontage_ret_marshalling = (FunctionParam.ObjectParam)playSlotMultiAnimationAsDynamicMontage_ret_marshalling_p;
         return playSlotMultiAnimationAsDynamicMontage_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotMultiAnimationAsDynamicMontage_ret_marshalling.Value));
     }
 
@@ -239,7 +239,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingBaseAnimAsset = BaseAnimAsset?.Inner.Ptr ?? nint.Zero;
-        var playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling = Inner.ProcessEvent("PlaySlotMultiAnimationOffsetAsDynamicMontage", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingBaseAnimAsset), new FunctionParam.ArrayParam(Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.EnumParam(ref EvtCharaAnimationType, 1), new FunctionParam.FloatParam(StartOffsetTime), new FunctionParam.FloatParam(EndOffsetTime), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotMultiAnimationOffsetAsDynamicMontage", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingBaseAnimAsset), new FunctionParam.ArrayParam((TArray<int>*)Unsafe.AsPointer(ref AnimAssets)), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.EnumParam((nint)(&EvtCharaAnimationType), 1), new FunctionParam.FloatParam(&StartOffsetTime), new FunctionParam.FloatParam(&EndOffsetTime), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling_p); var playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling = (FunctionParam.ObjectParam)playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling_p;
         return playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotMultiAnimationOffsetAsDynamicMontage_ret_marshalling.Value));
     }
 
@@ -253,7 +253,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingBaseAnimAsset = BaseAnimAsset?.Inner.Ptr ?? nint.Zero;
         var marshallingLoopAsset = LoopAsset?.Inner.Ptr ?? nint.Zero;
-        var playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling = Inner.ProcessEvent("PlaySlotMultiAnimationOffsetAsDynamicMontageTwo", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingBaseAnimAsset), new FunctionParam.ObjectParam(marshallingLoopAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(StartOffsetTime), new FunctionParam.FloatParam(EndOffsetTime), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotMultiAnimationOffsetAsDynamicMontageTwo", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingBaseAnimAsset), new FunctionParam.ObjectParam(&marshallingLoopAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&StartOffsetTime), new FunctionParam.FloatParam(&EndOffsetTime), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling_p); var playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling = (FunctionParam.ObjectParam)playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling_p;
         return playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotMultiAnimationOffsetAsDynamicMontageTwo_ret_marshalling.Value));
     }
 
@@ -266,7 +266,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
         var marshallingMesh = Mesh?.Inner.Ptr ?? nint.Zero;
         var marshallingAsset = Asset?.Inner.Ptr ?? nint.Zero;
-        var playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling = Inner.ProcessEvent("PlaySlotOffsetAnimationAsDynamicMontageLoop", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.ObjectParam(marshallingMesh), new FunctionParam.ObjectParam(marshallingAsset), new FunctionParam.NameParam(SlotNodeName), new FunctionParam.FloatParam(StartOffsetTime), new FunctionParam.FloatParam(EndOffsetTime), new FunctionParam.FloatParam(BlendInTime), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.FloatParam(InPlayRate), new FunctionParam.IntParam(LoopCount), new FunctionParam.FloatParam(BlendOutTriggerTime), new FunctionParam.FloatParam(InTimeToStartMontageAt)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("PlaySlotOffsetAnimationAsDynamicMontageLoop", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.ObjectParam(&marshallingMesh), new FunctionParam.ObjectParam(&marshallingAsset), new FunctionParam.NameParam(&SlotNodeName), new FunctionParam.FloatParam(&StartOffsetTime), new FunctionParam.FloatParam(&EndOffsetTime), new FunctionParam.FloatParam(&BlendInTime), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.FloatParam(&InPlayRate), new FunctionParam.IntParam(&LoopCount), new FunctionParam.FloatParam(&BlendOutTriggerTime), new FunctionParam.FloatParam(&InTimeToStartMontageAt)], out var playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling_p); var playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling = (FunctionParam.ObjectParam)playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling_p;
         return playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling.Value == nint.Zero ? null : new UAnimMontage(Inner.GetFactory().CreateUObject(playSlotOffsetAnimationAsDynamicMontageLoop_ret_marshalling.Value));
     }
 
@@ -277,13 +277,13 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe void ResetNearClipPlane(UObject? WorldContextObject)
     {
         var marshallingWorldContextObject = WorldContextObject?.Inner.Ptr ?? nint.Zero;
-        Inner.ProcessEvent("ResetNearClipPlane", [new FunctionParam.ObjectParam(marshallingWorldContextObject)]);
+        Inner.ProcessEvent("ResetNearClipPlane", [new FunctionParam.ObjectParam(&marshallingWorldContextObject)]);
     }
 
     public unsafe void SetEnableStreamingTexture(UObject? WorldContextObject, bool bEnable)
     {
         var marshallingWorldContextObject = WorldContextObject?.Inner.Ptr ?? nint.Zero;
-        Inner.ProcessEvent("SetEnableStreamingTexture", [new FunctionParam.ObjectParam(marshallingWorldContextObject), new FunctionParam.BoolParam(bEnable)]);
+        Inner.ProcessEvent("SetEnableStreamingTexture", [new FunctionParam.ObjectParam(&marshallingWorldContextObject), new FunctionParam.BoolParam(&bEnable)]);
     }
 
     /// <summary>
@@ -293,7 +293,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe void SetNearClipPlane(UObject? WorldContextObject, float NearClipCm)
     {
         var marshallingWorldContextObject = WorldContextObject?.Inner.Ptr ?? nint.Zero;
-        Inner.ProcessEvent("SetNearClipPlane", [new FunctionParam.ObjectParam(marshallingWorldContextObject), new FunctionParam.FloatParam(NearClipCm)]);
+        Inner.ProcessEvent("SetNearClipPlane", [new FunctionParam.ObjectParam(&marshallingWorldContextObject), new FunctionParam.FloatParam(&NearClipCm)]);
     }
 
     /// <summary>
@@ -303,7 +303,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe USkeletalMeshComponent? SkeletalMeshComponentFromObject(UObject? InObject)
     {
         var marshallingInObject = InObject?.Inner.Ptr ?? nint.Zero;
-        var skeletalMeshComponentFromObject_ret_marshalling = Inner.ProcessEvent("SkeletalMeshComponentFromObject", [new FunctionParam.ObjectParam(marshallingInObject)]).Cast<FunctionParam.ObjectParam>();
+        Inner.ProcessEvent("SkeletalMeshComponentFromObject", [new FunctionParam.ObjectParam(&marshallingInObject)], out var skeletalMeshComponentFromObject_ret_marshalling_p); var skeletalMeshComponentFromObject_ret_marshalling = (FunctionParam.ObjectParam)skeletalMeshComponentFromObject_ret_marshalling_p;
         return skeletalMeshComponentFromObject_ret_marshalling.Value == nint.Zero ? null : new USkeletalMeshComponent(Inner.GetFactory().CreateUObject(skeletalMeshComponentFromObject_ret_marshalling.Value));
     }
 
@@ -314,7 +314,7 @@ public class UBFLEventMovieScene : UBlueprintFunctionLibrary, ITypeRepr<UBFLEven
     public unsafe void StopSlotAnimation(UAnimInstance? AnimInstance, float BlendOutTime, FName SlotNodeName)
     {
         var marshallingAnimInstance = AnimInstance?.Inner.Ptr ?? nint.Zero;
-        Inner.ProcessEvent("StopSlotAnimation", [new FunctionParam.ObjectParam(marshallingAnimInstance), new FunctionParam.FloatParam(BlendOutTime), new FunctionParam.NameParam(SlotNodeName)]);
+        Inner.ProcessEvent("StopSlotAnimation", [new FunctionParam.ObjectParam(&marshallingAnimInstance), new FunctionParam.FloatParam(&BlendOutTime), new FunctionParam.NameParam(&SlotNodeName)]);
     }
 
 }

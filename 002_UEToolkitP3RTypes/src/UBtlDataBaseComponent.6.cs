@@ -17,7 +17,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         // The order of entries in this list must match the engine function's parameter order,
         // because parameters are matched by position.
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         // The function is looked up by name at call time. A misspelled or renamed name is not
@@ -31,7 +31,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitID", _params, out _returnValue);
@@ -41,7 +41,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitLevel", _params, out _returnValue);
@@ -51,7 +51,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitMaxHP", _params, out _returnValue);
@@ -61,7 +61,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitMaxSP", _params, out _returnValue);
@@ -71,7 +71,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitMaxTP", _params, out _returnValue);
@@ -81,8 +81,8 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr)),
-            new BoolParam(new Ptr<bool>(ref InsertSpace))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr))),
+            new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref InsertSpace)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitName", _params, out _returnValue);
@@ -97,7 +97,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitSP", _params, out _returnValue);
@@ -107,7 +107,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Actor_Ptr = Actor?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetUnitTP", _params, out _returnValue);
@@ -117,7 +117,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _CameraManager_Ptr = CameraManager?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _CameraManager_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _CameraManager_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("GetViewTargetActor", _params, out _returnValue);
@@ -131,11 +131,11 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         // No elements are copied or converted, so the layouts must stay header-compatible, and the
         // engine sees the caller's own data.
         List<IFunctionParam> _params = [
-            new IntParam(new Ptr<int>(ref nowIdx)),
-            new ArrayParam(new Ptr<TArray<int>>(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref List)))),
-            new ArrayParam(new Ptr<TArray<int>>(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref PosCursor)))),
+            new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref nowIdx))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref List))))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref PosCursor))))),
             new EnumParam(new IntPtr(Unsafe.AsPointer(ref moveCursor)), 1),
-            new BoolParam(new Ptr<bool>(ref IsBoss))
+            new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref IsBoss)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("MoveCursorTactics", _params, out _returnValue);
@@ -148,9 +148,9 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         // The parameter order must match the engine function's signature: index, actor list,
         // cursor positions, direction. This overload simply omits IsBoss.
         List<IFunctionParam> _params = [
-            new IntParam(new Ptr<int>(ref nowIdx)),
-            new ArrayParam(new Ptr<TArray<int>>(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref List)))),
-            new ArrayParam(new Ptr<TArray<int>>(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref PosCursor)))),
+            new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref nowIdx))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref List))))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref PosCursor))))),
             new EnumParam(new IntPtr(Unsafe.AsPointer(ref moveCursor)), 1)
         ];
         IUObject proxy = Inner;
@@ -163,7 +163,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         // returns nothing.
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Actor_Ptr))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Actor_Ptr)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("OpenAllAttr", _params, out _returnValue);
@@ -171,7 +171,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
     public unsafe void SavePrevUseItemID(int ID) {
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new IntParam(new Ptr<int>(ref ID))
+            new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref ID)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("SavePrevUseItemID", _params, out _returnValue);
@@ -181,8 +181,8 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
         IntPtr _Action_Ptr = Action?.Inner.Ptr ?? IntPtr.Zero;
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ObjectParam(new Ptr<nint>(ref _Action_Ptr)),
-            new IntParam(new Ptr<int>(ref ID))
+            new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref _Action_Ptr))),
+            new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref ID)))
         ];
         IUObject proxy = Inner;
         proxy.ProcessEvent("SavePrevUseSkillID", _params, out _returnValue);
@@ -190,7 +190,7 @@ public partial class UBtlDataBaseComponent : UAppActorComponent, ITypeRepr<UBtlD
     public unsafe void SaveReceiveSkillAttr(TArray<Ptr<ABtlActor_Repr>> Targets, EBtlDataAttr attr) {
         IFunctionParam _returnValue;
         List<IFunctionParam> _params = [
-            new ArrayParam(new Ptr<TArray<int>>(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref Targets)))),
+            new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Unsafe.AsRef<TArray<int>>(Unsafe.AsPointer(ref Targets))))),
             new EnumParam(new IntPtr(Unsafe.AsPointer(ref attr)), 1)
         ];
         IUObject proxy = Inner;

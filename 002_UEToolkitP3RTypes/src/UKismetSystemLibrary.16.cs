@@ -43,7 +43,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
     {
         nint objectPtr = Object is null ? 0 : Object.Inner.Ptr;
         Inner.ProcessEvent("SetInterfacePropertyByName",
-            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new InterfaceParam(new Types.Ptr<TScriptInterface<Types.Unreal.UE5_4_4.UInterface>>((TScriptInterface<Types.Unreal.UE5_4_4.UInterface>*)(Unsafe.AsPointer(ref Value))))], out _);
+            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new InterfaceParam(new Types.Ptr<TScriptInterface<int>>((TScriptInterface<int>*)(Unsafe.AsPointer(ref Value))))], out _);
     }
     
     public unsafe void SetIntPropertyByName(UObject Object, FName PropertyName, int Value)
@@ -94,14 +94,14 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
         // The ref pointer is reinterpreted from the UObject_Repr form to the engine UObject form;
         // this only works while both generic forms share one layout.
         Inner.ProcessEvent("SetSoftClassPropertyByName",
-            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new SoftClassParam(new Types.Ptr<TSoftClassPtr<Types.Unreal.UE4_27_2.UObject>>((TSoftClassPtr<Types.Unreal.UE4_27_2.UObject>*)(Unsafe.AsPointer(ref Value))))], out _);
+            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new SoftClassParam(new Types.Ptr<TSoftClassPtr<int>>((TSoftClassPtr<int>*)(Unsafe.AsPointer(ref Value))))], out _);
     }
     
     public unsafe void SetSoftObjectPropertyByName(UObject Object, FName PropertyName, ref TSoftObjectPtr<UObject_Repr> Value)
     {
         nint objectPtr = Object is null ? 0 : Object.Inner.Ptr;
         Inner.ProcessEvent("SetSoftObjectPropertyByName",
-            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new SoftObjectParam(new Types.Ptr<TSoftObjectPtr<Types.Unreal.UE4_27_2.UObject>>((TSoftObjectPtr<Types.Unreal.UE4_27_2.UObject>*)(Unsafe.AsPointer(ref Value))))], out _);
+            [new ObjectParam(new Types.Ptr<nint>(&objectPtr)), new NameParam(new Types.Ptr<FName>(&PropertyName)), new SoftObjectParam(new Types.Ptr<TSoftObjectPtr<int>>((TSoftObjectPtr<int>*)(Unsafe.AsPointer(ref Value))))], out _);
     }
     
     public unsafe void SetStringPropertyByName(UObject Object, FName PropertyName, FString Value)

@@ -35,7 +35,6 @@ public class ABP_FLDSky_C : AActor, ITypeRepr<ABP_FLDSky_C_Repr>
     /// Holds the field-name-to-byte-offset table shared by every instance of this type. It is built
     /// once by the first instance created with genOffsets set, and all later instances reuse it.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     private static Dictionary<string, int>? FieldOffsets;
 
     /// <summary>

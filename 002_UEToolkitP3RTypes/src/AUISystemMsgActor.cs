@@ -42,7 +42,7 @@ public class AUISystemMsgActor : AAppActor, ITypeRepr<AUISystemMsgActor_Repr>
 /// <summary>
 /// <para>0x2B8 (0x2B8 - 0x0[0x0])</para>
 /// </summary>
-[C2CS.CSStructGen(true, 696)]
+[StructLayout(LayoutKind.Explicit, Size = 696)]
 public unsafe partial struct AUISystemMsgActor_Repr
 {
 	[FieldOffset(0x0000)] public AAppActor_Repr Super; // 0x2B0 (0x0)

@@ -98,7 +98,7 @@ public class AUITest1Actor : AActor, ITypeRepr<AUITest1Actor_Repr>
 /// <summary>
 /// <para>0x9E0 (0x9E0 - 0x580[0x2e])</para>
 /// </summary>
-[C2CS.CSStructGen(true, 2528)]
+[StructLayout(LayoutKind.Explicit, Size = 2528)]
 public unsafe partial struct AUITest1Actor_Repr
 {
 	[FieldOffset(0x0000)] public AActor_Repr Super; // 0x230 (0x0)

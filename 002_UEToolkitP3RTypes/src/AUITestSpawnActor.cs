@@ -149,7 +149,7 @@ public class AUITestSpawnActor : AAppActor, ITypeRepr<AUITestSpawnActor_Repr>
 /// <summary>
 /// <para>0x278 (0x278 - 0x0[0x0])</para>
 /// </summary>
-[C2CS.CSStructGen(true, 632)]
+[StructLayout(LayoutKind.Explicit, Size = 632)]
 public unsafe partial struct AUITestSpawnActor_Repr
 {
 	[FieldOffset(0x0000)] public AAppActor_Repr Super; // 0x2B0 (0x0)

@@ -5,7 +5,7 @@ namespace UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-public unsafe partial class ABP_BtlTargetInfo_C : ABP_BtlGuiBaseActor_C,UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<ABP_BtlTargetInfo_C_Repr>
+public unsafe partial class ABP_BtlTargetInfo_C : ABP_BtlGuiBaseActor_C,UE.Toolkit.P3RTypes.ITypeRepr<ABP_BtlTargetInfo_C_Repr>
 {
     /// <summary>
     /// Shared by every instance and filled once, by the first constructor call that passes

@@ -1,7 +1,7 @@
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes
 {
-    public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.ITypeRepr<ABP_UIConfiguration_C_Repr>
+    public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, UE.Toolkit.P3RTypes.ITypeRepr<ABP_UIConfiguration_C_Repr>
     {
         /// <summary>
         /// This wraps the blueprint's Draw Equalizer function. The twelve floats are the temporary

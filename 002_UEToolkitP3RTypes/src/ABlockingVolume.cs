@@ -12,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class ABlockingVolume 
 	: AVolume,
-	  Core.Types.Unreal.Factories.Interfaces.ITypeRepr<ABlockingVolume_Repr>
+	  UE.Toolkit.P3RTypes.ITypeRepr<ABlockingVolume_Repr>
 {
 	/// <summary>
 	/// Passes false to the base constructor so that each level of the hierarchy keeps its own

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x278 (Size: 0x298)
-	public class AFldDungeonLayoutActor : AAppActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutActor_Repr>
+	public class AFldDungeonLayoutActor : AAppActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

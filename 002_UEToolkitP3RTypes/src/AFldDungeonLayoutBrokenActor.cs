@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x298 (Size: 0x2A0)
-	public class AFldDungeonLayoutBrokenActor : AFldDungeonLayoutActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutBrokenActor_Repr>
+	public class AFldDungeonLayoutBrokenActor : AFldDungeonLayoutActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutBrokenActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

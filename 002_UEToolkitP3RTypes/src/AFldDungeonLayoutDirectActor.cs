@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x298 (Size: 0x2C0)
-	public class AFldDungeonLayoutDirectActor : AFldDungeonLayoutActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutDirectActor_Repr>
+	public class AFldDungeonLayoutDirectActor : AFldDungeonLayoutActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutDirectActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x2C0 (Size: 0x2D0)
-	public class AFldDungeonLayoutDirectEnemyActor : AFldDungeonLayoutDirectActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutDirectEnemyActor_Repr>
+	public class AFldDungeonLayoutDirectEnemyActor : AFldDungeonLayoutDirectActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutDirectEnemyActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x2C0 (Size: 0x2D8)
-	public class AFldDungeonLayoutDirectTBoxActor : AFldDungeonLayoutDirectActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutDirectTBoxActor_Repr>
+	public class AFldDungeonLayoutDirectTBoxActor : AFldDungeonLayoutDirectActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutDirectTBoxActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x298 (Size: 0x2A0)
-	public class AFldDungeonLayoutEnemyActor : AFldDungeonLayoutActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutEnemyActor_Repr>
+	public class AFldDungeonLayoutEnemyActor : AFldDungeonLayoutActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutEnemyActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

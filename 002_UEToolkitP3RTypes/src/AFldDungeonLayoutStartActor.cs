@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x298 (Size: 0x2A8)
-	public class AFldDungeonLayoutStartActor : AFldDungeonLayoutActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLayoutStartActor_Repr>
+	public class AFldDungeonLayoutStartActor : AFldDungeonLayoutActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLayoutStartActor_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

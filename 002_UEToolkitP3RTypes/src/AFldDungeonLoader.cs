@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Offset: 0x278 (Size: 0x340)
-	public class AFldDungeonLoader : AAppActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonLoader_Repr>
+	public class AFldDungeonLoader : AAppActor, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonLoader_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -6,7 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 namespace UE.Toolkit.P3RTypes
 {
 	// Size: 0x2B8
-	public class AFldDungeonMenuScript : AFldScriptManagerCore, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AFldDungeonMenuScript_Repr>
+	public class AFldDungeonMenuScript : AFldScriptManagerCore, UE.Toolkit.P3RTypes.ITypeRepr<AFldDungeonMenuScript_Repr>
 	{
 		// Field Offset Cache.
 		private static Dictionary<string, int> FieldOffsets;

@@ -38,7 +38,7 @@ public class AKimuraURO : AActor, ITypeRepr<AKimuraURO_Repr>
     /// Returns a pointer into the live object, so writes through it change the engine's array in
     /// place.
     /// </summary>
-    public unsafe Types.Unreal.UE5_4_4.TArray<float>* Rate => (Types.Unreal.UE5_4_4.TArray<float>*)(Inner.Ptr + GetFieldOffset("Rate"));
+    public unsafe Core.Types.Unreal.UE5_4_4.TArray<float>* Rate => (Core.Types.Unreal.UE5_4_4.TArray<float>*)(Inner.Ptr + GetFieldOffset("Rate"));
     public void Apply()
     {
         IFunctionParam Ret;
@@ -56,14 +56,14 @@ public class AKimuraURO : AActor, ITypeRepr<AKimuraURO_Repr>
             }, out Ret);
     }
 
-    public unsafe void Update(Types.Unreal.UE5_4_4.TArray<float> V)
+    public unsafe void Update(Core.Types.Unreal.UE5_4_4.TArray<float> V)
     {
         IFunctionParam Ret;
         // The float array is passed by reinterpreting it as an int array; only the header is
         // passed, not a copy of the elements.
         Inner.ProcessEvent("Update",
             new List<IFunctionParam>{
-                new ArrayParam(new Ptr<Types.Unreal.UE5_4_4.TArray<int>>((Types.Unreal.UE5_4_4.TArray<int>*)&V)),
+                new ArrayParam(new Ptr<Core.Types.Unreal.UE5_4_4.TArray<int>>((Core.Types.Unreal.UE5_4_4.TArray<int>*)&V)),
             }, out Ret);
     }
 }
@@ -77,7 +77,7 @@ public struct AKimuraURO_Repr
     /// ends at 0x238.
     /// </summary>
     [FieldOffset(0x220)] public unsafe ACharacter_Repr* Target;
-    [FieldOffset(0x228)] public Types.Unreal.UE5_4_4.TArray<float> Rate;
+    [FieldOffset(0x228)] public Core.Types.Unreal.UE5_4_4.TArray<float> Rate;
 
     public unsafe AKimuraURO ToManaged(IUnrealFactory factory)
     {

@@ -7,7 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class AUIGenericSelectDraw : AUIDrawBaseActor, Core.Types.Unreal.Factories.Interfaces.ITypeRepr<AUIGenericSelectDraw_Repr>
+public class AUIGenericSelectDraw : AUIDrawBaseActor, UE.Toolkit.P3RTypes.ITypeRepr<AUIGenericSelectDraw_Repr>
 {
     /// <summary>
     /// Offsets are shared by every instance and filled once, by the first wrapper built with

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using UE.Toolkit.Core.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
@@ -8,6 +7,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

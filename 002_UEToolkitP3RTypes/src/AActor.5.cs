@@ -3,13 +3,10 @@ using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Memory;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.Collections.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Utils;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

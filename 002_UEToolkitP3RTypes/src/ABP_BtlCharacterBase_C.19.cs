@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Mem.Exceptions;
-using UE.Toolkit.Core.Types.Mem.Factories;
-using UE.Toolkit.Core.Types.Unreal.Classes;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Numerics;
-using UE.Toolkit.Core.Macros;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
@@ -16,7 +15,7 @@ namespace UE.Toolkit.P3RTypes
     /// the object's memory directly, so values are never cached and always reflect the current
     /// state.
     /// </summary>
-    public class ABP_BtlGuiIcon_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiIcon_C_Repr>
+    public partial class ABP_BtlGuiIcon_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlGuiIcon_C_Repr>
     {
     	/// <summary>
     	/// Shared by all instances and filled once, by the first instance built with genOffsets

@@ -2,36 +2,20 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.Exceptions;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.UE4;
-using UE.Toolkit.Core.Types.Unreal.Factories.ObjectFlags;
-using UE.Toolkit.Core.Types.Unreal.UE4.Filter;
-using UE.Toolkit.Core.Types.Unreal.Common.Filter;
-using UE.Toolkit.Core.Types.Unreal.UE4.NonEngine;
-using UE.Toolkit.Core.Types.Unreal.UE4.Hooks;
-using UE.Toolkit.Core.Types.Unreal.UE4.PdbStructs;
-using UE.Toolkit.Core.Types.Unreal.UE4.Common;
-using UE.Toolkit.Core.Types.Attributes;
-using UE.Toolkit.Core.Types.Unreal.UE4.Offsets;
-using UE.Toolkit.Core.Types.Unreal.Exceptions;
-using UE.Toolkit.Core.Types.Memory;
-using UE.Toolkit.Core.Types.Memory.Internal;
 using System.Collections.Generic;
-using Reloaded.Memory.Extensions;
 using System.Collections.Concurrent;
-using CommunityToolkit.HighPerformance;
 using System.Runtime.InteropServices.Marshalling;
 // Lib Namespaces
 using System;
 using System.Buffers.Binary;
 using static System.Buffers.Binary.BinaryPrimitives;
 using System.Runtime.CompilerServices;
-using static System.Runtime.Intrinsics.Scalar;
 using static System.Runtime.Intrinsics.Vector128;
 using System.Collections.Generic;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 

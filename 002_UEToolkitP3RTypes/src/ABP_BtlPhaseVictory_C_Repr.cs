@@ -4,7 +4,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal;
-using static UE.Toolkit.Core.Marshalling.UnrealMarshal;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -13,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// game's memory or reads and writes land in the wrong fields.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Size=0x3B8, Pack=8)]
-public struct ABP_BtlPhaseVictory_C_Repr
+public partial struct ABP_BtlPhaseVictory_C_Repr
 {
     /// <summary>
     /// The base phase occupies the first 0x288 bytes, so this type's own fields begin at 0x288.

@@ -1,4 +1,3 @@
-using UE.Toolkit.Core.Mappings.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
@@ -260,10 +259,4 @@ public partial class ABP_BtlTargetInfo_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         // returned.
         uobject.ProcessEvent(__funcName, __params, out __result);
     }
-}
-/// <remarks>
-/// Represents a <code>ABP_BtlTargetInfo_C</code> for serialization purposes.
-/// </remarks>
-public record ABP_BtlTargetInfo_C_Repr : ABP_BtlGuiBaseActor_C_Repr
-{
 }

@@ -1,15 +1,12 @@
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Generics;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Metadata.Reader;
-using UE.Toolkit.Core.Types.Unreal.Metadata.Unrealm.Attributes;
-using UE.Toolkit.P3RTypes.Enums.Unrealm;
+using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 #pragma warning disable CS8981
 
 namespace UE.Toolkit.P3RTypes;
-public class ABP_HumanBase_C : ABP_CharacterBase_C, ITypeRepr<ABP_HumanBase_C_Repr>
+public partial class ABP_HumanBase_C : ABP_CharacterBase_C, ITypeRepr<ABP_HumanBase_C_Repr>
 {
     /// <summary>
     /// One offset table is shared by every instance of this class. It stays null until the first

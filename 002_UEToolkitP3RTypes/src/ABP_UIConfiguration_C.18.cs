@@ -3,23 +3,6 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Offsets.Abstractions;
-using UE.Toolkit.Core.Types.Unreal.Strings.Fixed;
-using UE.Toolkit.Core.Types.Unreal.Strings.SemiFixed;
-using UE.Toolkit.Core.Types.Unreal.Strings.Variable;
-using UE.Toolkit.Core.Types.Unreal.Strings.Variable.AnsiChar;
-using UE.Toolkit.Core.Types.Unreal.Strings.Variable.WChar;
-using UE.Toolkit.Core.Types.Unreal.Strings.WellKnown;
-using UE.Toolkit.Core.Types.Unreal.Strings.WellKnown.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.TArray;
-using UE.Toolkit.Core.Types.Unreal.TArray.Enumator;
-using UE.Toolkit.Core.Types.Unreal.Windows.LargeInteger;
-using UE.Toolkit.Core.Types.Unreal.Windows.Misc;
-using UE.Toolkit.Core.Types.Unreal.Windows.Primitive.Unsigned;
-using IUnrealClass = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUnrealClass;
-using IUnrealMemory = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUnrealMemory;
-using IUnrealObject = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUnrealObject;
-using IUnrealProperty = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUnrealProperty;
 using IUObject = UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject;
 
 namespace UE.Toolkit.P3RTypes;
@@ -29,7 +12,7 @@ namespace UE.Toolkit.P3RTypes;
 /// what AUIConfigurationDraw already exposes, and ITypeRepr ties it to the
 /// ABP_UIConfiguration_C_Repr layout.
 /// </summary>
-public class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
+public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfiguration_C_Repr>
 {
     /// <summary>
     /// <para><b>Full Path: /Game/Pirates/Blueprints/UI/ABP_UIConfiguration.ABP_UIConfiguration_C:Bgm to Conf Anim Task</b></para>
@@ -92,7 +75,7 @@ public class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfi
     /// <para>offset 280 flags 2 Param CallFunc_GetAnimatedParam_AnimatedAngle_8 (FloatProperty)</para>
     /// <para>offset 284 flags 2 Param CallFunc_GetAnimatedParam_AnimatedValue_8 (FloatProperty)</para>
     /// </summary>
-    public unsafe void Bgm_to_Conf_Anim_Task(UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor, float CallFunc_GetAnimatedParam_AnimatedAngle, float CallFunc_GetAnimatedParam_AnimatedValue, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_1, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_1, float CallFunc_GetAnimatedParam_AnimatedAngle_1, float CallFunc_GetAnimatedParam_AnimatedValue_1, int Temp_int_Variable, bool CallFunc_LessEqual_IntInt_ReturnValue, int CallFunc_Add_IntInt_ReturnValue, int Temp_int_Variable_1, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_2, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_2, float CallFunc_GetAnimatedParam_AnimatedAngle_2, float CallFunc_GetAnimatedParam_AnimatedValue_2, bool CallFunc_LessEqual_IntInt_ReturnValue_1, int CallFunc_Add_IntInt_ReturnValue_1, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_3, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_3, float CallFunc_GetAnimatedParam_AnimatedAngle_3, float CallFunc_GetAnimatedParam_AnimatedValue_3, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_4, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_4, float CallFunc_GetAnimatedParam_AnimatedAngle_4, float CallFunc_GetAnimatedParam_AnimatedValue_4, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_5, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_5, float CallFunc_GetAnimatedParam_AnimatedAngle_5, float CallFunc_GetAnimatedParam_AnimatedValue_5, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_6, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_6, float CallFunc_GetAnimatedParam_AnimatedAngle_6, float CallFunc_GetAnimatedParam_AnimatedValue_6, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_7, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_7, float CallFunc_GetAnimatedParam_AnimatedAngle_7, float CallFunc_GetAnimatedParam_AnimatedValue_7, float CallFunc_ConvFrameToTime_ReturnValue, float CallFunc_Add_FloatFloat_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_8, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_8, float CallFunc_GetAnimatedParam_AnimatedAngle_8, float CallFunc_GetAnimatedParam_AnimatedValue_8)
+    public unsafe void Bgm_to_Conf_Anim_Task(UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor, float CallFunc_GetAnimatedParam_AnimatedAngle, float CallFunc_GetAnimatedParam_AnimatedValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_1, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_1, float CallFunc_GetAnimatedParam_AnimatedAngle_1, float CallFunc_GetAnimatedParam_AnimatedValue_1, int Temp_int_Variable, bool CallFunc_LessEqual_IntInt_ReturnValue, int CallFunc_Add_IntInt_ReturnValue, int Temp_int_Variable_1, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_2, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_2, float CallFunc_GetAnimatedParam_AnimatedAngle_2, float CallFunc_GetAnimatedParam_AnimatedValue_2, bool CallFunc_LessEqual_IntInt_ReturnValue_1, int CallFunc_Add_IntInt_ReturnValue_1, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_3, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_3, float CallFunc_GetAnimatedParam_AnimatedAngle_3, float CallFunc_GetAnimatedParam_AnimatedValue_3, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_4, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_4, float CallFunc_GetAnimatedParam_AnimatedAngle_4, float CallFunc_GetAnimatedParam_AnimatedValue_4, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_5, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_5, float CallFunc_GetAnimatedParam_AnimatedAngle_5, float CallFunc_GetAnimatedParam_AnimatedValue_5, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_6, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_6, float CallFunc_GetAnimatedParam_AnimatedAngle_6, float CallFunc_GetAnimatedParam_AnimatedValue_6, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_7, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_7, float CallFunc_GetAnimatedParam_AnimatedAngle_7, float CallFunc_GetAnimatedParam_AnimatedValue_7, float CallFunc_ConvFrameToTime_ReturnValue, float CallFunc_Add_FloatFloat_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_8, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_8, float CallFunc_GetAnimatedParam_AnimatedAngle_8, float CallFunc_GetAnimatedParam_AnimatedValue_8)
     {
         // Inner is the live game object the call is sent to. Both wrappers read it first and
         // dispatch through it by name, so the text in name must match the blueprint function's
@@ -196,7 +179,7 @@ public class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP_UIConfi
     /// <para>offset 64 flags 2 Param CallFunc_GetBgmListTopIndex_ReturnValue (IntProperty)</para>
     /// <para>offset 68 flags 2 Param CallFunc_Greater_FloatFloat_ReturnValue (BoolProperty)</para>
     /// </summary>
-    public unsafe void Set_Anim_Task(float CallFunc_ConvFrameToTime_ReturnValue, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor, float CallFunc_GetAnimatedParam_AnimatedAngle, float CallFunc_GetAnimatedParam_AnimatedValue, float CallFunc_Add_FloatFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.Windows.Containers.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_1, UE.Toolkit.Core.Types.Unreal.Windows.Misc.FColor CallFunc_GetAnimatedParam_AnimatedColor_1, float CallFunc_GetAnimatedParam_AnimatedAngle_1, float CallFunc_GetAnimatedParam_AnimatedValue_1, int CallFunc_GetBgmListTopIndex_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue)
+    public unsafe void Set_Anim_Task(float CallFunc_ConvFrameToTime_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor, float CallFunc_GetAnimatedParam_AnimatedAngle, float CallFunc_GetAnimatedParam_AnimatedValue, float CallFunc_Add_FloatFloat_ReturnValue, UE.Toolkit.Core.Types.Unreal.UE5_4_4.FVector2D CallFunc_GetAnimatedParam_AnimatedPos_1, UE.Toolkit.P3RTypes.FColor CallFunc_GetAnimatedParam_AnimatedColor_1, float CallFunc_GetAnimatedParam_AnimatedAngle_1, float CallFunc_GetAnimatedParam_AnimatedValue_1, int CallFunc_GetBgmListTopIndex_ReturnValue, bool CallFunc_Greater_FloatFloat_ReturnValue)
     {
         IUObject obj = Inner;
         var name = "Set Anim Task";

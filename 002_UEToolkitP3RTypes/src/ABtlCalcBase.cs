@@ -10,14 +10,10 @@ namespace UE.Toolkit.P3RTypes;
 
 using System;
 using System.Collections.Generic;
-using UE.Toolkit.Core.Types.Interfaces.Attributes;
-using UE.Toolkit.Core.Types.Map;
-using UE.Toolkit.Core.Types.Map.Strong;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete;
-using UE.Toolkit.Core.Types.Unreal.Factories.Concrete.UnrealClasses;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 /// <summary>
 /// Typed view of one battle-calculation object in game memory. Every property reads or writes the

@@ -4,15 +4,12 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
-using UE.Toolkit.Core.Types.Unreal.Common.Delegates;
-using UE.Toolkit.Core.Types.Unreal.Common.FModel;
-using UE.Toolkit.Core.Types.Unreal.Common.Props;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Objects;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
 using Task = System.Threading.Tasks.Task;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>

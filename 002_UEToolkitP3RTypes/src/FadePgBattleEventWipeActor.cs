@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes
 {    
@@ -18,7 +19,7 @@ namespace UE.Toolkit.P3RTypes
         /// genOffsets true.
         /// </summary>
         private static Dictionary<string, int>? FieldOffsets = null;
-        public AFadePgBattleEventWipeActor(IUObject inner, bool genOffsets = true) : base(inner, generateFieldOffsets: false)
+        public AFadePgBattleEventWipeActor(IUObject inner, bool genOffsets = true) : base(inner, genOffsets: false)
         {
             if (genOffsets && FieldOffsets == null)
             {

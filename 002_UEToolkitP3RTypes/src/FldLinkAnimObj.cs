@@ -2,23 +2,14 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading.Channels;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Archetypes;
-using UE.Toolkit.Core.Archetypes.FName;
-using UE.Toolkit.Core.Archetypes.Reufleche;
-using UE.Toolkit.Core.Meta;
-using UE.Toolkit.Core.Meta.Structures;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Collections;
-using UE.Toolkit.Core.Types.Unreal.Collections.Set;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Reufleche;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.CoreUObject;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Engine;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes;
     
 /// <summary>
@@ -121,7 +112,7 @@ public unsafe class AFldLinkAnimObj : AFldObjBase, ITypeRepr<AFldLinkAnimObj_Rep
     {
         var __SkeletalMesh = SkeletalMesh != null ? SkeletalMesh.Inner.Ptr : IntPtr.Zero;
         Inner.ProcessEvent("Initialize", [
-            new FunctionParam.ObjectParam((Ptr<nint>) &__SkeletalMesh),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&__SkeletalMesh)),
         ], out _);
     }
     

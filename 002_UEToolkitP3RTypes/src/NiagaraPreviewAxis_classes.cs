@@ -1,3 +1,4 @@
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes {
 	using System;
 	using System.Runtime.CompilerServices;
@@ -10,7 +11,6 @@ namespace UE.Toolkit.P3RTypes {
 	using UE.Toolkit.Core.Types.Unreal.Factories;
 	using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 	using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-	using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Collections;
 
 	public class UNiagaraPreviewAxis : UObject, ITypeRepr<UNiagaraPreviewAxis_Repr> {
 		// super:UObject

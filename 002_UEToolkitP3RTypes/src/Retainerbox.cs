@@ -3,18 +3,14 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core;
-using UE.Toolkit.Core.Analyzer;
 using UE.Toolkit.Core.Types;
-using UE.Toolkit.Core.Types.IO;
 using UE.Toolkit.Core.Types.Interfaces;
-using UE.Toolkit.Core.Types.Interfaces.Unreal;
 using UE.Toolkit.Core.Types.Unreal;
-using UE.Toolkit.Core.Types.Unreal.Common.Pointer;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
-using UE.Toolkit.Core.Types.Unreal.Factories.Registry;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 #pragma warning disable CS8981, CS1591
 
 namespace UE.Toolkit.P3RTypes;
@@ -96,33 +92,4 @@ public class URetainerBox : UContentWidget, ITypeRepr<URetainerBox_Repr>
             new FunctionParam.NameParam(new Ptr<FName>(&TextureParameter), null),
         ], out _);
     }
-}
-
-
-[StructLayout(LayoutKind.Explicit, Size = 800, Pack = 8)]
-public unsafe struct URetainerBox_Repr
-{
-    [FieldOffset(0)]
-    public UContentWidget_Repr Super;
-    [FieldOffset(256)]
-    public bool bRetainRender;
-    [FieldOffset(257)]
-    public bool RenderOnInvalidation;
-    /// <summary>
-    /// The three bools are packed into 256, 257 and 258. Byte 259 is padding so that phase is
-    /// 4-aligned at 260.
-    /// </summary>
-    [FieldOffset(258)]
-    public bool RenderOnPhase;
-    [FieldOffset(260)]
-    public int phase;
-    [FieldOffset(264)]
-    public int PhaseCount;
-    /// <summary>
-    /// The pointer is 8-aligned at 272, which leaves 268 to 271 as padding after PhaseCount.
-    /// </summary>
-    [FieldOffset(272)]
-    public UMaterialInterface_Repr* EffectMaterial;
-    [FieldOffset(280)]
-    public FName TextureParameter;
 }

@@ -7,14 +7,12 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Attributes;
-using UE.Toolkit.Core.Types.Unmanaged;
 
 /// <summary>
 /// Wrapper over a native mesh surface point tool builder. It adds no fields, so all access goes
 /// through the inherited members or Repr.
 /// </summary>
-public class UMeshSurfacePointToolBuilder : UInteractiveToolBuilder, Toolkit.Core.Types.Unreal.ITypeRepr<UMeshSurfacePointToolBuilder_Repr>
+public class UMeshSurfacePointToolBuilder : UInteractiveToolBuilder, ITypeRepr<UMeshSurfacePointToolBuilder_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -7,14 +7,12 @@ using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
-using UE.Toolkit.Core.Types.Unreal.UE5_4_4.Attributes;
-using UE.Toolkit.Core.Types.Unmanaged;
 
 /// <summary>
 /// Wrapper over a native multi-click sequence behavior, derived from the any-button behavior with
 /// no extra fields.
 /// </summary>
-public class UMultiClickSequenceInputBehavior : UAnyButtonInputBehavior, Toolkit.Core.Types.Unreal.ITypeRepr<UMultiClickSequenceInputBehavior_Repr>
+public class UMultiClickSequenceInputBehavior : UAnyButtonInputBehavior, ITypeRepr<UMultiClickSequenceInputBehavior_Repr>
 {
     private static Dictionary<string, int>? FieldOffsets;
 

@@ -10,7 +10,6 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 
-using Unreal;
 
 namespace UE.Toolkit.P3RTypes
 {
@@ -41,21 +40,4 @@ namespace UE.Toolkit.P3RTypes
 		public TArray<FNavigationLink> Links;
 	}
 
-    /// <summary>
-    /// managed representation of class UNavLinkComponent
-    /// </summary>
-    public partial class UNavLinkComponent : UPrimitiveComponent
-    {
-        private static Dictionary<string, int>? FieldOffsets;
-
-        public UNavLinkComponent(IUObject inner, bool genOffsets = true) : base(inner, false)
-        {
-            if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
-        }
-
-        protected override int GetFieldOffset(string Name) => FieldOffsets![Name];
-
-        public unsafe UNavLinkComponent_Repr* Repr => (UNavLinkComponent_Repr*)Inner.Ptr;
-
-    }
 }

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using UE.Toolkit.Core.Factories;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
-using UE.Toolkit.Core.Types.Unreal.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 
 namespace UE.Toolkit.P3RTypes;
@@ -15,7 +13,7 @@ namespace UE.Toolkit.P3RTypes;
 /// </summary>
 public class USkeleton 
 	: UObject,
-	  Core.Types.ITypeRepr<USkeleton_Repr>
+	  ITypeRepr<USkeleton_Repr>
 {
 	/// <summary>
 	/// Builds the shared offset table the first time a wrapper is made with genOffsets set.

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x3D8)]
 public unsafe struct AHandwritingSpawner_Repr
 {
+    [FieldOffset(0x0)] public AActor_Repr Super;
+
+    public AHandwritingSpawner ToManaged(IUnrealFactory factory)
+    {
+        fixed (AHandwritingSpawner_Repr* ptr = &this)
+        {
+            return new AHandwritingSpawner(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct UAISystem_Repr
 {
+    [FieldOffset(0x0)] public UAISystemBase_Repr Super;
+
+    public UAISystem ToManaged(IUnrealFactory factory)
+    {
+        fixed (UAISystem_Repr* ptr = &this)
+        {
+            return new UAISystem(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct UAcbFileControlBlock_Repr
 {
+    [FieldOffset(0x0)] public UObject_Repr Super;
+
+    public UAcbFileControlBlock ToManaged(IUnrealFactory factory)
+    {
+        fixed (UAcbFileControlBlock_Repr* ptr = &this)
+        {
+            return new UAcbFileControlBlock(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

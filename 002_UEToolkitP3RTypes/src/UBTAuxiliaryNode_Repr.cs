@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x60)]
 public unsafe struct UBTAuxiliaryNode_Repr
 {
+    [FieldOffset(0x0)] public UBTNode_Repr Super;
+
+    public UBTAuxiliaryNode ToManaged(IUnrealFactory factory)
+    {
+        fixed (UBTAuxiliaryNode_Repr* ptr = &this)
+        {
+            return new UBTAuxiliaryNode(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct UBTCompositeNode_Repr
 {
+    [FieldOffset(0x0)] public UBTNode_Repr Super;
+
+    public UBTCompositeNode ToManaged(IUnrealFactory factory)
+    {
+        fixed (UBTCompositeNode_Repr* ptr = &this)
+        {
+            return new UBTCompositeNode(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

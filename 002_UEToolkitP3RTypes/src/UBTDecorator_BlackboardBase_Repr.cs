@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x90)]
 public unsafe struct UBTDecorator_BlackboardBase_Repr
 {
+    [FieldOffset(0x0)] public UBTDecorator_Repr Super;
+
+    public UBTDecorator_BlackboardBase ToManaged(IUnrealFactory factory)
+    {
+        fixed (UBTDecorator_BlackboardBase_Repr* ptr = &this)
+        {
+            return new UBTDecorator_BlackboardBase(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

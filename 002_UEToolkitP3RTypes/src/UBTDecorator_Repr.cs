@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x68)]
 public unsafe struct UBTDecorator_Repr
 {
+    [FieldOffset(0x0)] public UBTAuxiliaryNode_Repr Super;
+
+    public UBTDecorator ToManaged(IUnrealFactory factory)
+    {
+        fixed (UBTDecorator_Repr* ptr = &this)
+        {
+            return new UBTDecorator(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

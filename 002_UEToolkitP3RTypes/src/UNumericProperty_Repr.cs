@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x70)]
 public unsafe struct UNumericProperty_Repr
 {
+    [FieldOffset(0x0)] public UProperty_Repr Super;
+
+    public UNumericProperty ToManaged(IUnrealFactory factory)
+    {
+        fixed (UNumericProperty_Repr* ptr = &this)
+        {
+            return new UNumericProperty(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit, Size = 0x78)]
 public unsafe struct UObjectPropertyBase_Repr
 {
+    [FieldOffset(0x0)] public UProperty_Repr Super;
+
+    public UObjectPropertyBase ToManaged(IUnrealFactory factory)
+    {
+        fixed (UObjectPropertyBase_Repr* ptr = &this)
+        {
+            return new UObjectPropertyBase(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

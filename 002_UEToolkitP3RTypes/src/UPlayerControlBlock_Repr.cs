@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct UPlayerControlBlock_Repr
 {
+    [FieldOffset(0x0)] public UObject_Repr Super;
+
+    public UPlayerControlBlock ToManaged(IUnrealFactory factory)
+    {
+        fixed (UPlayerControlBlock_Repr* ptr = &this)
+        {
+            return new UPlayerControlBlock(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct USaveGame_Repr
 {
+    [FieldOffset(0x0)] public UObject_Repr Super;
+
+    public USaveGame ToManaged(IUnrealFactory factory)
+    {
+        fixed (USaveGame_Repr* ptr = &this)
+        {
+            return new USaveGame(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -8,4 +9,13 @@ namespace UE.Toolkit.P3RTypes;
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct UXRD777SaveGame_Repr
 {
+    [FieldOffset(0x0)] public USaveGame_Repr Super;
+
+    public UXRD777SaveGame ToManaged(IUnrealFactory factory)
+    {
+        fixed (UXRD777SaveGame_Repr* ptr = &this)
+        {
+            return new UXRD777SaveGame(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

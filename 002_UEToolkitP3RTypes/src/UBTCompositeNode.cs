@@ -1,0 +1,34 @@
+using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
+namespace UE.Toolkit.P3RTypes;
+
+public class UBTCompositeNode : UBTNode, ITypeRepr<UBTCompositeNode_Repr>
+{
+    /// <summary>
+    /// Shared by every instance, and filled only by the first instance created with genOffsets
+    /// true.
+    /// </summary>
+    private static Dictionary<string, int> FieldOffsets;
+    public UBTCompositeNode(IUObject inner, bool genOffsets = true) : base(inner, false)
+    {
+        if (genOffsets && FieldOffsets == null)
+        {
+            FieldOffsets = this.CreateFieldOffsets();
+        }
+    }
+    /// <summary>
+    /// Throws KeyNotFoundException for a name that has no offset, or when the table was never
+    /// built.
+    /// </summary>
+    protected override int GetFieldOffset(string Name)
+    {
+        return FieldOffsets[Name];
+    }
+    public unsafe UBTCompositeNode_Repr* Repr
+    {
+        get
+        {
+            // Same address as the wrapped engine object.
+            return (UBTCompositeNode_Repr*)((IPtr)this.Inner).Ptr;
+        }
+    }
+}

@@ -269,8 +269,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
         // comes back as a separate out parameter and is cast to the type the function returns, so
         // a wrong order or cast gives bad values or an invalid cast.
         Inner.ProcessEvent("CanSpectate", [
-            new ObjectParam {Value = new(param0)},
-            new ObjectParam {Value = new(param1)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new ObjectParam(new Ptr<nint>(&param1)),
         ], out var _param2);
         return ((BoolParam)_param2).Value;
     }
@@ -279,9 +279,9 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Controller is not null ? Controller.Inner.Ptr : 0x0;
         Inner.ProcessEvent("ChangeName", [
-            new ObjectParam {Value = new(param0)},
-            new StringParam {Value = NewName},
-            new BoolParam {Value = bNameChange},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StringParam(new Ptr<FString>(&NewName)),
+            new BoolParam(new Ptr<bool>(&bNameChange)),
         ], out _);
     }
 
@@ -289,7 +289,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Player is not null ? Player.Inner.Ptr : 0x0;
         Inner.ProcessEvent("ChoosePlayerStart", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out var _param1);
         // A zero result means the engine found no start spot. It comes back as null even though
         // null! is written.
@@ -301,8 +301,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Player is not null ? Player.Inner.Ptr : 0x0;
         Inner.ProcessEvent("FindPlayerStart", [
-            new ObjectParam {Value = new(param0)},
-            new StringParam {Value = IncomingName},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StringParam(new Ptr<FString>(&IncomingName)),
         ], out var _param2);
         if(((ObjectParam)_param2).Value == nint.Zero) return null!;
 		return new(Inner.GetFactory().CreateUObject(((ObjectParam)_param2).Value)!);
@@ -312,7 +312,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = InController is not null ? InController.Inner.Ptr : 0x0;
         Inner.ProcessEvent("GetDefaultPawnClassForController", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out var _param1);
         if(((ObjectParam)_param1).Value == nint.Zero) return null!;
 		return new(Inner.GetFactory().CreateUObject(((ObjectParam)_param1).Value)!);
@@ -342,7 +342,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("HandleStartingNewPlayer", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -366,7 +366,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("InitializeHUDForPlayer", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -375,8 +375,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
         var param0 = StartSpot is not null ? StartSpot.Inner.Ptr : 0x0;
         var param1 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("InitStartSpot", [
-            new ObjectParam {Value = new(param0)},
-            new ObjectParam {Value = new(param1)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new ObjectParam(new Ptr<nint>(&param1)),
         ], out _);
     }
 
@@ -384,8 +384,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Player is not null ? Player.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_FindPlayerStart", [
-            new ObjectParam {Value = new(param0)},
-            new StringParam {Value = IncomingName},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StringParam(new Ptr<FString>(&IncomingName)),
         ], out var _param2);
         if(((ObjectParam)_param2).Value == nint.Zero) return null!;
 		return new(Inner.GetFactory().CreateUObject(((ObjectParam)_param2).Value)!);
@@ -395,9 +395,9 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Other is not null ? Other.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_OnChangeName", [
-            new ObjectParam {Value = new(param0)},
-            new StringParam {Value = NewName},
-            new BoolParam {Value = bNameChange},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StringParam(new Ptr<FString>(&NewName)),
+            new BoolParam(new Ptr<bool>(&bNameChange)),
         ], out _);
     }
 
@@ -405,7 +405,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = ExitingController is not null ? ExitingController.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_OnLogout", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -413,7 +413,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_OnRestartPlayer", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -422,8 +422,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
         var param0 = OldPC is not null ? OldPC.Inner.Ptr : 0x0;
         var param1 = NewPC is not null ? NewPC.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_OnSwapPlayerControllers", [
-            new ObjectParam {Value = new(param0)},
-            new ObjectParam {Value = new(param1)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new ObjectParam(new Ptr<nint>(&param1)),
         ], out _);
     }
 
@@ -431,7 +431,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("K2_PostLogin", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -439,7 +439,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayerController is not null ? NewPlayerController.Inner.Ptr : 0x0;
         Inner.ProcessEvent("MustSpectate", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out var _param1);
         return ((BoolParam)_param1).Value;
     }
@@ -448,7 +448,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = Player is not null ? Player.Inner.Ptr : 0x0;
         Inner.ProcessEvent("PlayerCanRestart", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out var _param1);
         return ((BoolParam)_param1).Value;
     }
@@ -464,7 +464,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("RestartPlayer", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out _);
     }
 
@@ -473,8 +473,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         var param1 = StartSpot is not null ? StartSpot.Inner.Ptr : 0x0;
         Inner.ProcessEvent("RestartPlayerAtPlayerStart", [
-            new ObjectParam {Value = new(param0)},
-            new ObjectParam {Value = new(param1)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new ObjectParam(new Ptr<nint>(&param1)),
         ], out _);
     }
 
@@ -482,8 +482,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("RestartPlayerAtTransform", [
-            new ObjectParam {Value = new(param0)},
-            new StructParam{Size = (uint)sizeof(FTransform), Ptr = (nint)Unsafe.AsPointer(ref SpawnTransform)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StructParam((nint)Unsafe.AsPointer(ref SpawnTransform), sizeof(FTransform)),
         ], out _);
     }
 
@@ -498,7 +498,7 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = ActorToReset is not null ? ActorToReset.Inner.Ptr : 0x0;
         Inner.ProcessEvent("ShouldReset", [
-            new ObjectParam {Value = new(param0)},
+            new ObjectParam(new Ptr<nint>(&param0)),
         ], out var _param1);
         return ((BoolParam)_param1).Value;
     }
@@ -507,8 +507,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
     {
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         Inner.ProcessEvent("SpawnDefaultPawnAtTransform", [
-            new ObjectParam {Value = new(param0)},
-            new StructParam{Size = (uint)sizeof(FTransform), Ptr = (nint)Unsafe.AsPointer(ref SpawnTransform)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new StructParam((nint)Unsafe.AsPointer(ref SpawnTransform), sizeof(FTransform)),
         ], out var _param2);
         if(((ObjectParam)_param2).Value == nint.Zero) return null!;
 		return new(Inner.GetFactory().CreateUObject(((ObjectParam)_param2).Value)!);
@@ -519,8 +519,8 @@ public unsafe class AGameModeBase : AInfo, ITypeRepr<AGameModeBase_Repr>
         var param0 = NewPlayer is not null ? NewPlayer.Inner.Ptr : 0x0;
         var param1 = StartSpot is not null ? StartSpot.Inner.Ptr : 0x0;
         Inner.ProcessEvent("SpawnDefaultPawnFor", [
-            new ObjectParam {Value = new(param0)},
-            new ObjectParam {Value = new(param1)},
+            new ObjectParam(new Ptr<nint>(&param0)),
+            new ObjectParam(new Ptr<nint>(&param1)),
         ], out var _param2);
         if(((ObjectParam)_param2).Value == nint.Zero) return null!;
 		return new(Inner.GetFactory().CreateUObject(((ObjectParam)_param2).Value)!);

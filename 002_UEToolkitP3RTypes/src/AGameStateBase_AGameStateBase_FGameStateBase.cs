@@ -23,7 +23,7 @@ public partial class AGameStateBase : AInfo
         // The pointer to the local is only valid inside this method, so the engine call must
         // finish before returning; the parameter is never kept.
         Inner.ProcessEvent(
-            name: "GetPlayerRespawnDelay",
+            functionName: "GetPlayerRespawnDelay",
             parameters: new List<IFunctionParam>(1)
             {
                 new ObjectParam(
@@ -47,7 +47,7 @@ public partial class AGameStateBase : AInfo
         nint Controller_ = Controller is not null ? Controller.Inner.Ptr : default;
 
         Inner.ProcessEvent(
-            name: "GetPlayerStartTime",
+            functionName: "GetPlayerStartTime",
             parameters: new List<IFunctionParam>(1)
             {
                 new ObjectParam(
@@ -69,7 +69,7 @@ public partial class AGameStateBase : AInfo
     {
         // No arguments are passed; the float comes back only through the results object.
         Inner.ProcessEvent(
-            name: "GetServerWorldTimeSeconds",
+            functionName: "GetServerWorldTimeSeconds",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -85,7 +85,7 @@ public partial class AGameStateBase : AInfo
     {
         // The result is read as a BoolParam, and any other result kind makes the cast throw.
         Inner.ProcessEvent(
-            name: "HasBegunPlay",
+            functionName: "HasBegunPlay",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -100,7 +100,7 @@ public partial class AGameStateBase : AInfo
     public bool HasMatchEnded()
     {
         Inner.ProcessEvent(
-            name: "HasMatchEnded",
+            functionName: "HasMatchEnded",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -115,7 +115,7 @@ public partial class AGameStateBase : AInfo
     public bool HasMatchStarted()
     {
         Inner.ProcessEvent(
-            name: "HasMatchStarted",
+            functionName: "HasMatchStarted",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -132,7 +132,7 @@ public partial class AGameStateBase : AInfo
         // The results are ignored because replication notifies return nothing; calling one runs
         // its handler directly.
         Inner.ProcessEvent(
-            name: "OnRep_GameModeClass",
+            functionName: "OnRep_GameModeClass",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -146,7 +146,7 @@ public partial class AGameStateBase : AInfo
     public void OnRep_ReplicatedHasBegunPlay()
     {
         Inner.ProcessEvent(
-            name: "OnRep_ReplicatedHasBegunPlay",
+            functionName: "OnRep_ReplicatedHasBegunPlay",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -160,7 +160,7 @@ public partial class AGameStateBase : AInfo
     public void OnRep_ReplicatedWorldTimeSeconds()
     {
         Inner.ProcessEvent(
-            name: "OnRep_ReplicatedWorldTimeSeconds",
+            functionName: "OnRep_ReplicatedWorldTimeSeconds",
             parameters: new List<IFunctionParam>(0)
             {
             },
@@ -174,7 +174,7 @@ public partial class AGameStateBase : AInfo
     public void OnRep_SpectatorClass()
     {
         Inner.ProcessEvent(
-            name: "OnRep_SpectatorClass",
+            functionName: "OnRep_SpectatorClass",
             parameters: new List<IFunctionParam>(0)
             {
             },

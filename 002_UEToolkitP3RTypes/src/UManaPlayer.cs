@@ -97,15 +97,15 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     public void BindOnFrameUpdated(ref FScriptDelegate Event) {
         // Event is passed by address, so the caller's delegate must stay pinned or in scope until
         // ProcessEvent returns. It is not copied first.
-        var _retType = Inner.ProcessEvent("BindOnFrameUpdated", new List<IFunctionParam>() {
+        Inner.ProcessEvent("BindOnFrameUpdated", new List<IFunctionParam>() {
             new DelegateParam(new Ptr<FScriptDelegate>((FScriptDelegate*)Unsafe.AsPointer(ref Event)), null)
         }, out var _retVal);
     }
     public void Close() {
-        var _retType = Inner.ProcessEvent("Close", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Close", new List<IFunctionParam>() {}, out var _retVal);
     }
     public bool DisableTrack(EManaPlayerTrack TrackType) {
-        var _retType = Inner.ProcessEvent("DisableTrack", new List<IFunctionParam>() {
+        Inner.ProcessEvent("DisableTrack", new List<IFunctionParam>() {
             new EnumParam((IntPtr)Unsafe.AsPointer(ref TrackType), 1, null)
         }, out var _retVal);
         // The cast assumes the engine always returns a BoolParam. Any other parameter type throws
@@ -113,7 +113,7 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
         return ((BoolParam) _retVal).Value;
     }
     public FTimespan GetDuration() {
-        var _retType = Inner.ProcessEvent("GetDuration", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetDuration", new List<IFunctionParam>() {}, out var _retVal);
         // _retValVal is left uninitialized and is filled only by Write. It depends on the return
         // StructParam being exactly the size of FTimespan.
         FTimespan _retValVal;
@@ -121,53 +121,53 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
         return _retValVal;
     }
     public int GetFrames() {
-        var _retType = Inner.ProcessEvent("GetFrames", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetFrames", new List<IFunctionParam>() {}, out var _retVal);
         return ((IntParam) _retVal).Value;
     }
     public int GetMovieFrames() {
-        var _retType = Inner.ProcessEvent("GetMovieFrames", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetMovieFrames", new List<IFunctionParam>() {}, out var _retVal);
         return ((IntParam) _retVal).Value;
     }
     public UManaMovie? GetMovieSource() {
-        var _retType = Inner.ProcessEvent("GetMovieSource", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetMovieSource", new List<IFunctionParam>() {}, out var _retVal);
         // A null native object comes back as zero, which this maps to a null wrapper rather than
         // an empty one.
         var _retValVal = ((ObjectParam)_retVal).Value;
         return _retValVal == IntPtr.Zero ? null : new UManaMovie(Inner.GetFactory().CreateUObject(_retValVal), true);
     }
     public FTimespan GetMovieTime() {
-        var _retType = Inner.ProcessEvent("GetMovieTime", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetMovieTime", new List<IFunctionParam>() {}, out var _retVal);
         FTimespan _retValVal;
         ((StructParam) _retVal).Write((nint) (&_retValVal));
         return _retValVal;
     }
     public int GetPlaylistIndex() {
-        var _retType = Inner.ProcessEvent("GetPlaylistIndex", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetPlaylistIndex", new List<IFunctionParam>() {}, out var _retVal);
         return ((IntParam) _retVal).Value;
     }
     public float GetRate() {
-        var _retType = Inner.ProcessEvent("GetRate", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetRate", new List<IFunctionParam>() {}, out var _retVal);
         return ((FloatParam) _retVal).Value;
     }
     public EManaComponentStatus GetStatus() {
-        var _retType = Inner.ProcessEvent("GetStatus", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetStatus", new List<IFunctionParam>() {}, out var _retVal);
         EManaComponentStatus _retValVal;
         ((EnumParam) _retVal).Write((nint) (&_retValVal));
         return _retValVal;
     }
     public UManaTexture? GetTexture() {
-        var _retType = Inner.ProcessEvent("GetTexture", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetTexture", new List<IFunctionParam>() {}, out var _retVal);
         var _retValVal = ((ObjectParam)_retVal).Value;
         return _retValVal == IntPtr.Zero ? null : new UManaTexture(Inner.GetFactory().CreateUObject(_retValVal), true);
     }
     public FTimespan GetTime() {
-        var _retType = Inner.ProcessEvent("GetTime", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("GetTime", new List<IFunctionParam>() {}, out var _retVal);
         FTimespan _retValVal;
         ((StructParam) _retVal).Write((nint) (&_retValVal));
         return _retValVal;
     }
     public float GetVolume(EManaPlayerTrack TrackType) {
-        var _retType = Inner.ProcessEvent("GetVolume", new List<IFunctionParam>() {
+        Inner.ProcessEvent("GetVolume", new List<IFunctionParam>() {
             new EnumParam((IntPtr)Unsafe.AsPointer(ref TrackType), 1, null)
         }, out var _retVal);
         return ((FloatParam) _retVal).Value;
@@ -179,7 +179,7 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     public void HandleManaComponentFrameOnTime(int InFrameNumber, UManaComponent? InManaComponent) {
         // A null component is sent to the engine as a zero pointer, not skipped.
         var InManaComponent_val = InManaComponent != null ? InManaComponent.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("HandleManaComponentFrameOnTime", new List<IFunctionParam>() {
+        Inner.ProcessEvent("HandleManaComponentFrameOnTime", new List<IFunctionParam>() {
             new IntParam(new Ptr<int>(&InFrameNumber), null),
             new ObjectParam(new Ptr<nint>(&InManaComponent_val), null)
         }, out var _retVal);
@@ -187,20 +187,20 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     public void HandleManaComponentMovieChanged(UManaMovie? InManaMovie, UManaComponent? InManaComponent) {
         var InManaMovie_val = InManaMovie != null ? InManaMovie.Inner.Ptr : nint.Zero;
         var InManaComponent_val = InManaComponent != null ? InManaComponent.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("HandleManaComponentMovieChanged", new List<IFunctionParam>() {
+        Inner.ProcessEvent("HandleManaComponentMovieChanged", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InManaMovie_val), null),
             new ObjectParam(new Ptr<nint>(&InManaComponent_val), null)
         }, out var _retVal);
     }
     public void HandleManaComponentPlayerDestroyed(UManaComponent? InManaComponent) {
         var InManaComponent_val = InManaComponent != null ? InManaComponent.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("HandleManaComponentPlayerDestroyed", new List<IFunctionParam>() {
+        Inner.ProcessEvent("HandleManaComponentPlayerDestroyed", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InManaComponent_val), null)
         }, out var _retVal);
     }
     public void HandleManaComponentSeekCompleted(int InFrameNumber, UManaComponent? InManaComponent) {
         var InManaComponent_val = InManaComponent != null ? InManaComponent.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("HandleManaComponentSeekCompleted", new List<IFunctionParam>() {
+        Inner.ProcessEvent("HandleManaComponentSeekCompleted", new List<IFunctionParam>() {
             new IntParam(new Ptr<int>(&InFrameNumber), null),
             new ObjectParam(new Ptr<nint>(&InManaComponent_val), null)
         }, out var _retVal);
@@ -208,45 +208,45 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     public void HandleManaComponentStatusChanged(EManaComponentStatus Status, UManaComponent? InManaComponent) {
         var InManaComponent_val = InManaComponent != null ? InManaComponent.Inner.Ptr : nint.Zero;
         // Status is sent as one byte, the same as the track enums.
-        var _retType = Inner.ProcessEvent("HandleManaComponentStatusChanged", new List<IFunctionParam>() {
+        Inner.ProcessEvent("HandleManaComponentStatusChanged", new List<IFunctionParam>() {
             new EnumParam((IntPtr)Unsafe.AsPointer(ref Status), 1, null),
             new ObjectParam(new Ptr<nint>(&InManaComponent_val), null)
         }, out var _retVal);
     }
     public bool HasError() {
-        var _retType = Inner.ProcessEvent("HasError", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("HasError", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsClosed() {
-        var _retType = Inner.ProcessEvent("IsClosed", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsClosed", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsLooping() {
-        var _retType = Inner.ProcessEvent("IsLooping", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsLooping", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsPaused() {
-        var _retType = Inner.ProcessEvent("IsPaused", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsPaused", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsPlaying() {
-        var _retType = Inner.ProcessEvent("IsPlaying", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsPlaying", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsPreparing() {
-        var _retType = Inner.ProcessEvent("IsPreparing", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsPreparing", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsReady() {
-        var _retType = Inner.ProcessEvent("IsReady", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsReady", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool IsSeeking() {
-        var _retType = Inner.ProcessEvent("IsSeeking", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("IsSeeking", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Next() {
-        var _retType = Inner.ProcessEvent("Next", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Next", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     /// <summary>
@@ -254,7 +254,7 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     /// delegate bound through BindOnFrameUpdated.
     /// </summary>
     public void OnFrameUpdatedDelegate__DelegateSignature(int FrameNumber) {
-        var _retType = Inner.ProcessEvent("OnFrameUpdatedDelegate__DelegateSignature", new List<IFunctionParam>() {
+        Inner.ProcessEvent("OnFrameUpdatedDelegate__DelegateSignature", new List<IFunctionParam>() {
             new IntParam(new Ptr<int>(&FrameNumber), null)
         }, out var _retVal);
     }
@@ -264,13 +264,13 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     /// </summary>
     public void OpenMovieSource(UManaMovie? InManaMovie) {
         var InManaMovie_val = InManaMovie != null ? InManaMovie.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("OpenMovieSource", new List<IFunctionParam>() {
+        Inner.ProcessEvent("OpenMovieSource", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InManaMovie_val), null)
         }, out var _retVal);
     }
     public bool OpenPlaylist(UManaPlaylist? InPlaylist) {
         var InPlaylist_val = InPlaylist != null ? InPlaylist.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("OpenPlaylist", new List<IFunctionParam>() {
+        Inner.ProcessEvent("OpenPlaylist", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InPlaylist_val), null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
@@ -280,7 +280,7 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     /// </summary>
     public bool OpenPlaylistIndex(UManaPlaylist? InPlaylist, int Index) {
         var InPlaylist_val = InPlaylist != null ? InPlaylist.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("OpenPlaylistIndex", new List<IFunctionParam>() {
+        Inner.ProcessEvent("OpenPlaylistIndex", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InPlaylist_val), null),
             new IntParam(new Ptr<int>(&Index), null)
         }, out var _retVal);
@@ -288,63 +288,63 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     }
     public bool OpenSourceWithOptions(UManaSource? ManaSource, ref FManaPlayerOptions PlayerOptions) {
         var ManaSource_val = ManaSource != null ? ManaSource.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("OpenSourceWithOptions", new List<IFunctionParam>() {
+        Inner.ProcessEvent("OpenSourceWithOptions", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&ManaSource_val), null),
             new StructParam((IntPtr)Unsafe.AsPointer(ref PlayerOptions), 48, null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Pause() {
-        var _retType = Inner.ProcessEvent("Pause", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Pause", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Play() {
-        var _retType = Inner.ProcessEvent("Play", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Play", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public void PlayAndSeek() {
-        var _retType = Inner.ProcessEvent("PlayAndSeek", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("PlayAndSeek", new List<IFunctionParam>() {}, out var _retVal);
     }
     public bool Previous() {
-        var _retType = Inner.ProcessEvent("Previous", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Previous", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Reopen() {
-        var _retType = Inner.ProcessEvent("Reopen", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Reopen", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Rewind() {
-        var _retType = Inner.ProcessEvent("Rewind", new List<IFunctionParam>() {}, out var _retVal);
+        Inner.ProcessEvent("Rewind", new List<IFunctionParam>() {}, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool Seek(FTimespan Time) {
-        var _retType = Inner.ProcessEvent("Seek", new List<IFunctionParam>() {
+        Inner.ProcessEvent("Seek", new List<IFunctionParam>() {
             new StructParam((IntPtr)Unsafe.AsPointer(ref Time), 8, null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool SelectTrack(EManaPlayerTrack TrackType, int TrackIndex) {
-        var _retType = Inner.ProcessEvent("SelectTrack", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SelectTrack", new List<IFunctionParam>() {
             new EnumParam((IntPtr)Unsafe.AsPointer(ref TrackType), 1, null),
             new IntParam(new Ptr<int>(&TrackIndex), null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool SetLooping(bool Looping) {
-        var _retType = Inner.ProcessEvent("SetLooping", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SetLooping", new List<IFunctionParam>() {
             new BoolParam(new Ptr<bool>(&Looping), 255, null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public bool SetRate(float Rate) {
-        var _retType = Inner.ProcessEvent("SetRate", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SetRate", new List<IFunctionParam>() {
             new FloatParam(new Ptr<float>(&Rate), null)
         }, out var _retVal);
         return ((BoolParam) _retVal).Value;
     }
     public void SetTexture(UManaTexture? InManaTexture) {
         var InManaTexture_val = InManaTexture != null ? InManaTexture.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("SetTexture", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SetTexture", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&InManaTexture_val), null)
         }, out var _retVal);
     }
@@ -353,14 +353,14 @@ public unsafe class UManaPlayer : UObject, ITypeRepr<UManaPlayer_Repr> {
     /// </summary>
     public void SetTimeSyncedSource(UAtomComponent? SyncedSource) {
         var SyncedSource_val = SyncedSource != null ? SyncedSource.Inner.Ptr : nint.Zero;
-        var _retType = Inner.ProcessEvent("SetTimeSyncedSource", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SetTimeSyncedSource", new List<IFunctionParam>() {
             new ObjectParam(new Ptr<nint>(&SyncedSource_val), null)
         }, out var _retVal);
     }
     public bool SetVolume(float Volume, EManaPlayerTrack TrackType) {
         // The order of the parameters, Volume first and TrackType second, must match the engine
         // function's signature, because ProcessEvent fills them by position.
-        var _retType = Inner.ProcessEvent("SetVolume", new List<IFunctionParam>() {
+        Inner.ProcessEvent("SetVolume", new List<IFunctionParam>() {
             new FloatParam(new Ptr<float>(&Volume), null),
             new EnumParam((IntPtr)Unsafe.AsPointer(ref TrackType), 1, null)
         }, out var _retVal);

@@ -35,7 +35,7 @@ public class UMovieSceneTrackInstance : UObject, ITypeRepr<UMovieSceneTrackInsta
     /// Zero reads back as null; every read makes a new wrapper, so comparing two reads by reference
     /// fails.
     /// </summary>
-    public unsafe UObject? AnimatedObject { get => *(UObject_Repr**)(Inner.Ptr + GetFieldOffset("AnimatedObject")) is var field && field != null ? new UObject(Inner.GetFactory().CreateUObject((nint)field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("AnimatedObject")) = value != null ? value.Inner.Ptr : nint.Zero; }
+    public unsafe UObject? AnimatedObject { get => *(UObject_Repr**)(Inner.Ptr + GetFieldOffset("AnimatedObject")) is var @field && @field != null ? new UObject(Inner.GetFactory().CreateUObject((nint)@field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("AnimatedObject")) = value != null ? value.Inner.Ptr : nint.Zero; }
 
     /// <summary>
     /// A single byte at 48; the pointer that follows is aligned up to 56.
@@ -45,7 +45,7 @@ public class UMovieSceneTrackInstance : UObject, ITypeRepr<UMovieSceneTrackInsta
     /// <summary>
     /// Setting null stores zero into the native pointer.
     /// </summary>
-    public unsafe UMovieSceneEntitySystemLinker? Linker { get => *(UMovieSceneEntitySystemLinker_Repr**)(Inner.Ptr + GetFieldOffset("Linker")) is var field && field != null ? new UMovieSceneEntitySystemLinker(Inner.GetFactory().CreateUObject((nint)field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("Linker")) = value != null ? value.Inner.Ptr : nint.Zero; }
+    public unsafe UMovieSceneEntitySystemLinker? Linker { get => *(UMovieSceneEntitySystemLinker_Repr**)(Inner.Ptr + GetFieldOffset("Linker")) is var @field && @field != null ? new UMovieSceneEntitySystemLinker(Inner.GetFactory().CreateUObject((nint)@field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("Linker")) = value != null ? value.Inner.Ptr : nint.Zero; }
 
     /// <summary>
     /// Exposes the native array in place, with no copy.

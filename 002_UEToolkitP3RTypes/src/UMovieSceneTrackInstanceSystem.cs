@@ -36,7 +36,7 @@ public class UMovieSceneTrackInstanceSystem : UMovieSceneEntitySystem, ITypeRepr
     /// A null pointer maps to null; setting null writes zero. Each read allocates a fresh wrapper
     /// over the same native object.
     /// </summary>
-    public unsafe UMovieSceneTrackInstanceInstantiator? Instantiator { get => *(UMovieSceneTrackInstanceInstantiator_Repr**)(Inner.Ptr + GetFieldOffset("Instantiator")) is var field && field != null ? new UMovieSceneTrackInstanceInstantiator(Inner.GetFactory().CreateUObject((nint)field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("Instantiator")) = value != null ? value.Inner.Ptr : nint.Zero; }
+    public unsafe UMovieSceneTrackInstanceInstantiator? Instantiator { get => *(UMovieSceneTrackInstanceInstantiator_Repr**)(Inner.Ptr + GetFieldOffset("Instantiator")) is var @field && @field != null ? new UMovieSceneTrackInstanceInstantiator(Inner.GetFactory().CreateUObject((nint)@field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("Instantiator")) = value != null ? value.Inner.Ptr : nint.Zero; }
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 72)]

@@ -41,13 +41,13 @@ public class UMsgItem : UObject, ITypeRepr<UMsgItem_Repr>
         get
         {
             // A zero pointer gives null, and anything else gets a fresh wrapper.
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("mpMsgProcWindow"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("mpMsgProcWindow"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new UMsgProcWindowBase(newobj);
         }
         set

@@ -1,4 +1,5 @@
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;

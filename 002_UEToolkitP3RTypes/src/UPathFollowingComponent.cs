@@ -5,6 +5,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories;
 using System.Collections.Generic;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;

@@ -10,6 +10,7 @@ namespace UE.Toolkit.P3RTypes
     using UE.Toolkit.Core.Types.Interfaces;
     using UE.Toolkit.Core.Types.Unreal;
     using UE.Toolkit.Core.Types.Unreal.Common;
+    using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
     using UE.Toolkit.Core.Types.Unreal.Factories;
     using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 

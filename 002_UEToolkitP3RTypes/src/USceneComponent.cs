@@ -128,11 +128,11 @@ public unsafe class USceneComponent : UActorComponent, ITypeRepr<USceneComponent
     public EComponentMobility Mobility {
         // The getter reads a single byte, so the enum value is taken from only the first byte at
         // that offset.
-        get => (EComponentMobility)*(byte*)(Inner.Ptr + GetFieldOffset(nameof(Mobility)));
+        get => (EComponentMobility)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(Mobility))));
         set => *(EComponentMobility*)(Inner.Ptr + GetFieldOffset(nameof(Mobility))) = value;
     }
     public EDetailMode DetailMode {
-        get => (EDetailMode)*(byte*)(Inner.Ptr + GetFieldOffset(nameof(DetailMode)));
+        get => (EDetailMode)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(DetailMode))));
         set => *(EDetailMode*)(Inner.Ptr + GetFieldOffset(nameof(DetailMode))) = value;
     }
     public FMulticastScriptDelegate* PhysicsVolumeChangedDelegate =>

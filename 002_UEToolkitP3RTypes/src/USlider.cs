@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.UE4_27_2;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using System.Runtime.CompilerServices;

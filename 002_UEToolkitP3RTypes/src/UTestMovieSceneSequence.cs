@@ -34,7 +34,7 @@ public class UTestMovieSceneSequence : UMovieSceneSequence, ITypeRepr<UTestMovie
     /// A null native pointer reads back as null, and assigning null writes zero; each read builds a
     /// new wrapper rather than caching one.
     /// </summary>
-    public unsafe UMovieScene? MovieScene { get => *(UMovieScene_Repr**)(Inner.Ptr + GetFieldOffset("MovieScene")) is var field && field != null ? new UMovieScene(Inner.GetFactory().CreateUObject((nint)field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("MovieScene")) = value != null ? value.Inner.Ptr : nint.Zero; }
+    public unsafe UMovieScene? MovieScene { get => *(UMovieScene_Repr**)(Inner.Ptr + GetFieldOffset("MovieScene")) is var @field && @field != null ? new UMovieScene(Inner.GetFactory().CreateUObject((nint)@field), true) : null; set => *(nint*)(Inner.Ptr + GetFieldOffset("MovieScene")) = value != null ? value.Inner.Ptr : nint.Zero; }
 }
 
 [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 104)]

@@ -6,6 +6,7 @@ using global::UE.Toolkit.Core.Types.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Factories;
 using global::UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using global::UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = global::UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using global::UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 namespace UE.Toolkit.P3RTypes;
 /// <summary>

@@ -39,11 +39,11 @@ public partial class UMaterialExpressionFresnel : UMaterialExpression, ITypeRepr
 
 	public unsafe FExpressionInput* ExponentIn => (((FExpressionInput*)(Inner.Ptr + GetFieldOffset("ExponentIn"))));
 
-	public unsafe float Exponent_2 { get => (*(float*)(Inner.Ptr + GetFieldOffset("Exponent"))); set => (*(float*)(Inner.Ptr + GetFieldOffset("Exponent")) = value); }
+	public unsafe float Exponent_2 { get => (*(float*)(Inner.Ptr + GetFieldOffset("Exponent"))); set => *(float*)(Inner.Ptr + GetFieldOffset("Exponent")) = value; }
 
 	public unsafe FExpressionInput* BaseReflectFractionIn => (((FExpressionInput*)(Inner.Ptr + GetFieldOffset("BaseReflectFractionIn"))));
 
-	public unsafe float BaseReflectFraction_2 { get => (*(float*)(Inner.Ptr + GetFieldOffset("BaseReflectFraction"))); set => (*(float*)(Inner.Ptr + GetFieldOffset("BaseReflectFraction")) = value); }
+	public unsafe float BaseReflectFraction_2 { get => (*(float*)(Inner.Ptr + GetFieldOffset("BaseReflectFraction"))); set => *(float*)(Inner.Ptr + GetFieldOffset("BaseReflectFraction")) = value; }
 
 	public unsafe FExpressionInput* Normal => (((FExpressionInput*)(Inner.Ptr + GetFieldOffset("Normal"))));
 }

@@ -34,7 +34,7 @@ public partial class UMaterialExpressionFunctionInput : UMaterialExpression, ITy
 
 	public unsafe FExpressionInput* Preview => (((FExpressionInput*)(Inner.Ptr + GetFieldOffset("Preview"))));
 
-	public unsafe FName InputName { get => (*(FName*)(Inner.Ptr + GetFieldOffset("InputName"))); set => (*(FName*)(Inner.Ptr + GetFieldOffset("InputName")) = value); }
+	public unsafe FName InputName { get => (*(FName*)(Inner.Ptr + GetFieldOffset("InputName"))); set => *(FName*)(Inner.Ptr + GetFieldOffset("InputName")) = value; }
 
 	public unsafe FString* Description => (((FString*)(Inner.Ptr + GetFieldOffset("Description"))));
 
@@ -44,7 +44,7 @@ public partial class UMaterialExpressionFunctionInput : UMaterialExpression, ITy
 	/// The getter reads one byte and widens it to the enum, so only the low byte of the field is
 	/// read.
 	/// </summary>
-	public unsafe EFunctionInputType InputType { get => ((EFunctionInputType)(*(byte*)(Inner.Ptr + GetFieldOffset("InputType")))); set => (*(EFunctionInputType*)(Inner.Ptr + GetFieldOffset("InputType")) = value); }
+	public unsafe EFunctionInputType InputType { get => ((EFunctionInputType)(*(byte*)(Inner.Ptr + GetFieldOffset("InputType")))); set => *(EFunctionInputType*)(Inner.Ptr + GetFieldOffset("InputType")) = value; }
 
 	public unsafe FVector4* PreviewValue => (((FVector4*)(Inner.Ptr + GetFieldOffset("PreviewValue"))));
 
@@ -52,15 +52,15 @@ public partial class UMaterialExpressionFunctionInput : UMaterialExpression, ITy
 	/// The flag lives in bit 0 of a byte. The setter XORs 1 only when the value changes, so the
 	/// other seven bits keep their state.
 	/// </summary>
-	public unsafe bool bUsePreviewValueAsDefault { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUsePreviewValueAsDefault")) & 1) != 0); set => (*(byte*)(Inner.Ptr + GetFieldOffset("bUsePreviewValueAsDefault")) ^= Convert.ToByte(bUsePreviewValueAsDefault != value)); }
+	public unsafe bool bUsePreviewValueAsDefault { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUsePreviewValueAsDefault")) & 1) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bUsePreviewValueAsDefault")) ^= Convert.ToByte(bUsePreviewValueAsDefault != value); }
 
-	public unsafe int SortPriority { get => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority"))); set => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority")) = value); }
+	public unsafe int SortPriority { get => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority"))); set => *(int*)(Inner.Ptr + GetFieldOffset("SortPriority")) = value; }
 
 	/// <summary>
 	/// Same single-bit scheme: reading masks bit 0, and writing flips it only on a change, leaving
 	/// the neighbouring bits alone.
 	/// </summary>
-	public unsafe bool bCompilingFunctionPreview { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCompilingFunctionPreview")) & 1) != 0); set => (*(byte*)(Inner.Ptr + GetFieldOffset("bCompilingFunctionPreview")) ^= Convert.ToByte(bCompilingFunctionPreview != value)); }
+	public unsafe bool bCompilingFunctionPreview { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bCompilingFunctionPreview")) & 1) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bCompilingFunctionPreview")) ^= Convert.ToByte(bCompilingFunctionPreview != value); }
 }
 
 [StructLayout(LayoutKind.Explicit, Pack=16, Size=192)]

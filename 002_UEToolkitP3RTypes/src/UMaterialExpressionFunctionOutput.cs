@@ -32,18 +32,18 @@ public partial class UMaterialExpressionFunctionOutput : UMaterialExpression, IT
 	/// </summary>
 	public unsafe UMaterialExpressionFunctionOutput_Repr* Repr => ((UMaterialExpressionFunctionOutput_Repr*)Inner.Ptr);
 
-	public unsafe FName OutputName { get => (*(FName*)(Inner.Ptr + GetFieldOffset("OutputName"))); set => (*(FName*)(Inner.Ptr + GetFieldOffset("OutputName")) = value); }
+	public unsafe FName OutputName { get => (*(FName*)(Inner.Ptr + GetFieldOffset("OutputName"))); set => *(FName*)(Inner.Ptr + GetFieldOffset("OutputName")) = value; }
 
 	public unsafe FString* Description => (((FString*)(Inner.Ptr + GetFieldOffset("Description"))));
 
-	public unsafe int SortPriority { get => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority"))); set => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority")) = value); }
+	public unsafe int SortPriority { get => (*(int*)(Inner.Ptr + GetFieldOffset("SortPriority"))); set => *(int*)(Inner.Ptr + GetFieldOffset("SortPriority")) = value; }
 
 	public unsafe FExpressionInput* A => (((FExpressionInput*)(Inner.Ptr + GetFieldOffset("A"))));
 
 	/// <summary>
 	/// Only bit 0 is read or toggled. The XOR leaves the other bits of the byte unchanged.
 	/// </summary>
-	public unsafe bool bLastPreviewed { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bLastPreviewed")) & 1) != 0); set => (*(byte*)(Inner.Ptr + GetFieldOffset("bLastPreviewed")) ^= Convert.ToByte(bLastPreviewed != value)); }
+	public unsafe bool bLastPreviewed { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bLastPreviewed")) & 1) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bLastPreviewed")) ^= Convert.ToByte(bLastPreviewed != value); }
 
 	public unsafe FGuid* ID => (((FGuid*)(Inner.Ptr + GetFieldOffset("ID"))));
 }

@@ -35,7 +35,7 @@ public partial class UMaterialExpressionHairAttributes : UMaterialExpression, IT
 	/// Bit 0 of the byte holds the flag. The setter XORs only on a change, so any flags in the
 	/// other bits are kept.
 	/// </summary>
-	public unsafe bool bUseTangentSpace { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseTangentSpace")) & 1) != 0); set => (*(byte*)(Inner.Ptr + GetFieldOffset("bUseTangentSpace")) ^= Convert.ToByte(bUseTangentSpace != value)); }
+	public unsafe bool bUseTangentSpace { get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bUseTangentSpace")) & 1) != 0); set => *(byte*)(Inner.Ptr + GetFieldOffset("bUseTangentSpace")) ^= Convert.ToByte(bUseTangentSpace != value); }
 }
 
 [StructLayout(LayoutKind.Explicit, Pack=8, Size=72)]

@@ -45,11 +45,11 @@ public partial class UMaterialExpressionIf : UMaterialExpression, ITypeRepr<UMat
 	/// <summary>
 	/// Read and written directly as a 4-byte float at the looked-up offset, with no range check.
 	/// </summary>
-	public unsafe float EqualsThreshold { get => (*(float*)(Inner.Ptr + GetFieldOffset("EqualsThreshold"))); set => (*(float*)(Inner.Ptr + GetFieldOffset("EqualsThreshold")) = value); }
+	public unsafe float EqualsThreshold { get => (*(float*)(Inner.Ptr + GetFieldOffset("EqualsThreshold"))); set => *(float*)(Inner.Ptr + GetFieldOffset("EqualsThreshold")) = value; }
 
-	public unsafe float ConstB { get => (*(float*)(Inner.Ptr + GetFieldOffset("ConstB"))); set => (*(float*)(Inner.Ptr + GetFieldOffset("ConstB")) = value); }
+	public unsafe float ConstB { get => (*(float*)(Inner.Ptr + GetFieldOffset("ConstB"))); set => *(float*)(Inner.Ptr + GetFieldOffset("ConstB")) = value; }
 
-	public unsafe float ConstAEqualsB { get => (*(float*)(Inner.Ptr + GetFieldOffset("ConstAEqualsB"))); set => (*(float*)(Inner.Ptr + GetFieldOffset("ConstAEqualsB")) = value); }
+	public unsafe float ConstAEqualsB { get => (*(float*)(Inner.Ptr + GetFieldOffset("ConstAEqualsB"))); set => *(float*)(Inner.Ptr + GetFieldOffset("ConstAEqualsB")) = value; }
 }
 
 [StructLayout(LayoutKind.Explicit, Pack=8, Size=176)]

@@ -53,21 +53,21 @@ public class UMediaBlueprintFunctionLibrary : UBlueprintFunctionLibrary, ITypeRe
     {
         // The ref array is handed to the engine by address, so the engine fills the caller's
         // TArray in place; the element type is erased to int only for the pointer cast.
-        Inner.ProcessEvent(name: "EnumerateAudioCaptureDevices", new List<IFunctionParam>(capacity: 2)
+        Inner.ProcessEvent("EnumerateAudioCaptureDevices", new List<IFunctionParam>(capacity: 2)
         {
             new ArrayParam(new((TArray<int>*) Unsafe.AsPointer(ref OutDevices))), new IntParam(new (&Filter))
         }, out _);
     }
     public unsafe void EnumerateVideoCaptureDevices(ref TArray<FMediaCaptureDevice> OutDevices, int Filter)
     {
-        Inner.ProcessEvent(name: "EnumerateVideoCaptureDevices", new List<IFunctionParam>(capacity: 2)
+        Inner.ProcessEvent("EnumerateVideoCaptureDevices", new List<IFunctionParam>(capacity: 2)
         {
             new ArrayParam(new((TArray<int>*) Unsafe.AsPointer(ref OutDevices))), new IntParam(new (&Filter))
         }, out _);
     }
     public unsafe void EnumerateWebcamCaptureDevices(ref TArray<FMediaCaptureDevice> OutDevices, int Filter)
     {
-        Inner.ProcessEvent(name: "EnumerateWebcamCaptureDevices", new List<IFunctionParam>(capacity: 2)
+        Inner.ProcessEvent("EnumerateWebcamCaptureDevices", new List<IFunctionParam>(capacity: 2)
         {
             new ArrayParam(new((TArray<int>*) Unsafe.AsPointer(ref OutDevices))), new IntParam(new (&Filter))
         }, out _);

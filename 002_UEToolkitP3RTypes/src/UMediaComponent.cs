@@ -68,13 +68,13 @@ public class UMediaComponent : UActorComponent, ITypeRepr<UMediaComponent_Repr>
     {
         // No parameters are sent; the result comes back as the return param and is assumed to be
         // an object param, so any other kind throws InvalidCastException.
-        Inner.ProcessEvent(name: "GetMediaPlayer", new List<IFunctionParam>(capacity: 0), out var returnParam);
+        Inner.ProcessEvent("GetMediaPlayer", new List<IFunctionParam>(capacity: 0), out var returnParam);
         var val = ((ObjectParam) returnParam).Value;
         return val == nint.Zero ? null : new UMediaPlayer(Inner.GetFactory().CreateUObject(val));
     }
     public UMediaTexture? GetMediaTexture()
     {
-        Inner.ProcessEvent(name: "GetMediaTexture", new List<IFunctionParam>(capacity: 0), out var returnParam);
+        Inner.ProcessEvent("GetMediaTexture", new List<IFunctionParam>(capacity: 0), out var returnParam);
         var val = ((ObjectParam) returnParam).Value;
         return val == nint.Zero ? null : new UMediaTexture(Inner.GetFactory().CreateUObject(val));
     }

@@ -21,7 +21,7 @@ public class UMediaPlaylist : UObject, ITypeRepr<UMediaPlaylist_Repr>
     /// </summary>
     static Dictionary<string, int> FieldOffsets = null!;
     
-    public UMediaPlaylist(IUObject inner, bool genOffsets = true) : base(inner, ownsInner: false)
+    public UMediaPlaylist(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets == null)
         {

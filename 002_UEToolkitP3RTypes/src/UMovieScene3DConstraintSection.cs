@@ -40,7 +40,7 @@ public unsafe class UMovieScene3DConstraintSection : UMovieSceneSection, ITypeRe
 	public FMovieSceneObjectBindingID* ConstraintBindingID => (FMovieSceneObjectBindingID*)(Inner.Ptr + GetFieldOffset("ConstraintBindingID"));
 	public FMovieSceneObjectBindingID GetConstraintBindingID()
 	{
-		var ret = Inner.ProcessEvent("GetConstraintBindingID", new List<IFunctionParam>(), out var output);
+		Inner.ProcessEvent("GetConstraintBindingID", new List<IFunctionParam>(), out var output);
 		// SkipInit avoids zeroing because Write fills the whole struct from the engine's return
 		// buffer.
 		Unsafe.SkipInit(out FMovieSceneObjectBindingID ReturnValue); ((FunctionParam.StructParam) output).Write((nint) (&ReturnValue));
@@ -48,7 +48,7 @@ public unsafe class UMovieScene3DConstraintSection : UMovieSceneSection, ITypeRe
 	}
 	public void SetConstraintBindingID(ref FMovieSceneObjectBindingID InConstraintBindingID)
 	{
-		var ret = Inner.ProcessEvent("SetConstraintBindingID", new List<IFunctionParam>(capacity: 1)
+		Inner.ProcessEvent("SetConstraintBindingID", new List<IFunctionParam>(capacity: 1)
 		{
 			(new FunctionParam.StructParam((nint) Unsafe.AsPointer(ref InConstraintBindingID), 0x18, null)),
 		}, out _);

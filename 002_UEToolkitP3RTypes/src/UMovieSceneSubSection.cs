@@ -86,14 +86,14 @@ public class UMovieSceneSubSection : UMovieSceneSection, ITypeRepr<UMovieSceneSu
     /// </summary>
     public unsafe UMovieSceneSequence? GetSequence()
     {
-        var func_result = Inner.ProcessEvent("GetSequence", [], out var _);
+        Inner.ProcessEvent("GetSequence", [], out var func_result);
         return ((ObjectParam)func_result).Value != IntPtr.Zero ? new UMovieSceneSequence(Inner.GetFactory().CreateUObject(((ObjectParam)func_result).Value)) : null;
     }
     public unsafe void SetSequence(UMovieSceneSequence? Sequence)
     {
         // A null sequence is passed as a zero pointer.
         var Sequence_inner = Sequence != null ? Sequence.Inner.Ptr : IntPtr.Zero;
-        var func_result = Inner.ProcessEvent("SetSequence", [new ObjectParam(&Sequence_inner)], out var _);
+        Inner.ProcessEvent("SetSequence", [new ObjectParam(&Sequence_inner)], out var _);
     }
     #endregion
 }

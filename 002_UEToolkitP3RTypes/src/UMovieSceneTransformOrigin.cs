@@ -36,7 +36,7 @@ public unsafe class UMovieSceneTransformOrigin : UInterface, ITypeRepr<UMovieSce
 	public FTransform BP_GetTransformOrigin()
 	{
 		// The function takes no inputs; the result comes back only through the output parameter.
-		var ret = Inner.ProcessEvent("BP_GetTransformOrigin", new List<IFunctionParam>(), out var output);
+		Inner.ProcessEvent("BP_GetTransformOrigin", new List<IFunctionParam>(), out var output);
 		// SkipInit avoids zeroing because Write fills the whole struct from the engine's return
 		// buffer.
 		Unsafe.SkipInit(out FTransform ReturnValue); ((FunctionParam.StructParam) output).Write((nint) (&ReturnValue));

@@ -444,8 +444,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new BoolParam((bool*) Unsafe.AsPointer(ref Value), flags: default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new BoolParam((bool*) Unsafe.AsPointer(ref Value)),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayBoolValue", _params, out var _retVal);
@@ -482,8 +482,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new StructParam((nint)Unsafe.AsPointer(ref Value), (nint)0x10, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new StructParam((nint)Unsafe.AsPointer(ref Value), 0x10, default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayColorValue", _params, out var _retVal);
@@ -523,7 +523,7 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
 			new FloatParam(&Value, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayFloatValue", _params, out var _retVal);
@@ -563,7 +563,7 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
 			new IntParam(&Value, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayInt32Value", _params, out var _retVal);
@@ -602,8 +602,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new StructParam((nint)Unsafe.AsPointer(ref Value), (nint)0x10, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new StructParam((nint)Unsafe.AsPointer(ref Value), 0x10, default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayQuatValue", _params, out var _retVal);
@@ -660,8 +660,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new StructParam((nint)Unsafe.AsPointer(ref Value), (nint)0x8, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new StructParam((nint)Unsafe.AsPointer(ref Value), 0x8, default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayVector2DValue", _params, out var _retVal);
@@ -700,8 +700,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new StructParam((nint)Unsafe.AsPointer(ref Value), (nint)0x10, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new StructParam((nint)Unsafe.AsPointer(ref Value), 0x10, default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayVector4Value", _params, out var _retVal);
@@ -722,8 +722,8 @@ public unsafe class UNiagaraDataInterfaceArrayFunctionLibrary : UBlueprintFuncti
 			new ObjectParam(&NiagaraSystem_, default),
 			new NameParam(&OverrideName, default),
 			new IntParam(&Index, default),
-			new StructParam((nint)Unsafe.AsPointer(ref Value), (nint)0xc, default),
-			new BoolParam(&bSizeToFit, flags: default),
+			new StructParam((nint)Unsafe.AsPointer(ref Value), 0xc, default),
+			new BoolParam(&bSizeToFit),
 		};
 
 		Inner.ProcessEvent("SetNiagaraArrayVectorValue", _params, out var _retVal);

@@ -46,7 +46,7 @@ public unsafe class UParticleModuleRotationOverLifetime : UParticleModuleRotatio
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("Scale"))) & 1) != 0;
         // XOR with 1 flips bit 0 only when the current getter result differs from value. XOR with
         // 0 leaves the byte as it is, so the neighbouring bits in that byte are never changed.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("Scale")) ^= Convert.ToByte(Scale != value));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("Scale")) ^= Convert.ToByte(Scale != value);
     }
 }
 

@@ -44,21 +44,21 @@ public unsafe class UParticleModuleSizeMultiplyLife : UParticleModuleSizeBase, I
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyX"))) & 1) != 0;
         // XOR with 0 or 1 flips bit 0 only when the stored state differs from value, which leaves
         // Y and Z untouched.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyX")) ^= Convert.ToByte(MultiplyX != value));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("MultiplyX")) ^= Convert.ToByte(MultiplyX != value);
     }
 
     public bool MultiplyY
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyY"))) & 2) != 0;
         // The 0 or 1 is shifted left by 1 to become 0 or 2, so only bit 1 can change.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyY")) ^= (byte)(Convert.ToByte(MultiplyY != value) << 1));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("MultiplyY")) ^= (byte)(Convert.ToByte(MultiplyY != value) << 1);
     }
 
     public bool MultiplyZ
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyZ"))) & 4) != 0;
         // Shifted left by 2 to become 0 or 4, so only bit 2 can change.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("MultiplyZ")) ^= (byte)(Convert.ToByte(MultiplyZ != value) << 2));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("MultiplyZ")) ^= (byte)(Convert.ToByte(MultiplyZ != value) << 2);
     }
 }
 

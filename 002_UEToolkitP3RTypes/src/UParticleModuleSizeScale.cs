@@ -42,21 +42,21 @@ public unsafe class UParticleModuleSizeScale : UParticleModuleSizeBase, ITypeRep
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("EnableX"))) & 1) != 0;
         // Flips bit 0 only on a change. XOR with 0 leaves the byte unchanged, so the other axis
         // bits are preserved.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("EnableX")) ^= Convert.ToByte(EnableX != value));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("EnableX")) ^= Convert.ToByte(EnableX != value);
     }
 
     public bool EnableY
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("EnableY"))) & 2) != 0;
         // A shift of 1 maps the 0 or 1 onto mask 2, which leaves bits 0 and 2 unchanged.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("EnableY")) ^= (byte)(Convert.ToByte(EnableY != value) << 1));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("EnableY")) ^= (byte)(Convert.ToByte(EnableY != value) << 1);
     }
 
     public bool EnableZ
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("EnableZ"))) & 4) != 0;
         // A shift of 2 maps the 0 or 1 onto mask 4, which leaves bits 0 and 1 unchanged.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("EnableZ")) ^= (byte)(Convert.ToByte(EnableZ != value) << 2));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("EnableZ")) ^= (byte)(Convert.ToByte(EnableZ != value) << 2);
     }
 }
 

@@ -39,14 +39,14 @@ public unsafe class UParticleModuleSpawnBase : UParticleModule, ITypeRepr<UParti
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bProcessSpawnRate"))) & 1) != 0;
         // Flips bit 0 only when the state differs from value, which leaves bit 1 untouched.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("bProcessSpawnRate")) ^= Convert.ToByte(bProcessSpawnRate != value));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("bProcessSpawnRate")) ^= Convert.ToByte(bProcessSpawnRate != value);
     }
 
     public bool bProcessBurstList
     {
         get => ((*(byte*)(Inner.Ptr + GetFieldOffset("bProcessBurstList"))) & 2) != 0;
         // The 0 or 1 is shifted left by 1 to become mask 2, so only bit 1 can change.
-        set => (*(byte*)(Inner.Ptr + GetFieldOffset("bProcessBurstList")) ^= (byte)(Convert.ToByte(bProcessBurstList != value) << 1));
+        set => *(byte*)(Inner.Ptr + GetFieldOffset("bProcessBurstList")) ^= (byte)(Convert.ToByte(bProcessBurstList != value) << 1);
     }
 }
 

@@ -143,7 +143,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("TilingDistance")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("TilingDistance")) = value;
         }
     }
     public unsafe float DistanceTessellationStepSize
@@ -154,7 +154,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("DistanceTessellationStepSize")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("DistanceTessellationStepSize")) = value;
         }
     }
     public unsafe float TangentTessellationStepSize
@@ -165,7 +165,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("TangentTessellationStepSize")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("TangentTessellationStepSize")) = value;
         }
     }
     public unsafe float WidthTessellationStepSize
@@ -176,7 +176,7 @@ public class UParticleModuleTypeDataAnimTrail : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("WidthTessellationStepSize")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("WidthTessellationStepSize")) = value;
         }
     }
 }

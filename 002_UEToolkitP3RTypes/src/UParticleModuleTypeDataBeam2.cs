@@ -120,7 +120,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(EBeam2Method*) (Inner.Ptr + GetFieldOffset("BeamMethod")) = value);
+            *(EBeam2Method*) (Inner.Ptr + GetFieldOffset("BeamMethod")) = value;
         }
     }
     public unsafe int TextureTile
@@ -131,7 +131,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(int*) (Inner.Ptr + GetFieldOffset("TextureTile")) = value);
+            *(int*) (Inner.Ptr + GetFieldOffset("TextureTile")) = value;
         }
     }
     public unsafe float TextureTileDistance
@@ -142,7 +142,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("TextureTileDistance")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("TextureTileDistance")) = value;
         }
     }
     public unsafe int Sheets
@@ -153,7 +153,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(int*) (Inner.Ptr + GetFieldOffset("Sheets")) = value);
+            *(int*) (Inner.Ptr + GetFieldOffset("Sheets")) = value;
         }
     }
     public unsafe int MaxBeamCount
@@ -164,7 +164,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(int*) (Inner.Ptr + GetFieldOffset("MaxBeamCount")) = value);
+            *(int*) (Inner.Ptr + GetFieldOffset("MaxBeamCount")) = value;
         }
     }
     public unsafe float Speed
@@ -175,7 +175,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("Speed")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("Speed")) = value;
         }
     }
     public unsafe int InterpolationPoints
@@ -186,7 +186,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(int*) (Inner.Ptr + GetFieldOffset("InterpolationPoints")) = value);
+            *(int*) (Inner.Ptr + GetFieldOffset("InterpolationPoints")) = value;
         }
     }
     public unsafe bool bAlwaysOn
@@ -216,7 +216,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(int*) (Inner.Ptr + GetFieldOffset("UpVectorStepSize")) = value);
+            *(int*) (Inner.Ptr + GetFieldOffset("UpVectorStepSize")) = value;
         }
     }
     public unsafe FName BranchParentName
@@ -227,7 +227,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(FName*) (Inner.Ptr + GetFieldOffset("BranchParentName")) = value);
+            *(FName*) (Inner.Ptr + GetFieldOffset("BranchParentName")) = value;
         }
     }
     /// <summary>
@@ -246,7 +246,7 @@ public class UParticleModuleTypeDataBeam2 : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(EBeamTaperMethod*) (Inner.Ptr + GetFieldOffset("TaperMethod")) = value);
+            *(EBeamTaperMethod*) (Inner.Ptr + GetFieldOffset("TaperMethod")) = value;
         }
     }
     public unsafe FRawDistributionFloat* TaperFactor => (FRawDistributionFloat*) (Inner.Ptr + GetFieldOffset("TaperFactor"));

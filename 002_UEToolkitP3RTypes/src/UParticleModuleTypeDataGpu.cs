@@ -78,7 +78,7 @@ public class UParticleModuleTypeDataGpu : UParticleModuleTypeDataBase
         }
         set
         {
-            (*(float*) (Inner.Ptr + GetFieldOffset("CameraMotionBlurAmount")) = value);
+            *(float*) (Inner.Ptr + GetFieldOffset("CameraMotionBlurAmount")) = value;
         }
     }
     public unsafe bool bClearExistingParticlesOnInit

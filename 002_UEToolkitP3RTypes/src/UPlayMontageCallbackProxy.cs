@@ -60,7 +60,7 @@ public unsafe class UPlayMontageCallbackProxy : UObject, ITypeRepr<UPlayMontageC
 		var ValueMontageToPlay = MontageToPlay is null ? IntPtr.Zero : MontageToPlay.Inner.Ptr;
 		// Parameters must be listed in the engine function's declared order; the engine reads them
 		// positionally.
-		var ret = Inner.ProcessEvent("CreateProxyObjectForPlayMontage", new List<IFunctionParam>(capacity: 5)
+		Inner.ProcessEvent("CreateProxyObjectForPlayMontage", new List<IFunctionParam>(capacity: 5)
 		{
 			(new FunctionParam.ObjectParam(new Ptr<nint>(&ValueInSkeletalMeshComponent), null)),
 			(new FunctionParam.ObjectParam(new Ptr<nint>(&ValueMontageToPlay), null)),
@@ -75,7 +75,7 @@ public unsafe class UPlayMontageCallbackProxy : UObject, ITypeRepr<UPlayMontageC
 	public void OnMontageBlendingOut(UAnimMontage Montage, bool bInterrupted)
 	{
 		var ValueMontage = Montage is null ? IntPtr.Zero : Montage.Inner.Ptr;
-		var ret = Inner.ProcessEvent("OnMontageBlendingOut", new List<IFunctionParam>(capacity: 2)
+		Inner.ProcessEvent("OnMontageBlendingOut", new List<IFunctionParam>(capacity: 2)
 		{
 			(new FunctionParam.ObjectParam(new Ptr<nint>(&ValueMontage), null)),
 			(new FunctionParam.BoolParam(new Ptr<bool>(&bInterrupted), 0xFF, null)),
@@ -84,7 +84,7 @@ public unsafe class UPlayMontageCallbackProxy : UObject, ITypeRepr<UPlayMontageC
 	public void OnMontageEnded(UAnimMontage Montage, bool bInterrupted)
 	{
 		var ValueMontage = Montage is null ? IntPtr.Zero : Montage.Inner.Ptr;
-		var ret = Inner.ProcessEvent("OnMontageEnded", new List<IFunctionParam>(capacity: 2)
+		Inner.ProcessEvent("OnMontageEnded", new List<IFunctionParam>(capacity: 2)
 		{
 			(new FunctionParam.ObjectParam(new Ptr<nint>(&ValueMontage), null)),
 			(new FunctionParam.BoolParam(new Ptr<bool>(&bInterrupted), 0xFF, null)),
@@ -92,7 +92,7 @@ public unsafe class UPlayMontageCallbackProxy : UObject, ITypeRepr<UPlayMontageC
 	}
 	public void OnNotifyBeginReceived(FName NotifyName, ref FBranchingPointNotifyPayload BranchingPointNotifyPayload)
 	{
-		var ret = Inner.ProcessEvent("OnNotifyBeginReceived", new List<IFunctionParam>(capacity: 2)
+		Inner.ProcessEvent("OnNotifyBeginReceived", new List<IFunctionParam>(capacity: 2)
 		{
 			(new FunctionParam.NameParam(new Ptr<FName>(&NotifyName), null)),
 			(new FunctionParam.StructParam((nint) Unsafe.AsPointer(ref BranchingPointNotifyPayload), 0x20, null)),
@@ -100,7 +100,7 @@ public unsafe class UPlayMontageCallbackProxy : UObject, ITypeRepr<UPlayMontageC
 	}
 	public void OnNotifyEndReceived(FName NotifyName, ref FBranchingPointNotifyPayload BranchingPointNotifyPayload)
 	{
-		var ret = Inner.ProcessEvent("OnNotifyEndReceived", new List<IFunctionParam>(capacity: 2)
+		Inner.ProcessEvent("OnNotifyEndReceived", new List<IFunctionParam>(capacity: 2)
 		{
 			(new FunctionParam.NameParam(new Ptr<FName>(&NotifyName), null)),
 			(new FunctionParam.StructParam((nint) Unsafe.AsPointer(ref BranchingPointNotifyPayload), 0x20, null)),

@@ -160,7 +160,7 @@ namespace UE.Toolkit.P3RTypes
             // but not for a copy held on the managed heap.
             fixed (USkeletalMeshComponent_Repr* ptr = &this)
             {
-                return new USkeletalMeshComponent(factory.CreateUObject((IntPtr)ptr), isReference: true);
+                return new USkeletalMeshComponent(factory.CreateUObject((IntPtr)ptr), true);
             }
         }
     }

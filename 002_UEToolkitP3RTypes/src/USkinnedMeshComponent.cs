@@ -118,7 +118,7 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe bool BoneIsChildOf(FName BoneName, FName ParentBoneName)
         {
-            var __result = Inner.ProcessEvent("BoneIsChildOf", new(){
+            Inner.ProcessEvent("BoneIsChildOf", new(){
                 new NameParam(&BoneName),
                 new NameParam(&ParentBoneName),
             }, out var retParam);
@@ -128,18 +128,18 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe void ClearSkinWeightOverride(int LODIndex)
         {
-            var __result = Inner.ProcessEvent("ClearSkinWeightOverride", new(){
+            Inner.ProcessEvent("ClearSkinWeightOverride", new(){
                 new IntParam(&LODIndex),
             }, out var retParam);
         }
         public void ClearSkinWeightProfile()
         {
-            var __result = Inner.ProcessEvent("ClearSkinWeightProfile", new(){
+            Inner.ProcessEvent("ClearSkinWeightProfile", new(){
             }, out var retParam);
         }
         public unsafe void ClearVertexColorOverride(int LODIndex)
         {
-            var __result = Inner.ProcessEvent("ClearVertexColorOverride", new(){
+            Inner.ProcessEvent("ClearVertexColorOverride", new(){
                 new IntParam(&LODIndex),
             }, out var retParam);
         }
@@ -149,7 +149,7 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe FName FindClosestBone_K2(FVector TestLocation, ref FVector BoneLocation, float IgnoreScale, bool bRequirePhysicsAsset)
         {
-            var __result = Inner.ProcessEvent("FindClosestBone_K2", new(){
+            Inner.ProcessEvent("FindClosestBone_K2", new(){
                 new StructParam((nint)(&TestLocation), 12),
                 new StructParam((nint)Unsafe.AsPointer(ref BoneLocation), 12),
                 new FloatParam(&IgnoreScale),
@@ -159,27 +159,27 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe int GetBoneIndex(FName BoneName)
         {
-            var __result = Inner.ProcessEvent("GetBoneIndex", new(){
+            Inner.ProcessEvent("GetBoneIndex", new(){
                 new NameParam(&BoneName),
             }, out var retParam);
             return ((IntParam)retParam).Value;
         }
         public unsafe FName GetBoneName(int BoneIndex)
         {
-            var __result = Inner.ProcessEvent("GetBoneName", new(){
+            Inner.ProcessEvent("GetBoneName", new(){
                 new IntParam(&BoneIndex),
             }, out var retParam);
             return ((NameParam)retParam).Value;
         }
         public FName GetCurrentSkinWeightProfileName()
         {
-            var __result = Inner.ProcessEvent("GetCurrentSkinWeightProfileName", new(){
+            Inner.ProcessEvent("GetCurrentSkinWeightProfileName", new(){
             }, out var retParam);
             return ((NameParam)retParam).Value;
         }
         public unsafe FTransform GetDeltaTransformFromRefPose(FName BoneName, FName BaseName)
         {
-            var __result = Inner.ProcessEvent("GetDeltaTransformFromRefPose", new(){
+            Inner.ProcessEvent("GetDeltaTransformFromRefPose", new(){
                 new NameParam(&BoneName),
                 new NameParam(&BaseName),
             }, out var retParam);
@@ -190,32 +190,32 @@ namespace UE.Toolkit.P3RTypes
         }
         public int GetForcedLOD()
         {
-            var __result = Inner.ProcessEvent("GetForcedLOD", new(){
+            Inner.ProcessEvent("GetForcedLOD", new(){
             }, out var retParam);
             return ((IntParam)retParam).Value;
         }
         public int GetNumBones()
         {
-            var __result = Inner.ProcessEvent("GetNumBones", new(){
+            Inner.ProcessEvent("GetNumBones", new(){
             }, out var retParam);
             return ((IntParam)retParam).Value;
         }
         public int GetNumLODs()
         {
-            var __result = Inner.ProcessEvent("GetNumLODs", new(){
+            Inner.ProcessEvent("GetNumLODs", new(){
             }, out var retParam);
             return ((IntParam)retParam).Value;
         }
         public unsafe FName GetParentBone(FName BoneName)
         {
-            var __result = Inner.ProcessEvent("GetParentBone", new(){
+            Inner.ProcessEvent("GetParentBone", new(){
                 new NameParam(&BoneName),
             }, out var retParam);
             return ((NameParam)retParam).Value;
         }
         public unsafe FVector GetRefPosePosition(int BoneIndex)
         {
-            var __result = Inner.ProcessEvent("GetRefPosePosition", new(){
+            Inner.ProcessEvent("GetRefPosePosition", new(){
                 new IntParam(&BoneIndex),
             }, out var retParam);
             FVector outStruct;
@@ -224,7 +224,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe FName GetSocketBoneName(FName InSocketName)
         {
-            var __result = Inner.ProcessEvent("GetSocketBoneName", new(){
+            Inner.ProcessEvent("GetSocketBoneName", new(){
                 new NameParam(&InSocketName),
             }, out var retParam);
             return ((NameParam)retParam).Value;
@@ -235,7 +235,7 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe bool GetTwistAndSwingAngleOfDeltaRotationFromRefPose(FName BoneName, ref float OutTwistAngle, ref float OutSwingAngle)
         {
-            var __result = Inner.ProcessEvent("GetTwistAndSwingAngleOfDeltaRotationFromRefPose", new(){
+            Inner.ProcessEvent("GetTwistAndSwingAngleOfDeltaRotationFromRefPose", new(){
                 new NameParam(&BoneName),
                 new FloatParam((float*)Unsafe.AsPointer(ref OutTwistAngle)),
                 new FloatParam((float*)Unsafe.AsPointer(ref OutSwingAngle)),
@@ -244,7 +244,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe int GetVertexOffsetUsage(int LODIndex)
         {
-            var __result = Inner.ProcessEvent("GetVertexOffsetUsage", new(){
+            Inner.ProcessEvent("GetVertexOffsetUsage", new(){
                 new IntParam(&LODIndex),
             }, out var retParam);
             return ((IntParam)retParam).Value;
@@ -252,21 +252,21 @@ namespace UE.Toolkit.P3RTypes
         public unsafe void HideBoneByName(FName BoneName, EPhysBodyOp PhysBodyOption)
         {
             // The enum is passed as a single byte, which matches a one-byte EPhysBodyOp.
-            var __result = Inner.ProcessEvent("HideBoneByName", new(){
+            Inner.ProcessEvent("HideBoneByName", new(){
                 new NameParam(&BoneName),
                 new ByteParam((byte*)&PhysBodyOption),
             }, out var retParam);
         }
         public unsafe bool IsBoneHiddenByName(FName BoneName)
         {
-            var __result = Inner.ProcessEvent("IsBoneHiddenByName", new(){
+            Inner.ProcessEvent("IsBoneHiddenByName", new(){
                 new NameParam(&BoneName),
             }, out var retParam);
             return ((BoolParam)retParam).Value;
         }
         public unsafe bool IsMaterialSectionShown(int MaterialID, int LODIndex)
         {
-            var __result = Inner.ProcessEvent("IsMaterialSectionShown", new(){
+            Inner.ProcessEvent("IsMaterialSectionShown", new(){
                 new IntParam(&MaterialID),
                 new IntParam(&LODIndex),
             }, out var retParam);
@@ -274,31 +274,31 @@ namespace UE.Toolkit.P3RTypes
         }
         public bool IsUsingSkinWeightProfile()
         {
-            var __result = Inner.ProcessEvent("IsUsingSkinWeightProfile", new(){
+            Inner.ProcessEvent("IsUsingSkinWeightProfile", new(){
             }, out var retParam);
             return ((BoolParam)retParam).Value;
         }
         public unsafe void SetCapsuleIndirectShadowMinVisibility(float NewValue)
         {
-            var __result = Inner.ProcessEvent("SetCapsuleIndirectShadowMinVisibility", new(){
+            Inner.ProcessEvent("SetCapsuleIndirectShadowMinVisibility", new(){
                 new FloatParam(&NewValue),
             }, out var retParam);
         }
         public unsafe void SetCastCapsuleDirectShadow(bool bNewValue)
         {
-            var __result = Inner.ProcessEvent("SetCastCapsuleDirectShadow", new(){
+            Inner.ProcessEvent("SetCastCapsuleDirectShadow", new(){
                 new BoolParam(&bNewValue),
             }, out var retParam);
         }
         public unsafe void SetCastCapsuleIndirectShadow(bool bNewValue)
         {
-            var __result = Inner.ProcessEvent("SetCastCapsuleIndirectShadow", new(){
+            Inner.ProcessEvent("SetCastCapsuleIndirectShadow", new(){
                 new BoolParam(&bNewValue),
             }, out var retParam);
         }
         public unsafe void SetForcedLOD(int InNewForcedLOD)
         {
-            var __result = Inner.ProcessEvent("SetForcedLOD", new(){
+            Inner.ProcessEvent("SetForcedLOD", new(){
                 new IntParam(&InNewForcedLOD),
             }, out var retParam);
         }
@@ -306,21 +306,21 @@ namespace UE.Toolkit.P3RTypes
         {
              // A null component is sent as a zero object pointer.
              var __NewMasterBoneComponent_nPtr = NewMasterBoneComponent is null ? IntPtr.Zero : NewMasterBoneComponent.Inner.Ptr;
-            var __result = Inner.ProcessEvent("SetMasterPoseComponent", new(){
+            Inner.ProcessEvent("SetMasterPoseComponent", new(){
                 new ObjectParam(&__NewMasterBoneComponent_nPtr),
                 new BoolParam(&bForceUpdate),
             }, out var retParam);
         }
         public unsafe void SetMinLOD(int InNewMinLOD)
         {
-            var __result = Inner.ProcessEvent("SetMinLOD", new(){
+            Inner.ProcessEvent("SetMinLOD", new(){
                 new IntParam(&InNewMinLOD),
             }, out var retParam);
         }
         public unsafe void SetPhysicsAsset(UPhysicsAsset? NewPhysicsAsset, bool bForceReInit)
         {
              var __NewPhysicsAsset_nPtr = NewPhysicsAsset is null ? IntPtr.Zero : NewPhysicsAsset.Inner.Ptr;
-            var __result = Inner.ProcessEvent("SetPhysicsAsset", new(){
+            Inner.ProcessEvent("SetPhysicsAsset", new(){
                 new ObjectParam(&__NewPhysicsAsset_nPtr),
                 new BoolParam(&bForceReInit),
             }, out var retParam);
@@ -333,28 +333,28 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe void SetPostSkinningOffsets(int LODIndex, TArray<FVector> Offsets)
         {
-            var __result = Inner.ProcessEvent("SetPostSkinningOffsets", new(){
+            Inner.ProcessEvent("SetPostSkinningOffsets", new(){
                 new IntParam(&LODIndex),
                 new ArrayParam((TArray<int>*)&Offsets),
             }, out var retParam);
         }
         public unsafe void SetPreSkinningOffsets(int LODIndex, TArray<FVector> Offsets)
         {
-            var __result = Inner.ProcessEvent("SetPreSkinningOffsets", new(){
+            Inner.ProcessEvent("SetPreSkinningOffsets", new(){
                 new IntParam(&LODIndex),
                 new ArrayParam((TArray<int>*)&Offsets),
             }, out var retParam);
         }
         public unsafe void SetRenderStatic(bool bNewValue)
         {
-            var __result = Inner.ProcessEvent("SetRenderStatic", new(){
+            Inner.ProcessEvent("SetRenderStatic", new(){
                 new BoolParam(&bNewValue),
             }, out var retParam);
         }
         public unsafe void SetSkeletalMesh(USkeletalMesh? NewMesh, bool bReinitPose)
         {
              var __NewMesh_nPtr = NewMesh is null ? IntPtr.Zero : NewMesh.Inner.Ptr;
-            var __result = Inner.ProcessEvent("SetSkeletalMesh", new(){
+            Inner.ProcessEvent("SetSkeletalMesh", new(){
                 new ObjectParam(&__NewMesh_nPtr),
                 new BoolParam(&bReinitPose),
             }, out var retParam);
@@ -364,41 +364,41 @@ namespace UE.Toolkit.P3RTypes
         /// </summary>
         public unsafe void SetSkinWeightOverride(int LODIndex, ref TArray<FSkelMeshSkinWeightInfo> SkinWeights)
         {
-            var __result = Inner.ProcessEvent("SetSkinWeightOverride", new(){
+            Inner.ProcessEvent("SetSkinWeightOverride", new(){
                 new IntParam(&LODIndex),
                 new ArrayParam((TArray<int>*)Unsafe.AsPointer(ref SkinWeights)),
             }, out var retParam);
         }
         public unsafe bool SetSkinWeightProfile(FName InProfileName)
         {
-            var __result = Inner.ProcessEvent("SetSkinWeightProfile", new(){
+            Inner.ProcessEvent("SetSkinWeightProfile", new(){
                 new NameParam(&InProfileName),
             }, out var retParam);
             return ((BoolParam)retParam).Value;
         }
         public unsafe void SetVertexColorOverride_LinearColor(int LODIndex, ref TArray<FLinearColor> VertexColors)
         {
-            var __result = Inner.ProcessEvent("SetVertexColorOverride_LinearColor", new(){
+            Inner.ProcessEvent("SetVertexColorOverride_LinearColor", new(){
                 new IntParam(&LODIndex),
                 new ArrayParam((TArray<int>*)Unsafe.AsPointer(ref VertexColors)),
             }, out var retParam);
         }
         public unsafe void SetVertexOffsetUsage(int LODIndex, int Usage)
         {
-            var __result = Inner.ProcessEvent("SetVertexOffsetUsage", new(){
+            Inner.ProcessEvent("SetVertexOffsetUsage", new(){
                 new IntParam(&LODIndex),
                 new IntParam(&Usage),
             }, out var retParam);
         }
         public unsafe void ShowAllMaterialSections(int LODIndex)
         {
-            var __result = Inner.ProcessEvent("ShowAllMaterialSections", new(){
+            Inner.ProcessEvent("ShowAllMaterialSections", new(){
                 new IntParam(&LODIndex),
             }, out var retParam);
         }
         public unsafe void ShowMaterialSection(int MaterialID, int SectionIndex, bool bShow, int LODIndex)
         {
-            var __result = Inner.ProcessEvent("ShowMaterialSection", new(){
+            Inner.ProcessEvent("ShowMaterialSection", new(){
                 new IntParam(&MaterialID),
                 new IntParam(&SectionIndex),
                 new BoolParam(&bShow),
@@ -407,7 +407,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe void TransformFromBoneSpace(FName BoneName, FVector InPosition, FRotator InRotation, ref FVector OutPosition, ref FRotator OutRotation)
         {
-            var __result = Inner.ProcessEvent("TransformFromBoneSpace", new(){
+            Inner.ProcessEvent("TransformFromBoneSpace", new(){
                 new NameParam(&BoneName),
                 new StructParam((nint)(&InPosition), 12),
                 new StructParam((nint)(&InRotation), 12),
@@ -417,7 +417,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe void TransformToBoneSpace(FName BoneName, FVector InPosition, FRotator InRotation, ref FVector OutPosition, ref FRotator OutRotation)
         {
-            var __result = Inner.ProcessEvent("TransformToBoneSpace", new(){
+            Inner.ProcessEvent("TransformToBoneSpace", new(){
                 new NameParam(&BoneName),
                 new StructParam((nint)(&InPosition), 12),
                 new StructParam((nint)(&InRotation), 12),
@@ -427,13 +427,13 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe void UnHideBoneByName(FName BoneName)
         {
-            var __result = Inner.ProcessEvent("UnHideBoneByName", new(){
+            Inner.ProcessEvent("UnHideBoneByName", new(){
                 new NameParam(&BoneName),
             }, out var retParam);
         }
         public unsafe void UnloadSkinWeightProfile(FName InProfileName)
         {
-            var __result = Inner.ProcessEvent("UnloadSkinWeightProfile", new(){
+            Inner.ProcessEvent("UnloadSkinWeightProfile", new(){
                 new NameParam(&InProfileName),
             }, out var retParam);
         }

@@ -66,7 +66,7 @@ public class USoundManagerGameInstanceSubSystem : UGameInstanceSubsystem, ITypeR
     /// </summary>
     public UPlayAdxControl? GetPlayAdxControl()
     {
-        _ = Inner.ProcessEvent("GetPlayAdxControl", [], out var rv);
+        Inner.ProcessEvent("GetPlayAdxControl", [], out var rv);
         return ((ObjectParam)rv).Value == IntPtr.Zero ? null : new UPlayAdxControl(Inner.GetFactory().CreateUObject(((ObjectParam)rv).Value));
     }
 }

@@ -65,7 +65,7 @@ public class USoundManagerReadyAsyncFunction : UBlueprintAsyncActionBase, ITypeR
     {
         var _WorldContextObject = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : IntPtr.Zero;
         var _Control = Control is not null ? Control.Inner.Ptr : IntPtr.Zero;
-        _ = Inner.ProcessEvent("SoundManagerReadyAsyncFunction", [new ObjectParam(new Ptr<nint>(&_WorldContextObject), null), new ObjectParam(new Ptr<nint>(&_Control), null), new IntParam(new Ptr<int>(&bankID), null)], out var rv);
+        Inner.ProcessEvent("SoundManagerReadyAsyncFunction", [new ObjectParam(new Ptr<nint>(&_WorldContextObject), null), new ObjectParam(new Ptr<nint>(&_Control), null), new IntParam(new Ptr<int>(&bankID), null)], out var rv);
         // A zero result from the engine maps to null, otherwise the returned object is wrapped as
         // this same type.
         return ((ObjectParam)rv).Value == IntPtr.Zero ? null : new USoundManagerReadyAsyncFunction(Inner.GetFactory().CreateUObject(((ObjectParam)rv).Value));

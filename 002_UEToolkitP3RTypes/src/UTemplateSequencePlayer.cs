@@ -45,7 +45,7 @@ public class UTemplateSequencePlayer : UMovieSceneSequencePlayer, ITypeRepr<UTem
         var TemplateSequence_inner = TemplateSequence != null ? TemplateSequence.Inner.Ptr : IntPtr.Zero;
         var OutActor_inner = OutActor != null ? OutActor.Inner.Ptr : IntPtr.Zero;
         // Settings is passed by address with a size of 20 bytes rather than its full 24.
-        var func_result = Inner.ProcessEvent("CreateTemplateSequencePlayer", [new ObjectParam(&WorldContextObject_inner), new ObjectParam(&TemplateSequence_inner), new StructParam((IntPtr)(&Settings), 20), new ObjectParam(&OutActor_inner)], out var _);
+        Inner.ProcessEvent("CreateTemplateSequencePlayer", [new ObjectParam(&WorldContextObject_inner), new ObjectParam(&TemplateSequence_inner), new StructParam((IntPtr)(&Settings), 20), new ObjectParam(&OutActor_inner)], out var func_result);
         // OutActor is overwritten with what the call wrote back, and becomes null if it wrote
         // zero.
         OutActor = OutActor_inner != IntPtr.Zero ? new ATemplateSequenceActor(Inner.GetFactory().CreateUObject(OutActor_inner)) : null;

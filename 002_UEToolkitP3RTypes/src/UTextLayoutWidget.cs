@@ -126,7 +126,7 @@ public unsafe class UTextLayoutWidget : UWidget, ITypeRepr<UTextLayoutWidget_Rep
         List<IFunctionParam> functionParams = new(1);
         // Passes the address of the local parameter as a one-byte argument. It is valid only
         // during this call.
-        functionParams.Add(new FunctionParam.ByteParam(param: new Ptr<byte>((byte*)(&InJustification)), mem: null));
+        functionParams.Add(new FunctionParam.ByteParam(new Ptr<byte>((byte*)(&InJustification)), null));
         IFunctionParam hookRetVal;
         this.Inner.ProcessEvent(funcName, functionParams, out hookRetVal);
     }

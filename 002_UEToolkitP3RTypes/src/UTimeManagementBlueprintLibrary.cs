@@ -42,7 +42,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe FFrameNumber Add_FrameNumberFrameNumber(FFrameNumber A, FFrameNumber B)
     {
-        var __res = Inner.ProcessEvent("Add_FrameNumberFrameNumber", [
+        Inner.ProcessEvent("Add_FrameNumberFrameNumber", [
             new StructParam((nint) (&A), 4),
             new StructParam((nint) (&B), 4)
         ], out var __outparams);
@@ -56,7 +56,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe FFrameNumber Add_FrameNumberInteger(FFrameNumber A, int B)
     {
-        var __res = Inner.ProcessEvent("Add_FrameNumberInteger", [
+        Inner.ProcessEvent("Add_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
             new IntParam(B)
         ], out var __outparams);
@@ -72,7 +72,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe int Conv_FrameNumberToInteger(ref FFrameNumber InFrameNumber)
     {
-        var __res = Inner.ProcessEvent("Conv_FrameNumberToInteger", [
+        Inner.ProcessEvent("Conv_FrameNumberToInteger", [
             new StructParam((nint) Unsafe.AsPointer(ref InFrameNumber), 4)
         ], out var __outparams);
         
@@ -81,7 +81,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe float Conv_FrameRateToSeconds(ref FFrameRate InFrameRate)
     {
-        var __res = Inner.ProcessEvent("Conv_FrameRateToSeconds", [
+        Inner.ProcessEvent("Conv_FrameRateToSeconds", [
             new StructParam((nint) Unsafe.AsPointer(ref InFrameRate), 8)
         ], out var __outparams);
         
@@ -90,7 +90,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe float Conv_QualifiedFrameTimeToSeconds(ref FQualifiedFrameTime InFrameTime)
     {
-        var __res = Inner.ProcessEvent("Conv_QualifiedFrameTimeToSeconds", [
+        Inner.ProcessEvent("Conv_QualifiedFrameTimeToSeconds", [
             new StructParam((nint) Unsafe.AsPointer(ref InFrameTime), 16)
         ], out var __outparams);
         
@@ -103,7 +103,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe UE.Toolkit.Core.Types.Unreal.UE5_4_4.FString Conv_TimecodeToString(ref FTimecode InTimecode, bool bForceSignDisplay)
     {
-        var __res = Inner.ProcessEvent("Conv_TimecodeToString", [
+        Inner.ProcessEvent("Conv_TimecodeToString", [
             new StructParam((nint) Unsafe.AsPointer(ref InTimecode), 20),
             new BoolParam(bForceSignDisplay)
         ], out var __outparams);
@@ -116,7 +116,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe FFrameNumber Divide_FrameNumberInteger(FFrameNumber A, int B)
     {
-        var __res = Inner.ProcessEvent("Divide_FrameNumberInteger", [
+        Inner.ProcessEvent("Divide_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
             new IntParam(B)
         ], out var __outparams);
@@ -131,7 +131,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe FTimecode GetTimecode()
     {
-        var __res = Inner.ProcessEvent("GetTimecode", [
+        Inner.ProcessEvent("GetTimecode", [
         ], out var __outparams);
         
         var res = new FTimecode();
@@ -141,7 +141,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe FFrameRate GetTimecodeFrameRate()
     {
-        var __res = Inner.ProcessEvent("GetTimecodeFrameRate", [
+        Inner.ProcessEvent("GetTimecodeFrameRate", [
         ], out var __outparams);
         
         var res = new FFrameRate();
@@ -151,7 +151,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe bool IsValid_Framerate(ref FFrameRate InFrameRate)
     {
-        var __res = Inner.ProcessEvent("IsValid_Framerate", [
+        Inner.ProcessEvent("IsValid_Framerate", [
             new StructParam((nint) Unsafe.AsPointer(ref InFrameRate), 8)
         ], out var __outparams);
         
@@ -160,7 +160,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe bool IsValid_MultipleOf(ref FFrameRate InFrameRate, ref FFrameRate OtherFramerate)
     {
-        var __res = Inner.ProcessEvent("IsValid_MultipleOf", [
+        Inner.ProcessEvent("IsValid_MultipleOf", [
             new StructParam((nint) Unsafe.AsPointer(ref InFrameRate), 8),
             new StructParam((nint) Unsafe.AsPointer(ref OtherFramerate), 8)
         ], out var __outparams);
@@ -170,7 +170,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe FFrameNumber Multiply_FrameNumberInteger(FFrameNumber A, int B)
     {
-        var __res = Inner.ProcessEvent("Multiply_FrameNumberInteger", [
+        Inner.ProcessEvent("Multiply_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
             new IntParam(B)
         ], out var __outparams);
@@ -186,7 +186,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     /// </summary>
     public unsafe FFrameTime Multiply_SecondsFrameRate(float TimeInSeconds, ref FFrameRate FrameRate)
     {
-        var __res = Inner.ProcessEvent("Multiply_SecondsFrameRate", [
+        Inner.ProcessEvent("Multiply_SecondsFrameRate", [
             new FloatParam(TimeInSeconds),
             new StructParam((nint) Unsafe.AsPointer(ref FrameRate), 8)
         ], out var __outparams);
@@ -203,7 +203,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     public unsafe FFrameTime SnapFrameTimeToRate(ref FFrameTime SourceTime, ref FFrameRate SourceRate,
         ref FFrameRate SnapToRate)
     {
-        var __res = Inner.ProcessEvent("SnapFrameTimeToRate", [
+        Inner.ProcessEvent("SnapFrameTimeToRate", [
             new StructParam((nint) Unsafe.AsPointer(ref SourceTime), 8),
             new StructParam((nint) Unsafe.AsPointer(ref SourceRate), 8),
             new StructParam((nint) Unsafe.AsPointer(ref SnapToRate), 8)
@@ -216,7 +216,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     
     public unsafe FFrameNumber Subtract_FrameNumberFrameNumber(FFrameNumber A, FFrameNumber B)
     {
-        var __res = Inner.ProcessEvent("Subtract_FrameNumberFrameNumber", [
+        Inner.ProcessEvent("Subtract_FrameNumberFrameNumber", [
             new StructParam((nint) (&A), 4),
             new StructParam((nint) (&B), 4)
         ], out var __outparams);
@@ -228,7 +228,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
 
     public unsafe FFrameNumber Subtract_FrameNumberInteger(FFrameNumber A, int B)
     {
-        var __res = Inner.ProcessEvent("Subtract_FrameNumberInteger", [
+        Inner.ProcessEvent("Subtract_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
             new IntParam(B)
         ], out var __outparams);
@@ -245,7 +245,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     public unsafe FFrameTime TransformTime(ref FFrameTime SourceTime, ref FFrameRate SourceRate,
         ref FFrameRate DestinationRate)
     {
-        var __res = Inner.ProcessEvent("TransformTime", [
+        Inner.ProcessEvent("TransformTime", [
             new StructParam((nint) Unsafe.AsPointer(ref SourceTime), 8),
             new StructParam((nint) Unsafe.AsPointer(ref SourceRate), 8),
             new StructParam((nint) Unsafe.AsPointer(ref DestinationRate), 8)

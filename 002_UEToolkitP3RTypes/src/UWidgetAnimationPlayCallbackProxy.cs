@@ -61,7 +61,7 @@ public class UWidgetAnimationPlayCallbackProxy : UObject, ITypeRepr<UWidgetAnima
         IntPtr InAnimation_Ptr = InAnimation != null ? InAnimation.Inner.Ptr : IntPtr.Zero;
         
         // Process Event
-        var ret = Inner.ProcessEvent("CreatePlayAnimationProxyObject", [
+        Inner.ProcessEvent("CreatePlayAnimationProxyObject", [
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Result_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Widget_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&InAnimation_Ptr)),
@@ -90,7 +90,7 @@ public class UWidgetAnimationPlayCallbackProxy : UObject, ITypeRepr<UWidgetAnima
         IntPtr InAnimation_Ptr = InAnimation != null ? InAnimation.Inner.Ptr : IntPtr.Zero;
         
         // Process Event
-        var ret = Inner.ProcessEvent("CreatePlayAnimationTimeRangeProxyObject", [
+        Inner.ProcessEvent("CreatePlayAnimationTimeRangeProxyObject", [
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Result_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Widget_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&InAnimation_Ptr)),

@@ -36,7 +36,7 @@ public class UWidgetBinding : UPropertyBinding, ITypeRepr<UWidgetBinding_Repr>
     public UWidget GetValue()
     {
         // Process Event
-        var ret = Inner.ProcessEvent("GetValue", [
+        Inner.ProcessEvent("GetValue", [
         ], out var FunctionReturn);
 
         // The engine returns a widget pointer; zero maps to null.

@@ -29,7 +29,7 @@ public record struct UWidgetBlueprintLibrary_Repr
         { 
             fixed (UWidgetBlueprintLibrary_Repr* pThis = &this) 
             { 
-                return new UWidgetBlueprintLibrary(factory.CreateUObject((nint)pThis), isOwned: true); 
+                return new UWidgetBlueprintLibrary(factory.CreateUObject((nint)pThis), true); 
             } 
         } 
     }

@@ -167,7 +167,7 @@ out var _) as BoolParam;
     public unsafe void RemoveAllWidgets(UObject WorldContextObject)
     {
         nint WorldContextObjectPtr0 = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "RemoveAllWidgets",
             [
                 new ObjectParam(&WorldContextObjectPtr0, null),

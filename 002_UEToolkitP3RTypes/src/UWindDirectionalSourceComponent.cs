@@ -80,7 +80,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     public unsafe void SetMaximumGustAmount(Single InNewMaxGust)
     {
         // The return value and working result are not used; the call is made only for its effect.
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetMaximumGustAmount",
+        Inner.ProcessEvent("SetMaximumGustAmount",
         [
             new FunctionParam.FloatParam(&InNewMaxGust)
         ],
@@ -93,7 +93,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     /// <param name="InNewMinGust">The new minimum gust amount to set.</param>
     public unsafe void SetMinimumGustAmount(Single InNewMinGust)
     {
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetMinimumGustAmount",
+        Inner.ProcessEvent("SetMinimumGustAmount",
         [
             new FunctionParam.FloatParam(&InNewMinGust)
         ],
@@ -106,7 +106,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     /// <param name="InNewRadius">The new radius value to set.</param>
     public unsafe void SetRadius(Single InNewRadius)
     {
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetRadius",
+        Inner.ProcessEvent("SetRadius",
         [
             new FunctionParam.FloatParam(&InNewRadius)
         ],
@@ -119,7 +119,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     /// <param name="InNewSpeed">The new speed value to set for the wind.</param>
     public unsafe void SetSpeed(Single InNewSpeed)
     {
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetSpeed",
+        Inner.ProcessEvent("SetSpeed",
         [
             new FunctionParam.FloatParam(&InNewSpeed)
         ],
@@ -132,7 +132,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     /// <param name="InNewStrength">The new strength value to set.</param>
     public unsafe void SetStrength(Single InNewStrength)
     {
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetStrength",
+        Inner.ProcessEvent("SetStrength",
         [
             new FunctionParam.FloatParam(&InNewStrength)
         ],
@@ -146,7 +146,7 @@ public partial class UWindDirectionalSourceComponent : USceneComponent , ITypeRe
     public unsafe void SetWindType(EWindSourceType InNewType)
     {
         // The enum is passed as a 1-byte value, so EWindSourceType must fit in one byte.
-        var __Local__ReturnValue__ = Inner.ProcessEvent("SetWindType",
+        Inner.ProcessEvent("SetWindType",
         [
             new FunctionParam.EnumParam((IntPtr)(&InNewType), 1)
         ],

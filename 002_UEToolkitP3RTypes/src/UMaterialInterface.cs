@@ -66,9 +66,9 @@ namespace UE.Toolkit.P3RTypes
             // keep the engine's parameter order.
             Inner.ProcessEvent("GetParameterInfo", new List<IFunctionParam>
             {
-                new FunctionParam.ByteParam((nint)(&Association), default),
-                new FunctionParam.NameParam((nint)(&ParameterName), default),
-                new FunctionParam.ObjectParam((nint)(&LayerFunction_Ptr), default),
+                new FunctionParam.ByteParam(new((nint)(&Association)), default),
+                new FunctionParam.NameParam(new((nint)(&ParameterName)), default),
+                new FunctionParam.ObjectParam(new((nint)(&LayerFunction_Ptr)), default),
             }, out var _ReturnValue);
             ((FunctionParam.StructParam)_ReturnValue).Write((nint)(&ReturnValue));
             // The returned struct is copied out of the engine result into this local before
@@ -89,7 +89,7 @@ namespace UE.Toolkit.P3RTypes
             // The index is passed unchanged; out-of-range handling is left to the engine.
             Inner.ProcessEvent("GetPhysicalMaterialFromMap", new List<IFunctionParam>
             {
-                new FunctionParam.IntParam((nint)(&Index), default),
+                new FunctionParam.IntParam(new((nint)(&Index)), default),
             }, out returnVal);
             // A zero result, such as no material at that index, maps to null.
             return ((FunctionParam.ObjectParam)returnVal).Value == 0 ? null : new UPhysicalMaterial(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam)returnVal).Value));
@@ -109,11 +109,11 @@ namespace UE.Toolkit.P3RTypes
             // the engine signature.
             Inner.ProcessEvent("SetForceMipLevelsToBeResident", new List<IFunctionParam>
             {
-                new FunctionParam.BoolParam((nint)(&OverrideForceMiplevelsToBeResident), 255, default),
-                new FunctionParam.BoolParam((nint)(&bForceMiplevelsToBeResidentValue), 255, default),
-                new FunctionParam.FloatParam((nint)(&ForceDuration), default),
-                new FunctionParam.IntParam((nint)(&CinematicTextureGroups), default),
-                new FunctionParam.BoolParam((nint)(&bFastResponse), 255, default),
+                new FunctionParam.BoolParam(new((nint)(&OverrideForceMiplevelsToBeResident)), 255, default),
+                new FunctionParam.BoolParam(new((nint)(&bForceMiplevelsToBeResidentValue)), 255, default),
+                new FunctionParam.FloatParam(new((nint)(&ForceDuration)), default),
+                new FunctionParam.IntParam(new((nint)(&CinematicTextureGroups)), default),
+                new FunctionParam.BoolParam(new((nint)(&bFastResponse)), 255, default),
             }, out returnVal);
         }
         #endregion

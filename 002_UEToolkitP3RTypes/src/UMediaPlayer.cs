@@ -214,8 +214,8 @@ public class UMediaPlayer : UObject, ITypeRepr<UMediaPlayer_Repr>
     {
         // The caller's array header is reinterpreted as TArray<int> so it fits ArrayParam. Only
         // the header is used, and the engine fills the caller's array in place. The ref keeps the
-        // same storage across the call. RawType 255 is set on every bool parameter in this class.
-        Inner.ProcessEvent("GetSupportedRates", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref OutRates))), new BoolParam(new Ptr<bool>(&Unthinned)) { RawType = 255 },}, out var ReturnValue);
+        // same storage across the call. The field mask 255 is passed with every bool parameter in this class.
+        Inner.ProcessEvent("GetSupportedRates", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref OutRates))), new BoolParam(new Ptr<bool>(&Unthinned), 255),}, out var ReturnValue);
     }
     public unsafe FTimespan GetTime()
     {
@@ -393,7 +393,7 @@ public class UMediaPlayer : UObject, ITypeRepr<UMediaPlayer_Repr>
         var _MediaSource = MediaSource is not null ? MediaSource.Inner.Ptr : IntPtr.Zero;
         // The order of the parameters must follow the engine function's signature, because they
         // are matched by position.
-        Inner.ProcessEvent("OpenSourceLatent", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new ObjectParam(new Ptr<nint>(&_WorldContextObject)), new StructParam((nint)(&LatentInfo), 24), new ObjectParam(new Ptr<nint>(&_MediaSource)), new StructParam((nint)Unsafe.AsPointer(ref Options), 48), new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref bSuccess))) { RawType = 255 },}, out var ReturnValue);
+        Inner.ProcessEvent("OpenSourceLatent", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new ObjectParam(new Ptr<nint>(&_WorldContextObject)), new StructParam((nint)(&LatentInfo), 24), new ObjectParam(new Ptr<nint>(&_MediaSource)), new StructParam((nint)Unsafe.AsPointer(ref Options), 48), new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref bSuccess)), 255),}, out var ReturnValue);
     }
     public unsafe bool OpenSourceWithOptions(UMediaSource? MediaSource, ref FMediaPlayerOptions Options)
     {
@@ -466,7 +466,7 @@ public class UMediaPlayer : UObject, ITypeRepr<UMediaPlayer_Repr>
     {
         // The looping flag is sent through BoolParam. The return value reports the engine's
         // answer, and the Loop field can be read afterwards to compare.
-        Inner.ProcessEvent("SetLooping", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new BoolParam(new Ptr<bool>(&Looping)) { RawType = 255 },}, out var ReturnValue);
+        Inner.ProcessEvent("SetLooping", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new BoolParam(new Ptr<bool>(&Looping), 255),}, out var ReturnValue);
         return ((BoolParam)ReturnValue).Value;
     }
     public unsafe void SetMediaOptions(UMediaSource? Options)
@@ -506,20 +506,20 @@ public class UMediaPlayer : UObject, ITypeRepr<UMediaPlayer_Repr>
     public unsafe bool SetViewField(float Horizontal, float Vertical, bool Absolute)
     {
         // The two floats come first, then the flag, matching the engine's parameter order.
-        Inner.ProcessEvent("SetViewField", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new FloatParam(new Ptr<float>(&Horizontal)), new FloatParam(new Ptr<float>(&Vertical)), new BoolParam(new Ptr<bool>(&Absolute)) { RawType = 255 },}, out var ReturnValue);
+        Inner.ProcessEvent("SetViewField", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new FloatParam(new Ptr<float>(&Horizontal)), new FloatParam(new Ptr<float>(&Vertical)), new BoolParam(new Ptr<bool>(&Absolute), 255),}, out var ReturnValue);
         return ((BoolParam)ReturnValue).Value;
     }
     public unsafe bool SetViewRotation(ref FRotator Rotation, bool Absolute)
     {
         // Rotation is sent as a 12-byte struct, and that size must equal the rotator layout the
         // engine expects. Absolute follows it.
-        Inner.ProcessEvent("SetViewRotation", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new StructParam((nint)Unsafe.AsPointer(ref Rotation), 12), new BoolParam(new Ptr<bool>(&Absolute)) { RawType = 255 },}, out var ReturnValue);
+        Inner.ProcessEvent("SetViewRotation", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new StructParam((nint)Unsafe.AsPointer(ref Rotation), 12), new BoolParam(new Ptr<bool>(&Absolute), 255),}, out var ReturnValue);
         return ((BoolParam)ReturnValue).Value;
     }
     public unsafe bool SupportsRate(float Rate, bool Unthinned)
     {
         // Rate and the unthinned flag go together, matching the query in GetSupportedRates.
-        Inner.ProcessEvent("SupportsRate", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new FloatParam(new Ptr<float>(&Rate)), new BoolParam(new Ptr<bool>(&Unthinned)) { RawType = 255 },}, out var ReturnValue);
+        Inner.ProcessEvent("SupportsRate", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>{new FloatParam(new Ptr<float>(&Rate)), new BoolParam(new Ptr<bool>(&Unthinned), 255),}, out var ReturnValue);
         return ((BoolParam)ReturnValue).Value;
     }
     public bool SupportsScrubbing()

@@ -69,32 +69,36 @@ public unsafe class UMediaSoundComponent : USynthComponent, ITypeRepr<UMediaSoun
     {
         // The out struct is passed by address with its 928 byte size so the engine fills the
         // caller's copy.
-        return ((BoolParam)Inner.ProcessEvent("BP_GetAttenuationSettingsToApply", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("BP_GetAttenuationSettingsToApply", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
             new StructParam((nint)Unsafe.AsPointer(ref OutAttenuationSettings), 928)
-        }, out _)).Value;
+        }, out var __ret);
+        return ((BoolParam)__ret).Value;
     }
     
     public float GetEnvelopeValue()
     {
-        return ((FloatParam)Inner.ProcessEvent("GetEnvelopeValue", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetEnvelopeValue", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _)).Value;
+        }, out var __ret);
+        return ((FloatParam)__ret).Value;
     }
     
     public UMediaPlayer? GetMediaPlayer()
     {
-        var __result = (ObjectParam)Inner.ProcessEvent("GetMediaPlayer", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetMediaPlayer", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _);
+        }, out var __ret);
+        var __result = (ObjectParam)__ret;
         return __result.Value == IntPtr.Zero ? null : new UMediaPlayer(Inner.GetFactory().CreateUObject(__result.Value), true);
     }
     
     public TArray<FMediaSoundComponentSpectralData> GetNormalizedSpectralData()
     {
-        var __result = (ArrayParam)Inner.ProcessEvent("GetNormalizedSpectralData", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetNormalizedSpectralData", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _);
+        }, out var __ret);
+        var __result = (ArrayParam)__ret;
         TArray<FMediaSoundComponentSpectralData> __value;
         // The returned array header is copied into the local; the elements stay in engine memory.
         __result.Write((nint)(&__value));
@@ -103,9 +107,10 @@ public unsafe class UMediaSoundComponent : USynthComponent, ITypeRepr<UMediaSoun
     
     public TArray<FMediaSoundComponentSpectralData> GetSpectralData()
     {
-        var __result = (ArrayParam)Inner.ProcessEvent("GetSpectralData", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetSpectralData", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _);
+        }, out var __ret);
+        var __result = (ArrayParam)__ret;
         TArray<FMediaSoundComponentSpectralData> __value;
         __result.Write((nint)(&__value));
         return __value;

@@ -73,38 +73,43 @@ public unsafe class UMediaTexture : UTexture, ITypeRepr<UMediaTexture_Repr>
     /* Function Access Methods */
     public float GetAspectRatio()
     {
-        return ((FloatParam)Inner.ProcessEvent("GetAspectRatio", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetAspectRatio", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _)).Value;
+        }, out var __ret);
+        return ((FloatParam)__ret).Value;
     }
     
     public int GetHeight()
     {
-        return ((IntParam)Inner.ProcessEvent("GetHeight", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetHeight", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _)).Value;
+        }, out var __ret);
+        return ((IntParam)__ret).Value;
     }
     
     public UMediaPlayer? GetMediaPlayer()
     {
-        var __result = (ObjectParam)Inner.ProcessEvent("GetMediaPlayer", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetMediaPlayer", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _);
+        }, out var __ret);
+        var __result = (ObjectParam)__ret;
         return __result.Value == IntPtr.Zero ? null : new UMediaPlayer(Inner.GetFactory().CreateUObject(__result.Value), true);
     }
     
     public int GetTextureNumMips()
     {
-        return ((IntParam)Inner.ProcessEvent("GetTextureNumMips", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetTextureNumMips", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _)).Value;
+        }, out var __ret);
+        return ((IntParam)__ret).Value;
     }
     
     public int GetWidth()
     {
-        return ((IntParam)Inner.ProcessEvent("GetWidth", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
+        Inner.ProcessEvent("GetWidth", new List<UE.Toolkit.Core.Types.Interfaces.IFunctionParam>
         {
-        }, out _)).Value;
+        }, out var __ret);
+        return ((IntParam)__ret).Value;
     }
     
     public void SetMediaPlayer(UMediaPlayer NewMediaPlayer)

@@ -54,7 +54,7 @@ public unsafe class UNavigationPath : UObject, ITypeRepr<UNavigationPath_Repr>
     {
         IFunctionParam __RetVal;
         // The flag goes across as a single byte, matching its native size of 1 at offset 0x48.
-        Inner.ProcessEvent("EnableRecalculationOnInvalidation", [new ByteParam(&DoRecalculation)], out __RetVal);
+        Inner.ProcessEvent("EnableRecalculationOnInvalidation", [new ByteParam((byte*)&DoRecalculation)], out __RetVal);
     }
     public Core.FString GetDebugString()
     {

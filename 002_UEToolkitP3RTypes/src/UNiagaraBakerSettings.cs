@@ -57,7 +57,7 @@ public class UNiagaraBakerSettings : UObject, ITypeRepr<UNiagaraBakerSettings_Re
     /// The getter reads a uint and the setter writes an int. Both cover the same 4 bytes at the
     /// field offset.
     /// </summary>
-    public unsafe ENiagaraBakerViewMode CameraViewportMode { get => (ENiagaraBakerViewMode) *((uint*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportMode)))); set => *(int*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportMode))) = (int) value; }
+    public unsafe ENiagaraBakerViewMode CameraViewportMode { get => (ENiagaraBakerViewMode) (*((uint*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportMode))))); set => *(int*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportMode))) = (int) value; }
     public unsafe FVector* CameraViewportLocation => (FVector*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportLocation)));
     public unsafe FRotator* CameraViewportRotation => (FRotator*) (Inner.Ptr + GetFieldOffset(nameof(CameraViewportRotation)));
     public unsafe float CameraOrbitDistance { get => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrbitDistance))); set => *(float*) (Inner.Ptr + GetFieldOffset(nameof(CameraOrbitDistance))) = value; }

@@ -69,7 +69,7 @@ public class UNiagaraComponent : UFXSystemComponent, ITypeRepr<UNiagaraComponent
         {
             // The enum is read as a single byte, so only the lowest byte of the field takes part
             // in the value.
-            return (ENiagaraTickBehavior)*(byte*)(Inner.Ptr + GetFieldOffset("TickBehavior"));
+            return (ENiagaraTickBehavior)(*(byte*)(Inner.Ptr + GetFieldOffset("TickBehavior")));
         }
         set
         {
@@ -235,7 +235,7 @@ public class UNiagaraComponent : UFXSystemComponent, ITypeRepr<UNiagaraComponent
         get
         {
             // Each attachment rule is read as one byte, the same way as TickBehavior.
-            return (EAttachmentRule)*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachLocationRule"));
+            return (EAttachmentRule)(*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachLocationRule")));
         }
         set
         {
@@ -247,7 +247,7 @@ public class UNiagaraComponent : UFXSystemComponent, ITypeRepr<UNiagaraComponent
     {
         get
         {
-            return (EAttachmentRule)*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachRotationRule"));
+            return (EAttachmentRule)(*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachRotationRule")));
         }
         set
         {
@@ -259,7 +259,7 @@ public class UNiagaraComponent : UFXSystemComponent, ITypeRepr<UNiagaraComponent
     {
         get
         {
-            return (EAttachmentRule)*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachScaleRule"));
+            return (EAttachmentRule)(*(byte*)(Inner.Ptr + GetFieldOffset("AutoAttachScaleRule")));
         }
         set
         {

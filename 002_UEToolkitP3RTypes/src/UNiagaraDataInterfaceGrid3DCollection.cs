@@ -64,7 +64,7 @@ public class UNiagaraDataInterfaceGrid3DCollection : UNiagaraDataInterfaceGrid3D
 		var Dest_GW= Dest!= null? Dest.Inner.Ptr : IntPtr.Zero;
 		// The ref ints are passed by address so the engine writes the tile counts straight back
 		// into the caller's variables.
-		Inner.ProcessEvent("FillRawVolumeTexture", new (5) { new ObjectParam(&Component_GW), new ObjectParam(&Dest_GW), new IntParam(Unsafe.AsPointer(ref TilesX)), new IntParam(Unsafe.AsPointer(ref TilesY)), new IntParam(Unsafe.AsPointer(ref TileZ)) }, out var The_return);
+		Inner.ProcessEvent("FillRawVolumeTexture", new (5) { new ObjectParam(&Component_GW), new ObjectParam(&Dest_GW), new IntParam((int*)Unsafe.AsPointer(ref TilesX)), new IntParam((int*)Unsafe.AsPointer(ref TilesY)), new IntParam((int*)Unsafe.AsPointer(ref TileZ)) }, out var The_return);
 		return ((BoolParam)The_return).Value;
 
 	}
@@ -81,13 +81,13 @@ public class UNiagaraDataInterfaceGrid3DCollection : UNiagaraDataInterfaceGrid3D
 	{
 		var Component_GW= Component!= null? Component.Inner.Ptr : IntPtr.Zero;
 		// Outputs arrive through the ref arguments; the call itself returns nothing.
-		Inner.ProcessEvent("GetRawTextureSize", new (4) { new ObjectParam(&Component_GW), new IntParam(Unsafe.AsPointer(ref SizeX)), new IntParam(Unsafe.AsPointer(ref SizeY)), new IntParam(Unsafe.AsPointer(ref SizeZ)) }, out   _);
+		Inner.ProcessEvent("GetRawTextureSize", new (4) { new ObjectParam(&Component_GW), new IntParam((int*)Unsafe.AsPointer(ref SizeX)), new IntParam((int*)Unsafe.AsPointer(ref SizeY)), new IntParam((int*)Unsafe.AsPointer(ref SizeZ)) }, out   _);
 	}
 	
 	public unsafe void GetTextureSize(UNiagaraComponent Component, ref int SizeX, ref int SizeY, ref int SizeZ)
 	{
 		var Component_GW= Component!= null? Component.Inner.Ptr : IntPtr.Zero;
-		Inner.ProcessEvent("GetTextureSize", new (4) { new ObjectParam(&Component_GW), new IntParam(Unsafe.AsPointer(ref SizeX)), new IntParam(Unsafe.AsPointer(ref SizeY)), new IntParam(Unsafe.AsPointer(ref SizeZ)) }, out   _);
+		Inner.ProcessEvent("GetTextureSize", new (4) { new ObjectParam(&Component_GW), new IntParam((int*)Unsafe.AsPointer(ref SizeX)), new IntParam((int*)Unsafe.AsPointer(ref SizeY)), new IntParam((int*)Unsafe.AsPointer(ref SizeZ)) }, out   _);
 	}
 }
 

@@ -112,7 +112,7 @@ public unsafe class UNoiseField : UFieldNodeFloat, ITypeRepr<UNoiseField_Repr>
             new FloatParam(&MinRange),
             new FloatParam(&MaxRange),
             new StructParam(new(&Transform), 0x30),
-        ], out Return);
+        ], out var __ret); Return = ((ObjectParam)__ret).Value;
         // The returned wrapper is built with genOffsets defaulting to true, which is harmless once
         // the shared table exists.
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;

@@ -126,7 +126,7 @@ public unsafe class UOperatorField : UFieldNodeBase, ITypeRepr<UOperatorField_Re
             new ObjectParam(&varLeftField),
             new ObjectParam(&varRightField),
             new ByteParam(new((byte*)&Operation)),
-        ], out Return);
+        ], out var __ret); Return = ((ObjectParam)__ret).Value;
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;
     }
     #endregion

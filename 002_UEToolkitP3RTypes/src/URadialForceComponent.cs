@@ -58,7 +58,7 @@ public unsafe class URadialForceComponent : USceneComponent, ITypeRepr<URadialFo
         get {
             // The enum is stored as a single byte, so only that byte is read to avoid picking up
             // neighbouring memory.
-            return (ERadialImpulseFalloff) *(byte*) (Inner.Ptr + GetFieldOffset(nameof(Falloff)));
+            return (ERadialImpulseFalloff) (*(byte*) (Inner.Ptr + GetFieldOffset(nameof(Falloff))));
         }
         set {
             *(ERadialImpulseFalloff*) (Inner.Ptr + GetFieldOffset(nameof(Falloff))) = value;

@@ -95,7 +95,7 @@ public unsafe class URadialVector : UFieldNodeVector, ITypeRepr<URadialVector_Re
         Inner.ProcessEvent("SetRadialVector", [
             new FloatParam(&Magnitude),
             new StructParam(new(&Position), 0xC),
-        ], out Return);
+        ], out var __ret); Return = ((ObjectParam)__ret).Value;
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;
     }
     #endregion

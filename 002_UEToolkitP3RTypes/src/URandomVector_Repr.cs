@@ -79,7 +79,7 @@ public unsafe class URandomVector : UFieldNodeVector, ITypeRepr<URandomVector_Re
         // A single float argument; a zero return becomes null rather than a wrapper.
         Inner.ProcessEvent("SetRandomVector", [
             new FloatParam(&Magnitude),
-            ], out Return);
+            ], out var __ret); Return = ((ObjectParam)__ret).Value;
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;
     }
     #endregion

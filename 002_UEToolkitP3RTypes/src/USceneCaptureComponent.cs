@@ -128,7 +128,7 @@ public unsafe class USceneCaptureComponent : USceneComponent, ITypeRepr<USceneCa
     {
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.IntParam(new Ptr<int>(&NewCaptureSortPriority), (byte)0, null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.IntParam(new Ptr<int>(&NewCaptureSortPriority), null!),
         };
         Inner.ProcessEvent("SetCaptureSortPriority", functionParams, out var retparam);
     }

@@ -79,7 +79,7 @@ public class USkeletalMeshSocket : UObject, ITypeRepr<USkeletalMeshSocket_Repr>
             new ObjectParam(new(&_SkelComp))
         }, out var returnValue);
         // Assumes the engine always fills a struct return value; a null result throws here.
-        return ((StructParam)returnValue!).Read<FVector>();
+        return ((StructParam)returnValue!).Address.Read<FVector>();
     }
 
     // Function InitializeSocketFromLocation

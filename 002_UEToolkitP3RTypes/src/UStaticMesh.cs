@@ -96,7 +96,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
         // A null material is sent to the engine as a zero object pointer. The engine receives the
         // address of this local, so it must stay in scope for the whole call.
         var rMaterial = Material != null ? Material.Inner.Ptr : 0;
-        return (Inner.ProcessEvent("AddMaterial", [new FunctionParam.ObjectParam(&rMaterial)], out var outRetVal2), ((FunctionParam.NameParam) outRetVal2).Value);
+        Inner.ProcessEvent("AddMaterial", [new FunctionParam.ObjectParam(&rMaterial)], out var outRetVal2);
+        return ((FunctionParam.NameParam) outRetVal2).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:AddSocket
@@ -126,7 +127,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
         var rOuter = Outer != null ? Outer.Inner.Ptr : 0;
         // A zero returned pointer maps to null. Otherwise the result is wrapped through the object
         // factory.
-        return (Inner.ProcessEvent("CreateStaticMeshDescription", [new FunctionParam.ObjectParam(&rOuter)], out var outRetVal38), ((FunctionParam.ObjectParam) outRetVal38).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal38).Value), true);
+        Inner.ProcessEvent("CreateStaticMeshDescription", [new FunctionParam.ObjectParam(&rOuter)], out var outRetVal38);
+        return ((FunctionParam.ObjectParam) outRetVal38).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal38).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:FindSocket
@@ -134,7 +136,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     public unsafe UStaticMeshSocket? FindSocket(FName InSocketName)
     {
         // A name that matches no socket comes back as a zero pointer and is returned as null.
-        return (Inner.ProcessEvent("FindSocket", [new FunctionParam.NameParam(&InSocketName)], out var outRetVal39), ((FunctionParam.ObjectParam) outRetVal39).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal39).Value), true);
+        Inner.ProcessEvent("FindSocket", [new FunctionParam.NameParam(&InSocketName)], out var outRetVal39);
+        return ((FunctionParam.ObjectParam) outRetVal39).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal39).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetBoundingBox
@@ -165,7 +168,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     /// </summary>
     public unsafe UMaterialInterface? GetMaterial(int MaterialIndex)
     {
-        return (Inner.ProcessEvent("GetMaterial", [new FunctionParam.IntParam(&MaterialIndex)], out var outRetVal42), ((FunctionParam.ObjectParam) outRetVal42).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal42).Value), true);
+        Inner.ProcessEvent("GetMaterial", [new FunctionParam.IntParam(&MaterialIndex)], out var outRetVal42);
+        return ((FunctionParam.ObjectParam) outRetVal42).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal42).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMaterialIndex
@@ -174,7 +178,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     {
         // The engine's result is returned unchanged. No check is made here for a name that matches
         // no slot.
-        return (Inner.ProcessEvent("GetMaterialIndex", [new FunctionParam.NameParam(&MaterialSlotName)], out var outRetVal43), ((FunctionParam.IntParam) outRetVal43).Value);
+        Inner.ProcessEvent("GetMaterialIndex", [new FunctionParam.NameParam(&MaterialSlotName)], out var outRetVal43);
+        return ((FunctionParam.IntParam) outRetVal43).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMinimumLODForPlatform
@@ -183,7 +188,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     {
         // The name is passed by address taken from the caller's ref with no pinning, so the same
         // storage rule as BuildFromStaticMeshDescriptions applies.
-        return (Inner.ProcessEvent("GetMinimumLODForPlatform", [new FunctionParam.NameParam((FName*)Unsafe.AsPointer(ref PlatformName))], out var outRetVal44), ((FunctionParam.IntParam) outRetVal44).Value);
+        Inner.ProcessEvent("GetMinimumLODForPlatform", [new FunctionParam.NameParam((FName*)Unsafe.AsPointer(ref PlatformName))], out var outRetVal44);
+        return ((FunctionParam.IntParam) outRetVal44).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMinimumLODForPlatforms
@@ -208,7 +214,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     public unsafe int GetNumSections(int InLOD)
     {
         // InLOD is sent as given. Range checks against GetNumLODs are left to the engine.
-        return (Inner.ProcessEvent("GetNumSections", [new FunctionParam.IntParam(&InLOD)], out var outRetVal46), ((FunctionParam.IntParam) outRetVal46).Value);
+        Inner.ProcessEvent("GetNumSections", [new FunctionParam.IntParam(&InLOD)], out var outRetVal46);
+        return ((FunctionParam.IntParam) outRetVal46).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetStaticMaterials

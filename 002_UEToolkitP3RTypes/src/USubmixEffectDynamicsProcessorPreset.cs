@@ -56,7 +56,7 @@ public unsafe class USubmixEffectDynamicsProcessorPreset : USoundEffectSubmixPre
 		var AudioBusP = AudioBus == null ? IntPtr.Zero : AudioBus.Inner.Ptr;
 		Inner.ProcessEvent("SetAudioBus", new List<IFunctionParam>
 		{
-			new ObjectParam((nint) (&AudioBusP))
+			new ObjectParam(new((nint) (&AudioBusP)))
 		}, out var lereturn);
 	}
 
@@ -65,7 +65,7 @@ public unsafe class USubmixEffectDynamicsProcessorPreset : USoundEffectSubmixPre
 		var SubmixP = Submix == null ? IntPtr.Zero : Submix.Inner.Ptr;
 		Inner.ProcessEvent("SetExternalSubmix", new List<IFunctionParam>
 		{
-			new ObjectParam((nint) (&SubmixP))
+			new ObjectParam(new((nint) (&SubmixP)))
 		}, out var lereturn);
 	}
 

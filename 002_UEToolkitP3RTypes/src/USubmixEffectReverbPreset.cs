@@ -51,9 +51,9 @@ public unsafe class USubmixEffectReverbPreset : USoundEffectSubmixPreset, ITypeR
 		// level.
 		Inner.ProcessEvent("SetSettingsWithReverbEffect", new List<IFunctionParam>
 		{
-			new ObjectParam((nint) (&InReverbEffectP)),
-			new FloatParam((nint) (&WetLevel)),
-			new FloatParam((nint) (&DryLevel))
+			new ObjectParam(new((nint) (&InReverbEffectP))),
+			new FloatParam(new((nint) (&WetLevel))),
+			new FloatParam(new((nint) (&DryLevel)))
 		}, out var lereturn);
 	}
 

@@ -46,7 +46,7 @@ public class UTestNishidaDataAsset : UAppDataAsset, ITypeRepr<UTestNishidaDataAs
 /// <summary>
 /// <para>0x40 (0x40 - 0x0[0x0])</para>
 /// </summary>
-[C2CS.CSStructGen(true, 64)]
+[StructLayout(LayoutKind.Explicit, Size = 64)]
 public unsafe partial struct UTestNishidaDataAsset_Repr
 {
 	[FieldOffset(0x0000)] public UAppDataAsset_Repr Super; // 0x28 (0x0)

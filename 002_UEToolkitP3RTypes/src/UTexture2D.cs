@@ -17,7 +17,7 @@ public class UTexture2D : UTexture, ITypeRepr<UTexture2D_Repr>
 
     public UTexture2D(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
-        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets<UTexture2D>();
+        if (genOffsets && FieldOffsets is null) FieldOffsets = CreateFieldOffsets();
     }
 
     protected override int GetFieldOffset(string Name)

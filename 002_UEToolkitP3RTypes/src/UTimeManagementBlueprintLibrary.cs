@@ -58,7 +58,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     {
         Inner.ProcessEvent("Add_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
-            new IntParam(B)
+            new IntParam(&B)
         ], out var __outparams);
         
         var res = new FFrameNumber();
@@ -105,7 +105,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     {
         Inner.ProcessEvent("Conv_TimecodeToString", [
             new StructParam((nint) Unsafe.AsPointer(ref InTimecode), 20),
-            new BoolParam(bForceSignDisplay)
+            new BoolParam(&bForceSignDisplay)
         ], out var __outparams);
         
         return ((StringParam) __outparams).Value;
@@ -118,7 +118,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     {
         Inner.ProcessEvent("Divide_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
-            new IntParam(B)
+            new IntParam(&B)
         ], out var __outparams);
         
         var res = new FFrameNumber();
@@ -172,7 +172,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     {
         Inner.ProcessEvent("Multiply_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
-            new IntParam(B)
+            new IntParam(&B)
         ], out var __outparams);
         
         var res = new FFrameNumber();
@@ -187,7 +187,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     public unsafe FFrameTime Multiply_SecondsFrameRate(float TimeInSeconds, ref FFrameRate FrameRate)
     {
         Inner.ProcessEvent("Multiply_SecondsFrameRate", [
-            new FloatParam(TimeInSeconds),
+            new FloatParam(&TimeInSeconds),
             new StructParam((nint) Unsafe.AsPointer(ref FrameRate), 8)
         ], out var __outparams);
         
@@ -230,7 +230,7 @@ public class UTimeManagementBlueprintLibrary : UBlueprintFunctionLibrary, ITypeR
     {
         Inner.ProcessEvent("Subtract_FrameNumberInteger", [
             new StructParam((nint) (&A), 4),
-            new IntParam(B)
+            new IntParam(&B)
         ], out var __outparams);
         
         var res = new FFrameNumber();

@@ -82,7 +82,7 @@ public unsafe class UToIntegerField : UFieldNodeInt, ITypeRepr<UToIntegerField_R
         nint Return;
         Inner.ProcessEvent("SetToIntegerField", [
             new ObjectParam(&varFloatField),
-            ], out Return);
+            ], out var __ret); Return = ((ObjectParam)__ret).Value;
         // A zero return gives null; otherwise a new wrapper around the returned object.
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;
     }

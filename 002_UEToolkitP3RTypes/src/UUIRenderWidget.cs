@@ -79,15 +79,15 @@ public class UUIRenderWidget : UAppActorComponent, ITypeRepr<UUIRenderWidget_Rep
     public UTextureRenderTarget2D? RenderTarget { 
         // A zero pointer reads as null; any other value yields a new wrapper on each read, so two
         // reads never return the same instance.
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("RenderTarget")) != nint.Zero ? new UTextureRenderTarget2D(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("RenderTarget"))), true) : null;
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderTarget"))) != nint.Zero ? new UTextureRenderTarget2D(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderTarget")))), true) : null;
         // Assigning null stores a zero pointer; otherwise only the wrapped object's address is
         // stored, not a copy of the object.
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("RenderTarget"), value != null ? value.Inner.Ptr : nint.Zero);
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderTarget")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUserWidget? RenderWidget { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("RenderWidget")) != nint.Zero ? new UUserWidget(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("RenderWidget"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("RenderWidget"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderWidget"))) != nint.Zero ? new UUserWidget(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderWidget")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("RenderWidget")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     /// <summary>

@@ -153,55 +153,55 @@ public class UUIRequest : UObject, ITypeRepr<UUIRequest_Repr>
     public UAssetLoader? m_pLoader { 
         // A zero pointer reads as null; otherwise each read builds a fresh wrapper around the same
         // native object.
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pLoader")) != nint.Zero ? new UAssetLoader(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pLoader"))), true) : null;
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pLoader"))) != nint.Zero ? new UAssetLoader(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pLoader")))), true) : null;
         // Writing null clears the native pointer to zero; a non-null value stores only the wrapped
         // object's address.
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pLoader"), value != null ? value.Inner.Ptr : nint.Zero);
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pLoader")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public AScrActor? m_pScrActor { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pScrActor")) != nint.Zero ? new AScrActor(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pScrActor"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pScrActor"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pScrActor"))) != nint.Zero ? new AScrActor(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pScrActor")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pScrActor")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UBfAsset? m_pBfAsset { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBfAsset")) != nint.Zero ? new UBfAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBfAsset"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pBfAsset"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBfAsset"))) != nint.Zero ? new UBfAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBfAsset")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBfAsset")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UBmdAsset? m_pBmdAsset { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBmdAsset")) != nint.Zero ? new UBmdAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBmdAsset"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pBmdAsset"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBmdAsset"))) != nint.Zero ? new UBmdAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBmdAsset")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBmdAsset")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UWorld? m_pRefWorld { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pRefWorld")) != nint.Zero ? new UWorld(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pRefWorld"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pRefWorld"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRefWorld"))) != nint.Zero ? new UWorld(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRefWorld")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRefWorld")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public USprAsset? m_pCampSpr { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pCampSpr")) != nint.Zero ? new USprAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pCampSpr"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pCampSpr"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampSpr"))) != nint.Zero ? new USprAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampSpr")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampSpr")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UPlgAsset? m_pCampPlg { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pCampPlg")) != nint.Zero ? new UPlgAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pCampPlg"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pCampPlg"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampPlg"))) != nint.Zero ? new UPlgAsset(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampPlg")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pCampPlg")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UMaterialInterface? m_pBGMat { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBGMat")) != nint.Zero ? new UMaterialInterface(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBGMat"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pBGMat"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMat"))) != nint.Zero ? new UMaterialInterface(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMat")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMat")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UMaterialInstanceDynamic? m_pBGMatInst { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBGMatInst")) != nint.Zero ? new UMaterialInstanceDynamic(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pBGMatInst"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pBGMatInst"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMatInst"))) != nint.Zero ? new UMaterialInstanceDynamic(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMatInst")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pBGMatInst")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UDataTable? m_pRequestDT { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pRequestDT")) != nint.Zero ? new UDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("m_pRequestDT"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("m_pRequestDT"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRequestDT"))) != nint.Zero ? new UDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRequestDT")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("m_pRequestDT")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     /// <summary>
@@ -209,33 +209,33 @@ public class UUIRequest : UObject, ITypeRepr<UUIRequest_Repr>
     /// 8-byte pointer each.
     /// </summary>
     public UUILayoutDataTable? LayoutData { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("LayoutData")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("LayoutData"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("LayoutData"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("LayoutData"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("LayoutData")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("LayoutData")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUILayoutDataTable? TextColLayoutData { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutData")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutData"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutData"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutData"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutData")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutData")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUILayoutDataTable? TextPosLayoutData { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutData")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutData"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutData"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutData"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutData")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutData")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUILayoutDataTable? TextPosLayoutDataAstrea { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("TextPosLayoutDataAstrea")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUILayoutDataTable? TextColLayoutDataAstrea { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("TextColLayoutDataAstrea")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     public UUILayoutDataTable? DateLayoutData { 
-        get => Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("DateLayoutData")) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>(Inner.Ptr+GetFieldOffset("DateLayoutData"))), true) : null;
-        set => Unsafe.Write<nint>(Inner.Ptr+GetFieldOffset("DateLayoutData"), value != null ? value.Inner.Ptr : nint.Zero);
+        get => Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("DateLayoutData"))) != nint.Zero ? new UUILayoutDataTable(Inner.GetFactory().CreateUObject(Unsafe.Read<nint>((void*)(Inner.Ptr+GetFieldOffset("DateLayoutData")))), true) : null;
+        set => Unsafe.Write<nint>((void*)(Inner.Ptr+GetFieldOffset("DateLayoutData")), value != null ? value.Inner.Ptr : nint.Zero);
     }
 
     /// <summary>

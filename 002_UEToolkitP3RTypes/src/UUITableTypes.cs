@@ -42,7 +42,7 @@ public class UUITableTypes : UObject, ITypeRepr<UUITableTypes_Repr>
 /// <summary>
 /// <para>0x28 (0x28 - 0x0[0x0])</para>
 /// </summary>
-[C2CS.CSStructGen(true, 40)]
+[StructLayout(LayoutKind.Explicit, Size = 40)]
 public unsafe partial struct UUITableTypes_Repr
 {
 	[FieldOffset(0x0000)] public UObject_Repr Super; // 0x28 (0x0)

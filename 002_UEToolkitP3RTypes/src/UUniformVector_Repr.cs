@@ -92,7 +92,7 @@ public unsafe class UUniformVector : UFieldNodeVector, ITypeRepr<UUniformVector_
         Inner.ProcessEvent("SetUniformVector", [
             new FloatParam(&Magnitude),
             new StructParam(new(&Direction), 0xC),
-        ], out Return);
+        ], out var __ret); Return = ((ObjectParam)__ret).Value;
         return Return != default ? new(Inner.GetFactory().CreateUObject(Return)) : default;
     }
     #endregion

@@ -146,7 +146,8 @@ public unsafe class UVariantSet : UObject, ITypeRepr<UVariantSet_Repr>
 	public void SetThumbnailFromCamera(UObject? WorldContextObject, ref FTransform CameraTransform, float FOVDegrees, float MinZ, float Gamma) {
 		// A null context object is sent as a zero pointer; 48 is the byte size passed for the
 		// transform struct.
-		Inner.ProcessEvent("SetThumbnailFromCamera", [new ObjectParam(WorldContextObject is not null ? WorldContextObject.Inner.Ptr : IntPtr.Zero),new StructParam((IntPtr)Unsafe.AsPointer(ref CameraTransform),48),new FloatParam(&FOVDegrees),new FloatParam(&MinZ),new FloatParam(&Gamma)], out var ret);
+		nint WorldContextObjectPtr = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : IntPtr.Zero;
+		Inner.ProcessEvent("SetThumbnailFromCamera", [new ObjectParam(&WorldContextObjectPtr),new StructParam((IntPtr)Unsafe.AsPointer(ref CameraTransform),48),new FloatParam(&FOVDegrees),new FloatParam(&MinZ),new FloatParam(&Gamma)], out var ret);
 	}
 	public void SetThumbnailFromEditorViewport() {
 		Inner.ProcessEvent("SetThumbnailFromEditorViewport", [], out var ret);
@@ -155,7 +156,8 @@ public unsafe class UVariantSet : UObject, ITypeRepr<UVariantSet_Repr>
 		Inner.ProcessEvent("SetThumbnailFromFile", [new StringParam(&FilePath)], out var ret);
 	}
 	public void SetThumbnailFromTexture(UTexture2D? NewThumbnail) {
-		Inner.ProcessEvent("SetThumbnailFromTexture", [new ObjectParam(NewThumbnail is not null ? NewThumbnail.Inner.Ptr : IntPtr.Zero)], out var ret);
+		nint NewThumbnailPtr = NewThumbnail is not null ? NewThumbnail.Inner.Ptr : IntPtr.Zero;
+		Inner.ProcessEvent("SetThumbnailFromTexture", [new ObjectParam(&NewThumbnailPtr)], out var ret);
 	}
 
 

@@ -29,35 +29,7 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
         // Filled lazily, only on the first construction that asks for offsets. Later instances
         // reuse the same table.
         if (genOffsets && FieldOffsets == null) {
-            FieldOffsets = CreateFieldOffsets([
-            ("Slot",0x30),
-            ("Visibility",0x40),
-            ("bIsEnabled",0x42),
-            ("bHiddenInGame",0x43),
-            ("bIsEnabledDelegate",0x44),
-            ("Cursor",0x54),
-            ("CursorDelegate",0x58),
-            ("ToolTipText",0x78),
-            ("ToolTipTextDelegate",0x88),
-            ("ToolTipWidget",0x98),
-            ("ToolTipWidgetDelegate",0xA0),
-            ("Clipping",0xB0),
-            ("Visibility",0xB1),
-            ("bHiddenInGame",0xB4),
-            ("RenderOpacity",0xB5),
-            ("VisibilityDelegate",0xBC),
-            ("RenderTransform",0xD8),
-            ("RenderTransformPivot",0xF4),
-            ("bIsVariable",0x11A),
-            ("bCreatedByConstructionScript",0x11A),
-            ("bIsEnabled",0x11A),
-            ("bOverride_Cursor",0x11A),
-            ("AccessibleWidgetData",0x120),
-            ("bIsVolatile",0x164),
-            ("Navigation",0x168),
-            ("FlowDirectionPreference",0x172),
-            ("NativeBindings",0x1A0)
-            ]);
+            FieldOffsets = CreateFieldOffsets();
         }
     }
 
@@ -81,9 +53,9 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
         // Each read builds a new wrapper through the factory, so two reads of the same slot do not
         // give back the same managed instance.
         get =>
-            Repr->Slot == nint.Zero ? null : new UE.Toolkit.P3RTypes.UPanelSlot(Inner.GetFactory().CreateUObject(Repr->Slot));
+            Repr->Slot == null ? null : new UE.Toolkit.P3RTypes.UPanelSlot(Inner.GetFactory().CreateUObject((nint)Repr->Slot));
         set =>
-            Repr->Slot = value?.Inner.Ptr ?? nint.Zero;
+            Repr->Slot = (UPanelSlot_Repr*)(value?.Inner.Ptr ?? nint.Zero);
     }
     public FScriptDelegate bIsEnabledDelegate {
         get => throw new NotSupportedException("!! GET TODO DelegateProperty !!");
@@ -100,9 +72,9 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
     }
     public UWidget ToolTipWidget {
         get =>
-            Repr->ToolTipWidget == nint.Zero ? null : new UWidget(Inner.GetFactory().CreateUObject(Repr->ToolTipWidget));
+            Repr->ToolTipWidget == null ? null : new UWidget(Inner.GetFactory().CreateUObject((nint)Repr->ToolTipWidget));
         set =>
-            Repr->ToolTipWidget = value?.Inner.Ptr ?? nint.Zero;
+            Repr->ToolTipWidget = (UWidget_Repr*)(value?.Inner.Ptr ?? nint.Zero);
     }
     public FScriptDelegate ToolTipWidgetDelegate {
         get => throw new NotSupportedException("!! GET TODO DelegateProperty !!");
@@ -144,9 +116,9 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
     }
     public USlateAccessibleWidgetData AccessibleWidgetData {
         get =>
-            Repr->AccessibleWidgetData == nint.Zero ? null : new USlateAccessibleWidgetData(Inner.GetFactory().CreateUObject(Repr->AccessibleWidgetData));
+            Repr->AccessibleWidgetData == null ? null : new USlateAccessibleWidgetData(Inner.GetFactory().CreateUObject((nint)Repr->AccessibleWidgetData));
         set =>
-            Repr->AccessibleWidgetData = value?.Inner.Ptr ?? nint.Zero;
+            Repr->AccessibleWidgetData = (USlateAccessibleWidgetData_Repr*)(value?.Inner.Ptr ?? nint.Zero);
     }
     public bool bIsVolatile {
         get =>
@@ -188,9 +160,9 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
     }
     public UWidgetNavigation Navigation {
         get =>
-            Repr->Navigation == nint.Zero ? null : new UWidgetNavigation(Inner.GetFactory().CreateUObject(Repr->Navigation));
+            Repr->Navigation == null ? null : new UWidgetNavigation(Inner.GetFactory().CreateUObject((nint)Repr->Navigation));
         set =>
-            Repr->Navigation = value?.Inner.Ptr ?? nint.Zero;
+            Repr->Navigation = (UWidgetNavigation_Repr*)(value?.Inner.Ptr ?? nint.Zero);
     }
     public EFlowDirectionPreference FlowDirectionPreference {
         get =>
@@ -198,7 +170,7 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
         set =>
             Repr->FlowDirectionPreference = value;
     }
-    public TArray<Ptr<UPropertyBinding_Repr>>* NativeBindings => &Repr->NativeBindings;
+    public TArray<Ptr<UPropertyBinding_Repr>>* NativeBindings => (TArray<Ptr<UPropertyBinding_Repr>>*)&Repr->NativeBindings;
     /// <summary>
     /// Every method below calls the engine function of the same name through ProcessEvent. Its
     /// arguments are passed as pointers to locals and copied into the call's parameter frame.

@@ -44,7 +44,8 @@ public class UWidgetLayoutLibrary : UBlueprintFunctionLibrary, ITypeRepr<UWidget
     {
         // The return value arrives as a struct param that is copied into a local, not read through
         // a managed reference.
-        var _retParam0 = Inner.ProcessEvent("GetMousePositionOnPlatform", [], out var _) as StructParam;
+        Inner.ProcessEvent("GetMousePositionOnPlatform", [], out var __ret);
+        var _retParam0 = __ret as StructParam;
         FVector2D Return;
         // Writes the returned struct into the stack local before it is returned by value.
         _retParam0.Write((nint)(&Return));
@@ -56,12 +57,13 @@ public class UWidgetLayoutLibrary : UBlueprintFunctionLibrary, ITypeRepr<UWidget
         // A null managed object is passed as a zero pointer rather than throwing, so the engine
         // receives a null world context.
         nint WorldContextObjectPtr0 = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetMousePositionOnViewport",
             [
                 new ObjectParam(&WorldContextObjectPtr0, null),
             ],
-out var _) as StructParam;
+out var __ret);
+        var _retParam0 = __ret as StructParam;
         FVector2D Return;
         _retParam0.Write((nint)(&Return));
         return Return;
@@ -74,14 +76,15 @@ out var _) as StructParam;
     public unsafe bool GetMousePositionScaledByDPI(APlayerController Player, ref float LocationX, ref float LocationY)
     {
         nint PlayerPtr0 = Player is not null ? Player.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetMousePositionScaledByDPI",
             [
                 new ObjectParam(&PlayerPtr0, null),
                 new FloatParam((float*)Unsafe.AsPointer(ref LocationX), null),
                 new FloatParam((float*)Unsafe.AsPointer(ref LocationY), null),
             ],
-out var _) as BoolParam;
+out var __ret);
+        var _retParam0 = __ret as BoolParam;
         bool Return = _retParam0.Value;
         return Return;
     }
@@ -89,12 +92,13 @@ out var _) as BoolParam;
     public unsafe FGeometry GetPlayerScreenWidgetGeometry(APlayerController PlayerController)
     {
         nint PlayerControllerPtr0 = PlayerController is not null ? PlayerController.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetPlayerScreenWidgetGeometry",
             [
                 new ObjectParam(&PlayerControllerPtr0, null),
             ],
-out var _) as StructParam;
+out var __ret);
+        var _retParam0 = __ret as StructParam;
         FGeometry Return;
         _retParam0.Write((nint)(&Return));
         return Return;
@@ -103,12 +107,13 @@ out var _) as StructParam;
     public unsafe float GetViewportScale(UObject WorldContextObject)
     {
         nint WorldContextObjectPtr0 = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetViewportScale",
             [
                 new ObjectParam(&WorldContextObjectPtr0, null),
             ],
-out var _) as FloatParam;
+out var __ret);
+        var _retParam0 = __ret as FloatParam;
         float Return = _retParam0.Value;
         return Return;
     }
@@ -116,12 +121,13 @@ out var _) as FloatParam;
     public unsafe FVector2D GetViewportSize(UObject WorldContextObject)
     {
         nint WorldContextObjectPtr0 = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetViewportSize",
             [
                 new ObjectParam(&WorldContextObjectPtr0, null),
             ],
-out var _) as StructParam;
+out var __ret);
+        var _retParam0 = __ret as StructParam;
         FVector2D Return;
         _retParam0.Write((nint)(&Return));
         return Return;
@@ -130,12 +136,13 @@ out var _) as StructParam;
     public unsafe FGeometry GetViewportWidgetGeometry(UObject WorldContextObject)
     {
         nint WorldContextObjectPtr0 = WorldContextObject is not null ? WorldContextObject.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "GetViewportWidgetGeometry",
             [
                 new ObjectParam(&WorldContextObjectPtr0, null),
             ],
-out var _) as StructParam;
+out var __ret);
+        var _retParam0 = __ret as StructParam;
         FGeometry Return;
         _retParam0.Write((nint)(&Return));
         return Return;
@@ -148,7 +155,7 @@ out var _) as StructParam;
     public unsafe bool ProjectWorldLocationToWidgetPosition(APlayerController PlayerController, FVector WorldLocation, ref FVector2D ScreenPosition, bool bPlayerViewportRelative)
     {
         nint PlayerControllerPtr0 = PlayerController is not null ? PlayerController.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "ProjectWorldLocationToWidgetPosition",
             [
                 new ObjectParam(&PlayerControllerPtr0, null),
@@ -156,7 +163,8 @@ out var _) as StructParam;
                 new StructParam((IntPtr)Unsafe.AsPointer(ref ScreenPosition), 8, null),
                 new BoolParam(&bPlayerViewportRelative, 255, null),
             ],
-out var _) as BoolParam;
+out var __ret);
+        var _retParam0 = __ret as BoolParam;
         bool Return = _retParam0.Value;
         return Return;
     }
@@ -182,12 +190,13 @@ out var _);
     public unsafe UBorderSlot? SlotAsBorderSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsBorderSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -202,12 +211,13 @@ out var _) as ObjectParam;
     public unsafe UCanvasPanelSlot? SlotAsCanvasSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsCanvasSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -219,12 +229,13 @@ out var _) as ObjectParam;
     public unsafe UGridSlot? SlotAsGridSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsGridSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -236,12 +247,13 @@ out var _) as ObjectParam;
     public unsafe UHorizontalBoxSlot? SlotAsHorizontalBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsHorizontalBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -253,12 +265,13 @@ out var _) as ObjectParam;
     public unsafe UOverlaySlot? SlotAsOverlaySlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsOverlaySlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -270,12 +283,13 @@ out var _) as ObjectParam;
     public unsafe USafeZoneSlot? SlotAsSafeBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsSafeBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -287,12 +301,13 @@ out var _) as ObjectParam;
     public unsafe UScaleBoxSlot? SlotAsScaleBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsScaleBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -304,12 +319,13 @@ out var _) as ObjectParam;
     public unsafe UScrollBoxSlot? SlotAsScrollBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsScrollBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -321,12 +337,13 @@ out var _) as ObjectParam;
     public unsafe USizeBoxSlot? SlotAsSizeBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsSizeBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -338,12 +355,13 @@ out var _) as ObjectParam;
     public unsafe UUniformGridSlot? SlotAsUniformGridSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsUniformGridSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -355,12 +373,13 @@ out var _) as ObjectParam;
     public unsafe UVerticalBoxSlot? SlotAsVerticalBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsVerticalBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -372,12 +391,13 @@ out var _) as ObjectParam;
     public unsafe UWidgetSwitcherSlot? SlotAsWidgetSwitcherSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsWidgetSwitcherSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;
@@ -389,12 +409,13 @@ out var _) as ObjectParam;
     public unsafe UWrapBoxSlot? SlotAsWrapBoxSlot(UWidget Widget)
     {
         nint WidgetPtr0 = Widget is not null ? Widget.Inner.Ptr : 0;
-        var _retParam0 = Inner.ProcessEvent(
+        Inner.ProcessEvent(
             "SlotAsWrapBoxSlot",
             [
                 new ObjectParam(&WidgetPtr0, null),
             ],
-out var _) as ObjectParam;
+out var __ret);
+        var _retParam0 = __ret as ObjectParam;
         if (_retParam0.Value == 0)
         {
             return null;

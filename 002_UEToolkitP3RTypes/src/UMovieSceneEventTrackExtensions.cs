@@ -55,7 +55,7 @@ namespace UE.Toolkit.P3RTypes
             new ObjectParam(new Ptr<IntPtr>(&inTrack))
         ];
 
-            Inner.ProcessEvent( "AddEventRepeaterSection", funcParams, out retVal_0 );
+            Inner.ProcessEvent( "AddEventRepeaterSection", funcParams, out var __ret ); retVal_0 = (ObjectParam)__ret;
 
             // A zero return means the engine added no section; callers get null and must check for
             // it.
@@ -76,7 +76,7 @@ namespace UE.Toolkit.P3RTypes
             new ObjectParam(new Ptr<IntPtr>(&inTrack))
         ];
 
-            Inner.ProcessEvent( "AddEventTriggerSection", funcParams, out retVal_0 );
+            Inner.ProcessEvent( "AddEventTriggerSection", funcParams, out var __ret ); retVal_0 = (ObjectParam)__ret;
 
             if ( retVal_0.Value == IntPtr.Zero ) return null;
 

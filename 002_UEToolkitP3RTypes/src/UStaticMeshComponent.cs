@@ -120,7 +120,7 @@ public class UStaticMeshComponent : UMeshComponent, ITypeRepr<UStaticMeshCompone
         var list = new List<IFunctionParam>(1);
         CollectionsMarshal.SetCount(list, 1);
         var span = CollectionsMarshal.AsSpan(list);
-        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(nint)(&value));
+        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(&value));
         Inner.ProcessEvent("OnRep_StaticMesh", list, out funcReturn);
     }
     public unsafe void SetDistanceFieldSelfShadowBias(float NewValue)
@@ -177,7 +177,7 @@ public class UStaticMeshComponent : UMeshComponent, ITypeRepr<UStaticMeshCompone
         var list = new List<IFunctionParam>(1);
         CollectionsMarshal.SetCount(list, 1);
         var span = CollectionsMarshal.AsSpan(list);
-        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(nint)(&value));
+        span[num] = (IFunctionParam)(object)new ObjectParam((Core.Types.Ptr<nint>)(&value));
         Inner.ProcessEvent("SetStaticMesh", list, out funcReturn);
         return ((BoolParam)(object)funcReturn).Value;
     }

@@ -67,7 +67,7 @@ public unsafe class UToFloatField : UFieldNodeFloat, ITypeRepr<UToFloatField_Rep
         var param_IntegerField = IntegerField != null ? IntegerField.Inner.Ptr : IntPtr.Zero;
         Inner.ProcessEvent("SetToFloatField", new List<IFunctionParam>()
         {
-            new FunctionParam.ObjectParam(Ptr.New(&param_IntegerField)),
+            new FunctionParam.ObjectParam(new Ptr<nint>(&param_IntegerField)),
         }, out var retparms);
         // The result is cast to ObjectParam unchecked; a zero result maps to null.
         return ((FunctionParam.ObjectParam)retparms).Value == IntPtr.Zero ? null : new UToFloatField(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam)retparms).Value));

@@ -45,7 +45,7 @@ public unsafe struct UUIRenderWidget_Repr
 }
 
 /// <summary> Generated from UUIRenderWidget </summary>
-public class UUIRenderWidget : UAppActorComponent, ITypeRepr<UUIRenderWidget_Repr>
+public unsafe class UUIRenderWidget : UAppActorComponent, ITypeRepr<UUIRenderWidget_Repr>
 {
     /// <summary>
     /// One offset table is shared by every instance of this type and is built only once, by the

@@ -119,7 +119,7 @@ public unsafe struct UUIRequest_Repr
 }
 
 /// <summary> Generated from UUIRequest </summary>
-public class UUIRequest : UObject, ITypeRepr<UUIRequest_Repr>
+public unsafe class UUIRequest : UObject, ITypeRepr<UUIRequest_Repr>
 {
     /// <summary>
     /// This table is static and separate from every other wrapper type's table; it is filled once

@@ -44,7 +44,7 @@ namespace UE.Toolkit.P3RTypes
         public UWidget GetActiveWidget()
         {
             Inner.ProcessEvent(
-                name: "GetActiveWidget",
+                "GetActiveWidget",
                 new(),
                 out IFunctionParam pGetActiveWidget_1);
             // A null native result gives a null wrapper rather than a wrapper around address zero.
@@ -56,7 +56,7 @@ namespace UE.Toolkit.P3RTypes
         public int GetActiveWidgetIndex()
         {
             Inner.ProcessEvent(
-                name: "GetActiveWidgetIndex",
+                "GetActiveWidgetIndex",
                 new(),
                 out IFunctionParam pGetActiveWidgetIndex_2);
             // The cast throws if the returned parameter is not an IntParam.
@@ -68,7 +68,7 @@ namespace UE.Toolkit.P3RTypes
         public int GetNumWidgets()
         {
             Inner.ProcessEvent(
-                name: "GetNumWidgets",
+                "GetNumWidgets",
                 new(),
                 out IFunctionParam pGetNumWidgets_3);
             return ((FunctionParam.IntParam)pGetNumWidgets_3).Value;
@@ -81,7 +81,7 @@ namespace UE.Toolkit.P3RTypes
             // The parameter points at the stack copy of Index, so it is valid only during this
             // call.
             Inner.ProcessEvent(
-                name: "GetWidgetAtIndex",
+                "GetWidgetAtIndex",
                 params_: [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pGetWidgetAtIndex_4);
@@ -96,7 +96,7 @@ namespace UE.Toolkit.P3RTypes
             // Passing null sends a zero pointer to the engine instead of throwing.
             nint pWidget_5 = Widget != null ? Widget.Inner.Ptr : nint.Zero;
             Inner.ProcessEvent(
-                name: "SetActiveWidget",
+                "SetActiveWidget",
                 params_: [
                     new FunctionParam.ObjectParam(new(&pWidget_5))],
                 out IFunctionParam pSetActiveWidget_7);
@@ -107,7 +107,7 @@ namespace UE.Toolkit.P3RTypes
         public void SetActiveWidgetIndex(int Index)
         {
             Inner.ProcessEvent(
-                name: "SetActiveWidgetIndex",
+                "SetActiveWidgetIndex",
                 params_: [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pSetActiveWidgetIndex_8);

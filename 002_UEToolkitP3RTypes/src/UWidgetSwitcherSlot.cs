@@ -51,7 +51,7 @@ namespace UE.Toolkit.P3RTypes
         {
             // The byte pointer reads just the low byte of the enum argument.
             Inner.ProcessEvent(
-                name: "SetHorizontalAlignment",
+                "SetHorizontalAlignment",
                 params_: [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
@@ -62,7 +62,7 @@ namespace UE.Toolkit.P3RTypes
         public void SetPadding(FMargin InPadding)
         {
             Inner.ProcessEvent(
-                name: "SetPadding",
+                "SetPadding",
                 params_: [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
@@ -75,7 +75,7 @@ namespace UE.Toolkit.P3RTypes
             // The engine setter is used rather than a direct field write, so the change takes
             // effect.
             Inner.ProcessEvent(
-                name: "SetVerticalAlignment",
+                "SetVerticalAlignment",
                 params_: [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_4);

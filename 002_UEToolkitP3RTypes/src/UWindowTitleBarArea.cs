@@ -40,7 +40,7 @@ namespace UE.Toolkit.P3RTypes
         public void SetHorizontalAlignment(EHorizontalAlignment InHorizontalAlignment)
         {
             Inner.ProcessEvent(
-                name: "SetHorizontalAlignment",
+                "SetHorizontalAlignment",
                 params_: [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
@@ -53,7 +53,7 @@ namespace UE.Toolkit.P3RTypes
             // The struct is copied onto the stack, and a pointer to those 16 bytes is passed to
             // the engine.
             Inner.ProcessEvent(
-                name: "SetPadding",
+                "SetPadding",
                 params_: [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
@@ -64,7 +64,7 @@ namespace UE.Toolkit.P3RTypes
         public void SetVerticalAlignment(EVerticalAlignment InVerticalAlignment)
         {
             Inner.ProcessEvent(
-                name: "SetVerticalAlignment",
+                "SetVerticalAlignment",
                 params_: [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_3);

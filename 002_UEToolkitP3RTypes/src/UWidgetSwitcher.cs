@@ -82,7 +82,7 @@ namespace UE.Toolkit.P3RTypes
             // call.
             Inner.ProcessEvent(
                 "GetWidgetAtIndex",
-                params_: [
+                [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pGetWidgetAtIndex_4);
             // Out-of-range indexes are left to the engine; a zero pointer maps to null.
@@ -97,7 +97,7 @@ namespace UE.Toolkit.P3RTypes
             nint pWidget_5 = Widget != null ? Widget.Inner.Ptr : nint.Zero;
             Inner.ProcessEvent(
                 "SetActiveWidget",
-                params_: [
+                [
                     new FunctionParam.ObjectParam(new(&pWidget_5))],
                 out IFunctionParam pSetActiveWidget_7);
         }
@@ -108,7 +108,7 @@ namespace UE.Toolkit.P3RTypes
         {
             Inner.ProcessEvent(
                 "SetActiveWidgetIndex",
-                params_: [
+                [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pSetActiveWidgetIndex_8);
         }

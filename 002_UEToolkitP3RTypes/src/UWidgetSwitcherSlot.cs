@@ -52,7 +52,7 @@ namespace UE.Toolkit.P3RTypes
             // The byte pointer reads just the low byte of the enum argument.
             Inner.ProcessEvent(
                 "SetHorizontalAlignment",
-                params_: [
+                [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
         }
@@ -63,7 +63,7 @@ namespace UE.Toolkit.P3RTypes
         {
             Inner.ProcessEvent(
                 "SetPadding",
-                params_: [
+                [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
         }
@@ -76,7 +76,7 @@ namespace UE.Toolkit.P3RTypes
             // effect.
             Inner.ProcessEvent(
                 "SetVerticalAlignment",
-                params_: [
+                [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_4);
         }

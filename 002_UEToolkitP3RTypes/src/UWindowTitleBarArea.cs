@@ -41,7 +41,7 @@ namespace UE.Toolkit.P3RTypes
         {
             Inner.ProcessEvent(
                 "SetHorizontalAlignment",
-                params_: [
+                [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
         }
@@ -54,7 +54,7 @@ namespace UE.Toolkit.P3RTypes
             // the engine.
             Inner.ProcessEvent(
                 "SetPadding",
-                params_: [
+                [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
         }
@@ -65,7 +65,7 @@ namespace UE.Toolkit.P3RTypes
         {
             Inner.ProcessEvent(
                 "SetVerticalAlignment",
-                params_: [
+                [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_3);
         }

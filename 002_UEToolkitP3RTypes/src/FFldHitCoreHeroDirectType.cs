@@ -1,11 +1,8 @@
-using System.Runtime.InteropServices;
-
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// Size 0x1, from the layouts that embed it and the notes beside its uses.
+/// An enum (one byte), as AFldHitCore reads it: an EnumProperty of size 0x1, cast from a byte.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 0x1)]
-public struct FFldHitCoreHeroDirectType
+public enum FFldHitCoreHeroDirectType : byte
 {
 }

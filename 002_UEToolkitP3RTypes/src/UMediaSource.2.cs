@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -20,7 +21,7 @@ public class UMediaPlaylist : UObject, ITypeRepr<UMediaPlaylist_Repr>
     /// </summary>
     static Dictionary<string, int> FieldOffsets = null!;
     
-    public UMediaPlaylist(IUObject inner, bool genOffsets = true) : base(inner, ownsInner: false)
+    public UMediaPlaylist(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets == null)
         {

@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {
     /// <summary>
@@ -39,8 +40,8 @@ namespace UE.Toolkit.P3RTypes
         public void SetHorizontalAlignment(EHorizontalAlignment InHorizontalAlignment)
         {
             Inner.ProcessEvent(
-                name: "SetHorizontalAlignment",
-                params_: [
+                "SetHorizontalAlignment",
+                [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
         }
@@ -52,8 +53,8 @@ namespace UE.Toolkit.P3RTypes
             // The struct is copied onto the stack, and a pointer to those 16 bytes is passed to
             // the engine.
             Inner.ProcessEvent(
-                name: "SetPadding",
-                params_: [
+                "SetPadding",
+                [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
         }
@@ -63,8 +64,8 @@ namespace UE.Toolkit.P3RTypes
         public void SetVerticalAlignment(EVerticalAlignment InVerticalAlignment)
         {
             Inner.ProcessEvent(
-                name: "SetVerticalAlignment",
-                params_: [
+                "SetVerticalAlignment",
+                [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_3);
         }

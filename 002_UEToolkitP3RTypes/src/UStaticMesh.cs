@@ -3,6 +3,7 @@ using System.Runtime.InteropServices;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System;
@@ -62,19 +63,19 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     /// when the current reading differs from the value, so the other bits in the byte are left
     /// untouched.
     /// </summary>
-    public unsafe bool bGenerateMeshDistanceField { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bGenerateMeshDistanceField))) & 1) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bGenerateMeshDistanceField))) ^= (byte) (Convert.ToByte(bGenerateMeshDistanceField != value) * (byte)1)); }
-    public unsafe bool bStripComplexCollisionForConsole { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStripComplexCollisionForConsole))) & 2) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStripComplexCollisionForConsole))) ^= (byte) (Convert.ToByte(bStripComplexCollisionForConsole != value) * (byte)2)); }
-    public unsafe bool bHasNavigationData { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHasNavigationData))) & 4) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHasNavigationData))) ^= (byte) (Convert.ToByte(bHasNavigationData != value) * (byte)4)); }
-    public unsafe bool bSupportUniformlyDistributedSampling { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportUniformlyDistributedSampling))) & 8) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportUniformlyDistributedSampling))) ^= (byte) (Convert.ToByte(bSupportUniformlyDistributedSampling != value) * (byte)8)); }
-    public unsafe bool bSupportPhysicalMaterialMasks { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportPhysicalMaterialMasks))) & 16) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportPhysicalMaterialMasks))) ^= (byte) (Convert.ToByte(bSupportPhysicalMaterialMasks != value) * (byte)16)); }
-    public unsafe bool bSupportRayTracing { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportRayTracing))) & 32) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportRayTracing))) ^= (byte) (Convert.ToByte(bSupportRayTracing != value) * (byte)32)); }
-    public unsafe bool bIsBuiltAtRuntime { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsBuiltAtRuntime))) & 64) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsBuiltAtRuntime))) ^= (byte) (Convert.ToByte(bIsBuiltAtRuntime != value) * (byte)64)); }
+    public unsafe bool bGenerateMeshDistanceField { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bGenerateMeshDistanceField))) & 1) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bGenerateMeshDistanceField))) ^= (byte) (Convert.ToByte(bGenerateMeshDistanceField != value) * (byte)1); }
+    public unsafe bool bStripComplexCollisionForConsole { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStripComplexCollisionForConsole))) & 2) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bStripComplexCollisionForConsole))) ^= (byte) (Convert.ToByte(bStripComplexCollisionForConsole != value) * (byte)2); }
+    public unsafe bool bHasNavigationData { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHasNavigationData))) & 4) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bHasNavigationData))) ^= (byte) (Convert.ToByte(bHasNavigationData != value) * (byte)4); }
+    public unsafe bool bSupportUniformlyDistributedSampling { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportUniformlyDistributedSampling))) & 8) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportUniformlyDistributedSampling))) ^= (byte) (Convert.ToByte(bSupportUniformlyDistributedSampling != value) * (byte)8); }
+    public unsafe bool bSupportPhysicalMaterialMasks { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportPhysicalMaterialMasks))) & 16) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportPhysicalMaterialMasks))) ^= (byte) (Convert.ToByte(bSupportPhysicalMaterialMasks != value) * (byte)16); }
+    public unsafe bool bSupportRayTracing { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportRayTracing))) & 32) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportRayTracing))) ^= (byte) (Convert.ToByte(bSupportRayTracing != value) * (byte)32); }
+    public unsafe bool bIsBuiltAtRuntime { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsBuiltAtRuntime))) & 64) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bIsBuiltAtRuntime))) ^= (byte) (Convert.ToByte(bIsBuiltAtRuntime != value) * (byte)64); }
     /// <summary>
     /// The mask restarts at 1 here because GetFieldOffset gives this flag a different byte from the
     /// seven above.
     /// </summary>
-    public unsafe bool bAllowCPUAccess { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowCPUAccess))) & 1) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowCPUAccess))) ^= (byte) (Convert.ToByte(bAllowCPUAccess != value) * (byte)1)); }
-    public unsafe bool bSupportGpuUniformlyDistributedSampling { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportGpuUniformlyDistributedSampling))) & 2) != 0 ? true : false); set => (*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportGpuUniformlyDistributedSampling))) ^= (byte) (Convert.ToByte(bSupportGpuUniformlyDistributedSampling != value) * (byte)2)); }
+    public unsafe bool bAllowCPUAccess { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowCPUAccess))) & 1) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bAllowCPUAccess))) ^= (byte) (Convert.ToByte(bAllowCPUAccess != value) * (byte)1); }
+    public unsafe bool bSupportGpuUniformlyDistributedSampling { get => ((*(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportGpuUniformlyDistributedSampling))) & 2) != 0 ? true : false); set => *(byte*)(Inner.Ptr + GetFieldOffset(nameof(bSupportGpuUniformlyDistributedSampling))) ^= (byte) (Convert.ToByte(bSupportGpuUniformlyDistributedSampling != value) * (byte)2); }
     /// <summary>
     /// This is a raw array header in engine memory. Its entries are object pointers and may be
     /// zero.
@@ -95,7 +96,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
         // A null material is sent to the engine as a zero object pointer. The engine receives the
         // address of this local, so it must stay in scope for the whole call.
         var rMaterial = Material != null ? Material.Inner.Ptr : 0;
-        return (Inner.ProcessEvent("AddMaterial", [new FunctionParam.ObjectParam(&rMaterial)], out var outRetVal2), ((FunctionParam.NameParam) outRetVal2).Value);
+        Inner.ProcessEvent("AddMaterial", [new FunctionParam.ObjectParam(&rMaterial)], out var outRetVal2);
+        return ((FunctionParam.NameParam) outRetVal2).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:AddSocket
@@ -125,7 +127,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
         var rOuter = Outer != null ? Outer.Inner.Ptr : 0;
         // A zero returned pointer maps to null. Otherwise the result is wrapped through the object
         // factory.
-        return (Inner.ProcessEvent("CreateStaticMeshDescription", [new FunctionParam.ObjectParam(&rOuter)], out var outRetVal38), ((FunctionParam.ObjectParam) outRetVal38).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal38).Value), true);
+        Inner.ProcessEvent("CreateStaticMeshDescription", [new FunctionParam.ObjectParam(&rOuter)], out var outRetVal38);
+        return ((FunctionParam.ObjectParam) outRetVal38).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal38).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:FindSocket
@@ -133,7 +136,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     public unsafe UStaticMeshSocket? FindSocket(FName InSocketName)
     {
         // A name that matches no socket comes back as a zero pointer and is returned as null.
-        return (Inner.ProcessEvent("FindSocket", [new FunctionParam.NameParam(&InSocketName)], out var outRetVal39), ((FunctionParam.ObjectParam) outRetVal39).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal39).Value), true);
+        Inner.ProcessEvent("FindSocket", [new FunctionParam.NameParam(&InSocketName)], out var outRetVal39);
+        return ((FunctionParam.ObjectParam) outRetVal39).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal39).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetBoundingBox
@@ -164,7 +168,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     /// </summary>
     public unsafe UMaterialInterface? GetMaterial(int MaterialIndex)
     {
-        return (Inner.ProcessEvent("GetMaterial", [new FunctionParam.IntParam(&MaterialIndex)], out var outRetVal42), ((FunctionParam.ObjectParam) outRetVal42).Value) == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal42).Value), true);
+        Inner.ProcessEvent("GetMaterial", [new FunctionParam.IntParam(&MaterialIndex)], out var outRetVal42);
+        return ((FunctionParam.ObjectParam) outRetVal42).Value == IntPtr.Zero ? null : new(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam) outRetVal42).Value), true);
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMaterialIndex
@@ -173,7 +178,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     {
         // The engine's result is returned unchanged. No check is made here for a name that matches
         // no slot.
-        return (Inner.ProcessEvent("GetMaterialIndex", [new FunctionParam.NameParam(&MaterialSlotName)], out var outRetVal43), ((FunctionParam.IntParam) outRetVal43).Value);
+        Inner.ProcessEvent("GetMaterialIndex", [new FunctionParam.NameParam(&MaterialSlotName)], out var outRetVal43);
+        return ((FunctionParam.IntParam) outRetVal43).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMinimumLODForPlatform
@@ -182,7 +188,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     {
         // The name is passed by address taken from the caller's ref with no pinning, so the same
         // storage rule as BuildFromStaticMeshDescriptions applies.
-        return (Inner.ProcessEvent("GetMinimumLODForPlatform", [new FunctionParam.NameParam((FName*)Unsafe.AsPointer(ref PlatformName))], out var outRetVal44), ((FunctionParam.IntParam) outRetVal44).Value);
+        Inner.ProcessEvent("GetMinimumLODForPlatform", [new FunctionParam.NameParam((FName*)Unsafe.AsPointer(ref PlatformName))], out var outRetVal44);
+        return ((FunctionParam.IntParam) outRetVal44).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetMinimumLODForPlatforms
@@ -207,7 +214,8 @@ public class UStaticMesh : UStreamableRenderAsset, ITypeRepr<UStaticMesh_Repr>
     public unsafe int GetNumSections(int InLOD)
     {
         // InLOD is sent as given. Range checks against GetNumLODs are left to the engine.
-        return (Inner.ProcessEvent("GetNumSections", [new FunctionParam.IntParam(&InLOD)], out var outRetVal46), ((FunctionParam.IntParam) outRetVal46).Value);
+        Inner.ProcessEvent("GetNumSections", [new FunctionParam.IntParam(&InLOD)], out var outRetVal46);
+        return ((FunctionParam.IntParam) outRetVal46).Value;
     }
     /// <summary>
     /// Function /Script/Engine.StaticMesh:GetStaticMaterials

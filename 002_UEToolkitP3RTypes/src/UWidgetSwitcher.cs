@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {
     /// <summary>
@@ -43,7 +44,7 @@ namespace UE.Toolkit.P3RTypes
         public UWidget GetActiveWidget()
         {
             Inner.ProcessEvent(
-                name: "GetActiveWidget",
+                "GetActiveWidget",
                 new(),
                 out IFunctionParam pGetActiveWidget_1);
             // A null native result gives a null wrapper rather than a wrapper around address zero.
@@ -55,7 +56,7 @@ namespace UE.Toolkit.P3RTypes
         public int GetActiveWidgetIndex()
         {
             Inner.ProcessEvent(
-                name: "GetActiveWidgetIndex",
+                "GetActiveWidgetIndex",
                 new(),
                 out IFunctionParam pGetActiveWidgetIndex_2);
             // The cast throws if the returned parameter is not an IntParam.
@@ -67,7 +68,7 @@ namespace UE.Toolkit.P3RTypes
         public int GetNumWidgets()
         {
             Inner.ProcessEvent(
-                name: "GetNumWidgets",
+                "GetNumWidgets",
                 new(),
                 out IFunctionParam pGetNumWidgets_3);
             return ((FunctionParam.IntParam)pGetNumWidgets_3).Value;
@@ -80,8 +81,8 @@ namespace UE.Toolkit.P3RTypes
             // The parameter points at the stack copy of Index, so it is valid only during this
             // call.
             Inner.ProcessEvent(
-                name: "GetWidgetAtIndex",
-                params_: [
+                "GetWidgetAtIndex",
+                [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pGetWidgetAtIndex_4);
             // Out-of-range indexes are left to the engine; a zero pointer maps to null.
@@ -95,8 +96,8 @@ namespace UE.Toolkit.P3RTypes
             // Passing null sends a zero pointer to the engine instead of throwing.
             nint pWidget_5 = Widget != null ? Widget.Inner.Ptr : nint.Zero;
             Inner.ProcessEvent(
-                name: "SetActiveWidget",
-                params_: [
+                "SetActiveWidget",
+                [
                     new FunctionParam.ObjectParam(new(&pWidget_5))],
                 out IFunctionParam pSetActiveWidget_7);
         }
@@ -106,8 +107,8 @@ namespace UE.Toolkit.P3RTypes
         public void SetActiveWidgetIndex(int Index)
         {
             Inner.ProcessEvent(
-                name: "SetActiveWidgetIndex",
-                params_: [
+                "SetActiveWidgetIndex",
+                [
                     new FunctionParam.IntParam(new(&Index))],
                 out IFunctionParam pSetActiveWidgetIndex_8);
         }

@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 namespace UE.Toolkit.P3RTypes
 {
     /// <summary>
@@ -50,8 +51,8 @@ namespace UE.Toolkit.P3RTypes
         {
             // The byte pointer reads just the low byte of the enum argument.
             Inner.ProcessEvent(
-                name: "SetHorizontalAlignment",
-                params_: [
+                "SetHorizontalAlignment",
+                [
                     new FunctionParam.ByteParam(new((byte*)&InHorizontalAlignment))],
                 out IFunctionParam pSetHorizontalAlignment_1);
         }
@@ -61,8 +62,8 @@ namespace UE.Toolkit.P3RTypes
         public void SetPadding(FMargin InPadding)
         {
             Inner.ProcessEvent(
-                name: "SetPadding",
-                params_: [
+                "SetPadding",
+                [
                     new FunctionParam.StructParam((nint)(&InPadding), 16)],
                 out IFunctionParam pSetPadding_2);
         }
@@ -74,8 +75,8 @@ namespace UE.Toolkit.P3RTypes
             // The engine setter is used rather than a direct field write, so the change takes
             // effect.
             Inner.ProcessEvent(
-                name: "SetVerticalAlignment",
-                params_: [
+                "SetVerticalAlignment",
+                [
                     new FunctionParam.ByteParam(new((byte*)&InVerticalAlignment))],
                 out IFunctionParam pSetVerticalAlignment_4);
         }

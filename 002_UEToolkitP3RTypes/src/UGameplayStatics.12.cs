@@ -5,6 +5,9 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using _root_ = UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core;
+using UE.Toolkit.Core.Types;
+using UE.Toolkit.Core.Types.Interfaces;
+using Common = UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 

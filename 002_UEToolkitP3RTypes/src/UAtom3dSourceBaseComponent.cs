@@ -56,7 +56,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe Boolean bIsAttenuationDistanceDebugSpheresVisible
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsAttenuationDistanceDebugSpheresVisible")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsAttenuationDistanceDebugSpheresVisible")) & 0x1) != 0; }
             // XOR flips bit 0 only when the getter's current result differs from value, so the
             // other bits sharing this byte are left untouched.
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bIsAttenuationDistanceDebugSpheresVisible")); *ptr ^= (byte)(Convert.ToByte(!(bIsAttenuationDistanceDebugSpheresVisible == value)) << (0)); }
@@ -73,7 +73,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe Boolean bIsOutputInteriorPanFieldDebugSpheresVisible
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsOutputInteriorPanFieldDebugSpheresVisible")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsOutputInteriorPanFieldDebugSpheresVisible")) & 0x1) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bIsOutputInteriorPanFieldDebugSpheresVisible")); *ptr ^= (byte)(Convert.ToByte(!(bIsOutputInteriorPanFieldDebugSpheresVisible == value)) << (0)); }
         }
         public unsafe Single DefaultSourceRadius
@@ -112,7 +112,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe Boolean bIsDebugStringsForDetailsVisible
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsDebugStringsForDetailsVisible")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsDebugStringsForDetailsVisible")) & 0x1) != 0; }
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bIsDebugStringsForDetailsVisible")); *ptr ^= (byte)(Convert.ToByte(!(bIsDebugStringsForDetailsVisible == value)) << (0)); }
         }
         /// <summary>

@@ -47,7 +47,7 @@ namespace UE.Toolkit.P3RTypes
         }
         public unsafe Boolean bIsInputCrossfadeFieldDebugSpheresVisible
         {
-            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsInputCrossfadeFieldDebugSpheresVisible")) & 0x1) == 0; }
+            get { return (*(byte*)(Inner.Ptr + GetFieldOffset("bIsInputCrossfadeFieldDebugSpheresVisible")) & 0x1) != 0; }
             // Toggles bit 0 of the byte only when a change is needed, preserving the neighbouring
             // bits.
             set { var ptr = (byte*)(Inner.Ptr + GetFieldOffset("bIsInputCrossfadeFieldDebugSpheresVisible")); *ptr ^= (byte)(Convert.ToByte(!(bIsInputCrossfadeFieldDebugSpheresVisible == value)) << (0)); }

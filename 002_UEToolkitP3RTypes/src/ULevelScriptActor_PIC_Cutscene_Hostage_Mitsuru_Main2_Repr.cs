@@ -3,9 +3,11 @@ using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// No layout shows its size.
+/// No layout shows its size, so it spans its base (the class derives the level script actor,
+/// ALevelScriptActor).
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public unsafe struct ULevelScriptActor_PIC_Cutscene_Hostage_Mitsuru_Main2_Repr
 {
+    [FieldOffset(0x0)] public ALevelScriptActor_Repr Super;
 }

@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -112,8 +113,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 		// into them. The order has to match the engine signature, radius first.
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeight)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeight)))
 		};
 		Inner.ProcessEvent("GetScaledCapsuleSize", Params, out var OutParms);
 	}
@@ -123,8 +124,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
 		};
 		Inner.ProcessEvent("GetScaledCapsuleSize_WithoutHemisphere", Params, out var OutParms);
 	}
@@ -178,8 +179,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeight)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeight)))
 		};
 		Inner.ProcessEvent("GetUnscaledCapsuleSize", Params, out var OutParms);
 	}
@@ -189,8 +190,8 @@ public unsafe class UCapsuleComponent : UShapeComponent, ITypeRepr<UCapsuleCompo
 	{
 		var Params = new List<IFunctionParam>()
 		{
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutRadius))),
-			new FunctionParam.FloatParam(new(Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutRadius))),
+			new FunctionParam.FloatParam(new((float*)Unsafe.AsPointer(ref OutHalfHeightWithoutHemisphere)))
 		};
 		Inner.ProcessEvent("GetUnscaledCapsuleSize_WithoutHemisphere", Params, out var OutParms);
 	}

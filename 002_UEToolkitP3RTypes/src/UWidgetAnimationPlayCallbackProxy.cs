@@ -3,6 +3,7 @@ using UE.Toolkit.Core;
 using UE.Toolkit.Core.Types;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
@@ -60,7 +61,7 @@ public class UWidgetAnimationPlayCallbackProxy : UObject, ITypeRepr<UWidgetAnima
         IntPtr InAnimation_Ptr = InAnimation != null ? InAnimation.Inner.Ptr : IntPtr.Zero;
         
         // Process Event
-        var ret = Inner.ProcessEvent("CreatePlayAnimationProxyObject", [
+        Inner.ProcessEvent("CreatePlayAnimationProxyObject", [
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Result_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Widget_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&InAnimation_Ptr)),
@@ -89,7 +90,7 @@ public class UWidgetAnimationPlayCallbackProxy : UObject, ITypeRepr<UWidgetAnima
         IntPtr InAnimation_Ptr = InAnimation != null ? InAnimation.Inner.Ptr : IntPtr.Zero;
         
         // Process Event
-        var ret = Inner.ProcessEvent("CreatePlayAnimationTimeRangeProxyObject", [
+        Inner.ProcessEvent("CreatePlayAnimationTimeRangeProxyObject", [
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Result_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&Widget_Ptr)),
             new FunctionParam.ObjectParam(new Ptr<IntPtr>(&InAnimation_Ptr)),

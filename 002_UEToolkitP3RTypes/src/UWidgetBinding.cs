@@ -6,6 +6,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal;
 using UE.Toolkit.Core.Types.Unreal.Common;
+using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -35,7 +36,7 @@ public class UWidgetBinding : UPropertyBinding, ITypeRepr<UWidgetBinding_Repr>
     public UWidget GetValue()
     {
         // Process Event
-        var ret = Inner.ProcessEvent("GetValue", [
+        Inner.ProcessEvent("GetValue", [
         ], out var FunctionReturn);
 
         // The engine returns a widget pointer; zero maps to null.

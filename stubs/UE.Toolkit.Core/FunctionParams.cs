@@ -50,6 +50,14 @@ namespace UE.Toolkit.Core.Types.Unreal.Common.FunctionParam
         public void Write(nint destination) => Unsafe.CopyBlock((void*)destination, (void*)Address, (uint)Size);
     }
 
+    /// <summary>The return of a function that returns nothing.</summary>
+    public class EmptyParam : IFunctionParam
+    {
+        public nint Address => 0;
+
+        public int Size => 0;
+    }
+
     public class StructParam(nint address, int size, IUnrealMemoryInternal memory = null) : SizedParam(address, size);
 
     public class TextParam(nint address, int size, IUnrealMemoryInternal memory = null) : SizedParam(address, size);

@@ -16,3 +16,10 @@ public readonly unsafe struct Ptr<T> where T : unmanaged
 
     public static implicit operator T*(Ptr<T> ptr) => ptr.Value;
 }
+
+/// <summary>Marks a layout struct for which the toolkit makes typed pointers.</summary>
+public static class Ptr
+{
+    [AttributeUsage(AttributeTargets.Struct)]
+    public sealed class GenPtrAttribute : Attribute;
+}

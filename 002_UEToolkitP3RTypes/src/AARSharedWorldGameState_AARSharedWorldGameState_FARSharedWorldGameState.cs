@@ -17,8 +17,8 @@ public partial class AARSharedWorldGameState : AGameState
     {
         // This triggers the blueprint event directly, and any results are ignored.
         Inner.ProcessEvent(
-            name: "K2_OnARWorldMapIsReady",
-            parameters: new List<IFunctionParam>(0)
+            "K2_OnARWorldMapIsReady",
+            new List<IFunctionParam>(0)
             {
             },
             out var results);

@@ -22,8 +22,8 @@ public partial class AARSharedWorldPlayerController : APlayerController
         // The two sizes are sent in declared order, and the engine reads them as offsets 0x0 and
         // 0x4 of the parameter block.
         Inner.ProcessEvent(
-            name: "ClientInitSharedWorld",
-            parameters: new List<IFunctionParam>(2)
+            "ClientInitSharedWorld",
+            new List<IFunctionParam>(2)
             {
                 new IntParam(
                     new(&PreviewImageSize),
@@ -47,8 +47,8 @@ public partial class AARSharedWorldPlayerController : APlayerController
         // The byte array header is reinterpreted as TArray<int> only to match ArrayParam; the
         // header layout is the same whatever the element type.
         Inner.ProcessEvent(
-            name: "ClientUpdateARWorldData",
-            parameters: new List<IFunctionParam>(2)
+            "ClientUpdateARWorldData",
+            new List<IFunctionParam>(2)
             {
                 new IntParam(
                     new(&Offset),
@@ -72,8 +72,8 @@ public partial class AARSharedWorldPlayerController : APlayerController
         // Offset tells where in the preview image this chunk belongs, and Buffer holds the chunk's
         // bytes starting there.
         Inner.ProcessEvent(
-            name: "ClientUpdatePreviewImageData",
-            parameters: new List<IFunctionParam>(2)
+            "ClientUpdatePreviewImageData",
+            new List<IFunctionParam>(2)
             {
                 new IntParam(
                     new(&Offset),
@@ -94,8 +94,8 @@ public partial class AARSharedWorldPlayerController : APlayerController
         // There are no parameters, and this is the request that tells the server this controller
         // can receive data.
         Inner.ProcessEvent(
-            name: "ServerMarkReadyForReceiving",
-            parameters: new List<IFunctionParam>(0)
+            "ServerMarkReadyForReceiving",
+            new List<IFunctionParam>(0)
             {
             },
             out var results);

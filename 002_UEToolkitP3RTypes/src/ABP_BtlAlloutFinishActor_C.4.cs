@@ -42,7 +42,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
     /// isFresh set, so two reads of the same field give distinct C# objects; compare their Inner
     /// pointers rather than the references.
     /// </summary>
-    public unsafe UTimelineComponent タイムライン_23 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_23 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_23")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 22 exposes only a position, a direction and a timeline, so no scale or angle accessors
@@ -52,7 +52,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _22_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______22__Direction_F8936EC0473377C99A589B92CA8293E5"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______22__Direction_F8936EC0473377C99A589B92CA8293E5")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_22 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_22 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_22")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 21 has scalar scale and angle fields but no position vector.
@@ -63,7 +63,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _21_3 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______21__Direction_A29F14B1464EFA836CA6529BF4A366A4"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______21__Direction_A29F14B1464EFA836CA6529BF4A366A4")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_21 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_21 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_21")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 20 likewise has only a position, a direction and a timeline.
@@ -72,7 +72,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _20_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______20__Direction_C643AFC6441D3C09E7439DAA5A99561F"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______20__Direction_C643AFC6441D3C09E7439DAA5A99561F")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_20 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_20 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_20")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// The Lerp field is a single float blend value read and written in place. Nothing in this
@@ -82,7 +82,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _19_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______19__Direction_FFCDDA094106F24B91BD3B9220020082"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______19__Direction_FFCDDA094106F24B91BD3B9220020082")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_19 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_19 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_19")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Groups 18 and 4 share one layout: Scale, Pos and Anim as FVector pointers, a scalar older
@@ -102,7 +102,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _18_5 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______18__Direction_49C1A25D4C7F292274A7698EB359D1C9"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______18__Direction_49C1A25D4C7F292274A7698EB359D1C9")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_18 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_18 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_18")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// This returns a pointer to a whole FLinearColor, so writing through it changes every channel
@@ -120,7 +120,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _17_6 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______17__Direction_740BD4BE4E664C3CA61A2C8D3FD38761"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______17__Direction_740BD4BE4E664C3CA61A2C8D3FD38761")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_17 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_17 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_17")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 16 has only a position, a direction and a timeline.
@@ -129,7 +129,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _16_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______16__Direction_AD8A8E914E42D335860F0F9E44D3708D"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______16__Direction_AD8A8E914E42D335860F0F9E44D3708D")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_16 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_16 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_16")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 15 mirrors group 21, with scalar scale and angle and no position vector.
@@ -140,7 +140,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _15_3 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______15__Direction_80DED4614F07C77D1CC632BD75F225A2"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______15__Direction_80DED4614F07C77D1CC632BD75F225A2")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_15 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_15 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_15")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 14 has only a position, a direction and a timeline.
@@ -149,7 +149,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _14_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______14__Direction_3F0368814CCDA9E2B559D68F8E220A9B"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______14__Direction_3F0368814CCDA9E2B559D68F8E220A9B")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_14 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_14 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_14")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Like _19, this is an unclamped float blend value for group 11.
@@ -158,7 +158,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
     public unsafe ETimelineDirection _11_2 { get => (ETimelineDirection)(*(byte*)(((IPtr)Inner).Ptr + GetFieldOffset("_______11__Direction_CF1870784E3764E1A5DC56884876AA08"))); set => *(ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("_______11__Direction_CF1870784E3764E1A5DC56884876AA08")) = value; }
 
-    public unsafe UTimelineComponent タイムライン_11 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_11 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_11")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     public unsafe FVector* _4_39 => (FVector*)(((IPtr)Inner).Ptr + GetFieldOffset("_______4_Scale_77DC483C44760769348C9FA48586821E"));
 
@@ -178,7 +178,7 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
     /// The property name carries an extra suffix, but the field it resolves is "タイムライン_4". Renaming
     /// the property is harmless; changing the string would point it at a different field or none.
     /// </summary>
-    public unsafe UTimelineComponent タイムライン_4_11 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4"))), isFresh: true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
+    public unsafe UTimelineComponent タイムライン_4_11 { get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4")) == IntPtr.Zero ? null : new UTimelineComponent(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4"))), true); set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("タイムライン_4")) = value is null ? IntPtr.Zero : ((IPtr)value.Inner).Ptr; }
 
     /// <summary>
     /// Group 13 has the same layout as group 17: a colour, Anim and Pos vectors, scalar scale and

@@ -101,7 +101,7 @@ public struct ABP_BtlEventAssistant_C_Repr
         // The struct is pinned only while its address is read. The resulting wrapper refers to
         // this memory, so it is only usable while the underlying native object lives.
         fixed (ABP_BtlEventAssistant_C_Repr* ptr = &this)
-            return new ABP_BtlEventAssistant_C(factory.CreateUObject((nint)ptr), isFreeable: true);
+            return new ABP_BtlEventAssistant_C(factory.CreateUObject((nint)ptr), true);
     }
 }
 
@@ -211,7 +211,7 @@ public partial class ABP_BtlEventAssistant_C : AAppActor, ITypeRepr<ABP_BtlEvent
         // The ref argument is rebuilt from the pointer as it stands after ProcessEvent, so a hero
         // written by the script reaches the caller. A zero pointer yields null instead of a
         // wrapper around address zero.
-        HERO = var0_ptr != nint.Zero ? new ABP_BtlCharacterBase_C(inner.GetFactory().CreateUObject(var0_ptr), isFreeable: true) : null;
+        HERO = var0_ptr != nint.Zero ? new ABP_BtlCharacterBase_C(inner.GetFactory().CreateUObject(var0_ptr), true) : null;
     }
     // Pinned to convert to unmanaged param
     public unsafe void Relocation_Characters_for_Command(bool CallFunc_IsValid_ReturnValue)

@@ -324,6 +324,6 @@ public unsafe struct ABP_BtlGuiAnalyze_C_Repr {
     /// </summary>
     public ABP_BtlGuiAnalyze_C ToManaged(IUnrealFactory factory) {
         fixed (ABP_BtlGuiAnalyze_C_Repr* _pStruct = &this)
-            return new ABP_BtlGuiAnalyze_C(factory.CreateUObject((nint) _pStruct), isFinalizable: true);
+            return new ABP_BtlGuiAnalyze_C(factory.CreateUObject((nint) _pStruct), true);
     }
 }

@@ -168,7 +168,7 @@ public unsafe struct ABP_BtlGuiLifeBar_C_Repr
             // as its own. The size of 1029 bytes equals the last field's offset, 1028, plus one
             // byte for the bool Party_Panel_Visible. Every offset here must keep matching the
             // native layout, or reads through the wrapper will land on the wrong fields.
-            return new ABP_BtlGuiLifeBar_C(factory.CreateUObject((nint) ptr), ownsMemory: true);
+            return new ABP_BtlGuiLifeBar_C(factory.CreateUObject((nint) ptr), true);
         }
     }
 }

@@ -48,7 +48,7 @@ public unsafe partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRe
                     new ObjectParam(new Ptr<nint>(&intPtr1)),
                     new ObjectParam(new Ptr<nint>(&intPtr2)),
                     new ObjectParam(new Ptr<nint>(&intPtr3)),
-                    new BoolParam(new Ptr<bool>(&CallFunc_IsValid_ReturnValue), mask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_IsValid_ReturnValue), fieldMask: 0xFF),
                     new DelegateParam(new Ptr<FScriptDelegate>(&K2Node_CreateDelegate_OutputDelegate)),
                     new FloatParam(new Ptr<float>(&CallFunc_CalcLevelSequencePlayTime_animTime)),
                     new StructParam((nint)(&CallFunc_K2_SetTimerDelegate_ReturnValue), 0x8),
@@ -136,13 +136,13 @@ public unsafe partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRe
                     new StringParam(new Ptr<FString>(&TargetSocket)),
                     new ObjectParam(new Ptr<nint>(&intPtr2)),
                     new ObjectParam(new Ptr<nint>(&intPtr3)),
-                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess), mask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess), fieldMask: 0xFF),
                     new ObjectParam(new Ptr<nint>(&intPtr4)),
-                    new BoolParam(new Ptr<bool>(&CallFunc_CheckLookatEnable_ReturnValue), mask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_CheckLookatEnable_ReturnValue), fieldMask: 0xFF),
                     new ObjectParam(new Ptr<nint>(&intPtr5)),
                     new ObjectParam(new Ptr<nint>(&intPtr6)),
                     new ObjectParam(new Ptr<nint>(&intPtr7)),
-                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess_1), mask: 0xFF)
+                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess_1), fieldMask: 0xFF)
                     ], out _);
     }
     // Function[Name=DisableHeadLookat, Flags=0x00860401]
@@ -165,13 +165,13 @@ public unsafe partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRe
                     // blueprint function; the order of this list is what maps each value to its
                     // slot.
                     Inner.ProcessEvent("DisableHeadLookat", [
-                    new BoolParam(new Ptr<bool>(&ForceHeadReset), mask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&ForceHeadReset), fieldMask: 0xFF),
                     new ObjectParam(new Ptr<nint>(&intPtr1)),
                     new FloatParam(new Ptr<float>(&CallFunc_SelectFloat_ReturnValue)),
                     new ObjectParam(new Ptr<nint>(&intPtr2)),
                     new ObjectParam(new Ptr<nint>(&intPtr3)),
                     new ObjectParam(new Ptr<nint>(&intPtr4)),
-                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess), mask: 0xFF)
+                    new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess), fieldMask: 0xFF)
                     ], out _);
     }
     // Function[Name=CheckTheurgiaPersonaKeepShowing, Flags=0x00820C00]
@@ -197,21 +197,21 @@ public unsafe partial class ABP_BtlHumanBase_C : ABP_BtlCharacterBase_C, ITypeRe
                     // change; every other argument is a local copy whose address is handed over,
                     // and anything the blueprint writes there is lost when the method returns.
                     Inner.ProcessEvent("CheckTheurgiaPersonaKeepShowing", [
-                    new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref show)), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_Check_Theurgia_Need_Common_Skill_Scene_ReturnValue), mask: 0xFF),
+                    new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref show)), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_Check_Theurgia_Need_Common_Skill_Scene_ReturnValue), fieldMask: 0xFF),
                     new IntParam(new Ptr<int>(&CallFunc_GetSkillID_ReturnValue)),
-                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillFukaTheurgia_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_NotEqual_IntInt_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_Not_PreBool_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_IsUsingOffensiveSkill_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillTheurgia_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_Not_PreBool_ReturnValue_1), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillMixraid_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanOR_ReturnValue), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanOR_ReturnValue_1), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue_1), mask: 0xFF),
-                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue_2), mask: 0xFF)
+                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillFukaTheurgia_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_NotEqual_IntInt_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_Not_PreBool_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_IsUsingOffensiveSkill_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillTheurgia_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_Not_PreBool_ReturnValue_1), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_IsSkillMixraid_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanOR_ReturnValue), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanOR_ReturnValue_1), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue_1), fieldMask: 0xFF),
+                    new BoolParam(new Ptr<bool>(&CallFunc_BooleanAND_ReturnValue_2), fieldMask: 0xFF)
                     ], out _);
     }
 }

@@ -59,7 +59,7 @@ public unsafe partial class ABP_BtlPhaseBase_C : ABtlPhase, ITypeRepr<ABP_BtlPha
         Inner.ProcessEvent(
             "CreateNextPhase",
             [
-                new EnumParam(direct: (nint) (&phase),1)
+                new EnumParam((nint) (&phase),1)
             ],
             out var ret
             );
@@ -87,11 +87,11 @@ public unsafe partial class ABP_BtlPhaseBase_C : ABtlPhase, ITypeRepr<ABP_BtlPha
         Inner.ProcessEvent(
             "SpawnPhase",
             [
-                new ObjectParam(direct: new Ptr<nint>(&ptr_Class)),
-                new ObjectParam(direct: new Ptr<nint>(&ptr_CallFunc_GetSubLevelActor_ReturnValue)),
-                new StructParam(direct: (nint) (&CallFunc_GetInitialTransform_trans), 48),
-                new ObjectParam(direct: new Ptr<nint>(&ptr_CallFunc_BeginDeferredActorSpawnFromClass_ReturnValue)),
-                new ObjectParam(direct: new Ptr<nint>(&ptr_CallFunc_FinishSpawningActor_ReturnValue))
+                new ObjectParam(new Ptr<nint>(&ptr_Class)),
+                new ObjectParam(new Ptr<nint>(&ptr_CallFunc_GetSubLevelActor_ReturnValue)),
+                new StructParam((nint) (&CallFunc_GetInitialTransform_trans), 48),
+                new ObjectParam(new Ptr<nint>(&ptr_CallFunc_BeginDeferredActorSpawnFromClass_ReturnValue)),
+                new ObjectParam(new Ptr<nint>(&ptr_CallFunc_FinishSpawningActor_ReturnValue))
             ],
             out _
             );

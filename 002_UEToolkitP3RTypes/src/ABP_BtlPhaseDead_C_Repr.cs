@@ -33,7 +33,7 @@ public unsafe struct ABP_BtlPhaseDead_C_Repr
         // should sit in engine memory rather than a managed copy.
         fixed (ABP_BtlPhaseDead_C_Repr* self = &this)
         {
-            return new ABP_BtlPhaseDead_C(factory.CreateUObject((nint)self), cachePointer: true);
+            return new ABP_BtlPhaseDead_C(factory.CreateUObject((nint)self), true);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace UE.Toolkit.P3RTypes
             // A zero pointer yields null. Otherwise every get builds a new wrapper through the
             // factory, so two reads of the same field give two distinct C# objects, and reference
             // equality between them cannot be used to compare targets.
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PlayerAnimTimeline")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PlayerAnimTimeline"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PlayerAnimTimeline")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PlayerAnimTimeline"))), true);
             // Only the raw address is stored. Assigning null writes zero, which the getter then
             // reports as null.
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PlayerAnimTimeline")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
@@ -41,12 +41,12 @@ namespace UE.Toolkit.P3RTypes
         /// direction fields above.
         /// </summary>
         public unsafe UTimelineComponent EnemyCommonAnimTimeline_3 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("EnemyCommonAnimTimeline")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("EnemyCommonAnimTimeline"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("EnemyCommonAnimTimeline")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("EnemyCommonAnimTimeline"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("EnemyCommonAnimTimeline")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe ABP_BtlCharacterBase_C Character {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Character")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Character"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Character")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Character"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Character")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -60,7 +60,7 @@ namespace UE.Toolkit.P3RTypes
         public unsafe FVector2D* PosOffset => (FVector2D*)(((IPtr)Inner).Ptr + GetFieldOffset("PosOffset"));
 
         public unsafe UBtlGuiDrawObjectRect HPBarMask {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("HPBarMask")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("HPBarMask"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("HPBarMask")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("HPBarMask"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("HPBarMask")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -86,27 +86,27 @@ namespace UE.Toolkit.P3RTypes
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite1 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite1")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite1"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite1")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite1"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite1")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite2 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite2")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite2"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite2")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite2"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite2")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite3 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite3")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite3"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite3")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite3"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite3")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite4 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite4")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite4"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite4")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite4"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite4")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite5 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite5")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite5"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite5")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite5"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite5")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -140,7 +140,7 @@ namespace UE.Toolkit.P3RTypes
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite6 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite6")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite6"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite6")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite6"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite6")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -153,7 +153,7 @@ namespace UE.Toolkit.P3RTypes
         /// Same pattern as Character. Setting null clears the stored pointer to zero.
         /// </summary>
         public unsafe ABP_BtlCharacterBase_C PrevCharacter {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PrevCharacter")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PrevCharacter"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PrevCharacter")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PrevCharacter"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("PrevCharacter")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -178,12 +178,12 @@ namespace UE.Toolkit.P3RTypes
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite7 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite7")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite7"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite7")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite7"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite7")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite8 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite8")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite8"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite8")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite8"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite8")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -211,7 +211,7 @@ namespace UE.Toolkit.P3RTypes
         public unsafe FVector2D* OffsetTemp2 => (FVector2D*)(((IPtr)Inner).Ptr + GetFieldOffset("OffsetTemp2"));
 
         public unsafe ABP_BtlGuiIcon_C GuiIcon {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("GuiIcon")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("GuiIcon"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("GuiIcon")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("GuiIcon"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("GuiIcon")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -241,12 +241,12 @@ namespace UE.Toolkit.P3RTypes
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite9 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite9")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite9"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite9")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite9"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite9")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
         public unsafe UBtlGuiDrawObjectSprite Sprite10 {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite10")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite10"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite10")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite10"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("Sprite10")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 
@@ -299,7 +299,7 @@ namespace UE.Toolkit.P3RTypes
         /// a new wrapper.
         /// </summary>
         public unsafe UAppCharacterComp CharacterComp {
-            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("CharacterComp")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("CharacterComp"))), isExplicitPtr: true);
+            get => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("CharacterComp")) == nint.Zero ? null : new(Inner.GetFactory().CreateUObject(*(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("CharacterComp"))), true);
             set => *(nint*)(((IPtr)Inner).Ptr + GetFieldOffset("CharacterComp")) = value != null ? ((IPtr)value.Inner).Ptr : nint.Zero;
         }
 

@@ -23,7 +23,7 @@ public struct ABP_BtlTargetPanel_C_Repr
             // The address is passed as a native object pointer, so every field offset below has to
             // match the game's in-memory layout exactly. ownsObject is set to true for the wrapper
             // created from it.
-            return new ABP_BtlTargetPanel_C(factory.CreateUObject((nint)thisPtr), ownsObject: true);
+            return new ABP_BtlTargetPanel_C(factory.CreateUObject((nint)thisPtr), true);
         }
     }
     /// <summary>

@@ -343,6 +343,6 @@ namespace UE.Toolkit.P3RTypes
         /// block; call this on a struct reached through a pointer into live game memory, not on a
         /// local copy, or the wrapper will keep an address that stops being valid.
         /// </summary>
-        public unsafe ABP_BtlTopUI_C ToManaged(IUnrealFactory factory) { fixed (ABP_BtlTopUI_C_Repr* ptr = &this) { return new ABP_BtlTopUI_C(factory.CreateUObject((nint)ptr), isPointer: true); } }
+        public unsafe ABP_BtlTopUI_C ToManaged(IUnrealFactory factory) { fixed (ABP_BtlTopUI_C_Repr* ptr = &this) { return new ABP_BtlTopUI_C(factory.CreateUObject((nint)ptr), true); } }
     }
 }

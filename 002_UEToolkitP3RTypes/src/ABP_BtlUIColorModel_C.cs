@@ -57,15 +57,15 @@ namespace UE.Toolkit.P3RTypes
         /// builds a new wrapper, so two reads never give the same managed object even when they
         /// point to the same component. The same pattern holds for the other object fields below.
         /// </summary>
-        public unsafe UChildActorComponent ChildActorGun{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun")) == nint.Zero ? null : new UChildActorComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun"))), isInsideStruct: true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun")) = value is not null ? value.Inner.Ptr : nint.Zero;}
-        public unsafe USceneComponent DefaultSceneRoot{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot")) == nint.Zero ? null : new USceneComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot"))), isInsideStruct: true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot")) = value is not null ? value.Inner.Ptr : nint.Zero;}
+        public unsafe UChildActorComponent ChildActorGun{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun")) == nint.Zero ? null : new UChildActorComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun"))), true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("ChildActorGun")) = value is not null ? value.Inner.Ptr : nint.Zero;}
+        public unsafe USceneComponent DefaultSceneRoot{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot")) == nint.Zero ? null : new USceneComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot"))), true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("DefaultSceneRoot")) = value is not null ? value.Inner.Ptr : nint.Zero;}
         /// <summary>
         /// The getter reads the slot twice, once for the null test and once to wrap it. If another
         /// thread changes the slot between the two reads, the wrapper can point at a different
         /// object than the one that was tested.
         /// </summary>
-        public unsafe ABP_AppCharacter_C AppCharacter{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter")) == nint.Zero ? null : new ABP_AppCharacter_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter"))), isInsideStruct: true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter")) = value is not null ? value.Inner.Ptr : nint.Zero;}
-        public unsafe ABP_AppKoromaru_C AppKoromaru{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru")) == nint.Zero ? null : new ABP_AppKoromaru_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru"))), isInsideStruct: true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru")) = value is not null ? value.Inner.Ptr : nint.Zero;}
+        public unsafe ABP_AppCharacter_C AppCharacter{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter")) == nint.Zero ? null : new ABP_AppCharacter_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter"))), true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("AppCharacter")) = value is not null ? value.Inner.Ptr : nint.Zero;}
+        public unsafe ABP_AppKoromaru_C AppKoromaru{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru")) == nint.Zero ? null : new ABP_AppKoromaru_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru"))), true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("AppKoromaru")) = value is not null ? value.Inner.Ptr : nint.Zero;}
         /// <summary>
         /// Any nonzero byte reads as true. The setter writes a C# bool, which stores only 0 or 1,
         /// so a value read and written back is normalised to 1. The other bool fields below follow
@@ -77,7 +77,7 @@ namespace UE.Toolkit.P3RTypes
         /// enum's named members is passed through unchanged.
         /// </summary>
         public unsafe EAppCharWeaponType WeaponType{ get=> *(EAppCharWeaponType*)(Inner.Ptr+GetFieldOffset("WeaponType")); set=> *(EAppCharWeaponType*)(Inner.Ptr+GetFieldOffset("WeaponType")) = value;}
-        public unsafe ABP_BtlCharacterBase_C CharacterReference{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference")) == nint.Zero ? null : new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference"))), isInsideStruct: true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference")) = value is not null ? value.Inner.Ptr : nint.Zero;}
+        public unsafe ABP_BtlCharacterBase_C CharacterReference{ get=> *(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference")) == nint.Zero ? null : new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference"))), true); set=> *(nint*)(Inner.Ptr+GetFieldOffset("CharacterReference")) = value is not null ? value.Inner.Ptr : nint.Zero;}
         public unsafe bool LoadCompleted{ get=> *(byte*)(Inner.Ptr+GetFieldOffset("LoadCompleted"))!= 0; set=> *(bool*)(Inner.Ptr+GetFieldOffset("LoadCompleted")) = value;}
         /// <summary>
         /// This points at the array header stored inside the actor, not at a copy. Adding or

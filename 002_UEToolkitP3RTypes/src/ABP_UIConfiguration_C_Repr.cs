@@ -343,7 +343,7 @@ public unsafe struct ABP_UIConfiguration_C_Repr
         {
             // The address passed is the start of the struct, which is also where the base part
             // lies, because Super sits at offset 0.
-            return new ABP_UIConfiguration_C(factory.CreateUObject((nint)selfPtr), owned: true);
+            return new ABP_UIConfiguration_C(factory.CreateUObject((nint)selfPtr), true);
         }
     }
 }

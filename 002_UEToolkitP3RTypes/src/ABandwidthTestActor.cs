@@ -16,7 +16,7 @@ public unsafe class ABandwidthTestActor : AActor, ITypeRepr<ABandwidthTestActor_
     /// </summary>
     static Dictionary<string, int>? FieldOffsets = null;
 
-    public ABandwidthTestActor(IUObject inner, bool genOffsets = true) : base(inner, init: false)
+    public ABandwidthTestActor(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets == null)
         {

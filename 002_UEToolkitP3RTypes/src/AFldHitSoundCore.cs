@@ -22,7 +22,7 @@ public class AFldHitSoundCore : AFldAtomSound, ITypeRepr<AFldHitSoundCore_Repr>
     /// The offset table is static and built once by the first instance constructed with genOffsets
     /// true; until then any field access throws on the null table.
     /// </summary>
-    public AFldHitSoundCore(IUObject inner, bool genOffsets = true) : base(inner, isCreateFromFactory: false)
+    public AFldHitSoundCore(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets is null)
         {

@@ -21,7 +21,7 @@ public class AFldHitSoundSnapshotCore : AFldLocalActor, ITypeRepr<AFldHitSoundSn
     /// <summary>
     /// The first instance with genOffsets true fills the shared table; later instances reuse it.
     /// </summary>
-    public AFldHitSoundSnapshotCore(IUObject inner, bool genOffsets = true) : base(inner, isCreateFromFactory: false)
+    public AFldHitSoundSnapshotCore(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets is null)
         {

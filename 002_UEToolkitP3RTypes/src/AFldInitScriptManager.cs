@@ -16,7 +16,7 @@ public class AFldInitScriptManager : AFldScriptManagerCore, ITypeRepr<AFldInitSc
     /// The table is built once by the first instance created with genOffsets true; before that
     /// field access throws.
     /// </summary>
-    public AFldInitScriptManager(IUObject inner, bool genOffsets = true) : base(inner, isCreateFromFactory: false)
+    public AFldInitScriptManager(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets is null)
         {

@@ -17,7 +17,7 @@ public class AFldKeyFreeAnnounceActor : AFldLocalActor, ITypeRepr<AFldKeyFreeAnn
     /// The first instance with genOffsets true builds the shared table; any field access before
     /// that throws.
     /// </summary>
-    public AFldKeyFreeAnnounceActor(IUObject inner, bool genOffsets = true) : base(inner, isCreateFromFactory: false)
+    public AFldKeyFreeAnnounceActor(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets is null)
         {

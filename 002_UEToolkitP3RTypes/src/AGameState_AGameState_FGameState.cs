@@ -18,8 +18,8 @@ public partial class AGameState : AGameStateBase
         // Any results are discarded, and calling this runs the handler for the ElapsedTime
         // replication notify.
         Inner.ProcessEvent(
-            name: "OnRep_ElapsedTime",
-            parameters: new List<IFunctionParam>(0)
+            "OnRep_ElapsedTime",
+            new List<IFunctionParam>(0)
             {
             },
             out var results);
@@ -34,8 +34,8 @@ public partial class AGameState : AGameStateBase
         // Because this function is virtual in the engine, the call reaches the most derived
         // override.
         Inner.ProcessEvent(
-            name: "OnRep_MatchState",
-            parameters: new List<IFunctionParam>(0)
+            "OnRep_MatchState",
+            new List<IFunctionParam>(0)
             {
             },
             out var results);

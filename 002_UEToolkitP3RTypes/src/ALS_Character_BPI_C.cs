@@ -37,7 +37,7 @@ public unsafe partial class UALS_Character_BPI_C : UInterface, ITypeRepr<UALS_Ch
     /// initFields is false because this type resolves field offsets from its own static table
     /// instead of from the base.
     /// </summary>
-    public UALS_Character_BPI_C(IUObject inner, bool genOffsets = true) : base(inner, initFields: false)
+    public UALS_Character_BPI_C(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets == null)
         {

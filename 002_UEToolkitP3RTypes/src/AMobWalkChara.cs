@@ -22,7 +22,7 @@ public class AMobWalkCharaBaseCore : ACharacter, ITypeRepr<AMobWalkCharaBaseCore
     /// The base is told not to compute offsets so this class can fill its own table; passing
     /// genOffsets false leaves the table empty if no earlier instance filled it.
     /// </summary>
-    public AMobWalkCharaBaseCore(IUObject inner, bool genOffsets = true) : base(inner, shouldRunFieldOffsets: false) {
+    public AMobWalkCharaBaseCore(IUObject inner, bool genOffsets = true) : base(inner, false) {
         if (genOffsets == true && FieldOffsets == null) FieldOffsets = CreateFieldOffsets();
     }
 
@@ -60,7 +60,7 @@ public class AMobWalkCharaBaseCore : ACharacter, ITypeRepr<AMobWalkCharaBaseCore
         get {
             // A zero pointer yields null here rather than a wrapper around address zero.
             if (*(nint*)(Inner.Ptr + GetFieldOffset("mFollowParent_")) == nint.Zero) return null;
-            return new AActor(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("mFollowParent_"))), shouldRunFieldOffsets: true);
+            return new AActor(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("mFollowParent_"))), true);
         }
         // Writes only the pointer into memory; assigning null stores zero, and no engine function
         // is called.
@@ -87,7 +87,7 @@ public class AMobWalkCharaBaseCore : ACharacter, ITypeRepr<AMobWalkCharaBaseCore
     public AActor GetFollowParent() {
         Inner.ProcessEvent("GetFollowParent", [], out var _Param_ReturnValue);
         // A zero object result is returned as null instead of wrapping an empty pointer.
-        return ((ObjectParam)_Param_ReturnValue).Value == nint.Zero ? null : new AActor(Inner.GetFactory().CreateUObject(((ObjectParam)_Param_ReturnValue).Value), shouldRunFieldOffsets: true);
+        return ((ObjectParam)_Param_ReturnValue).Value == nint.Zero ? null : new AActor(Inner.GetFactory().CreateUObject(((ObjectParam)_Param_ReturnValue).Value), true);
     }
     public unsafe FVector GetFollowRelativeLocation() {
         Inner.ProcessEvent("GetFollowRelativeLocation", [], out var _Param_ReturnValue);

@@ -163,7 +163,7 @@ public AUIGenericSelectDraw(IUObject inner, bool genOffsets = true) : base(inner
     {
         Inner.ProcessEvent(
             functionName: "DrawCharacter",
-            args: [],
+            [],
             out IFunctionParam? retValParam);
 
 
@@ -174,7 +174,7 @@ public AUIGenericSelectDraw(IUObject inner, bool genOffsets = true) : base(inner
     {
         Inner.ProcessEvent(
             functionName: "DrawItemInfo",
-            args: [],
+            [],
             out IFunctionParam? retValParam);
 
 
@@ -185,7 +185,7 @@ public AUIGenericSelectDraw(IUObject inner, bool genOffsets = true) : base(inner
     {
         Inner.ProcessEvent(
             functionName: "DrawList",
-            args: [],
+            [],
             out IFunctionParam? retValParam);
 
 
@@ -196,7 +196,7 @@ public AUIGenericSelectDraw(IUObject inner, bool genOffsets = true) : base(inner
     {
         Inner.ProcessEvent(
             functionName: "DrawMultiplyPlates",
-            args: [],
+            [],
             out IFunctionParam? retValParam);
 
 
@@ -207,7 +207,7 @@ public AUIGenericSelectDraw(IUObject inner, bool genOffsets = true) : base(inner
     {
         Inner.ProcessEvent(
             functionName: "DrawTitle",
-            args: [],
+            [],
             out IFunctionParam? retValParam);
 
 
@@ -222,7 +222,7 @@ public unsafe void UpdateTimes(float DeltaTime)
 {
     Inner.ProcessEvent(
         functionName: "UpdateTimes",
-        args: [
+        [
             new FloatParam(new(&DeltaTime)),
         ],
         out IFunctionParam? retValParam);

@@ -1,5 +1,6 @@
 using UE.Toolkit.P3RTypes;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes
 {

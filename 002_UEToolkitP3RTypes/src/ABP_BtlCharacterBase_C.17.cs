@@ -88,7 +88,7 @@ namespace UE.Toolkit.P3RTypes
             Params_span[__Counter++] = new ObjectParam(new Ptr<IntPtr>(&CallFunc_GetMain_Character_ptr));
             // The status from ProcessEvent and retval are thrown away, so a failed or unknown
             // function call goes unnoticed here.
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "RotateSkillPhase", 
                 Params, 
                 out var retval);
@@ -142,7 +142,7 @@ namespace UE.Toolkit.P3RTypes
                 Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_CheckPersonaValid_ReturnValue));
                 Params_span[__Counter++] = new StructParam((IntPtr)(&CallFunc_GetDataTableRowFromName_OutRow), 112);
                 Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_GetDataTableRowFromName_ReturnValue));
-                _ = Inner.ProcessEvent(
+                Inner.ProcessEvent(
                     "CheckEnableBackShotCamera", 
                     Params, 
                     out var retval);
@@ -182,7 +182,7 @@ namespace UE.Toolkit.P3RTypes
             Params_span[__Counter++] = new IntParam(new Ptr<int>(&CallFunc_Subtract_IntInt_ReturnValue));
             Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_LessEqual_IntInt_ReturnValue));
             Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_IsSkillMixraid_ReturnValue));
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "RegisterPersonaOwner", 
                 Params, 
                 out var retval);
@@ -203,7 +203,7 @@ namespace UE.Toolkit.P3RTypes
             // The delegate struct is passed by address from the stack copy. Changes the engine
             // makes to it are not returned to the caller.
             Params_span[__Counter++] = new DelegateParam(new Ptr<FScriptDelegate>(&K2Node_CreateDelegate_OutputDelegate));
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "Standby Summon Skill", 
                 Params, 
                 out var retval);
@@ -216,7 +216,7 @@ namespace UE.Toolkit.P3RTypes
         {
             
             
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "Shift Summon Skill Phase", 
                 new List<IFunctionParam>(), 
                 out var retval);
@@ -225,7 +225,7 @@ namespace UE.Toolkit.P3RTypes
         {
             
             
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "InitStartTurn", 
                 new List<IFunctionParam>(), 
                 out var retval);
@@ -243,7 +243,7 @@ namespace UE.Toolkit.P3RTypes
             var Params_span = CollectionsMarshal.AsSpan<IFunctionParam>(Params);
             int __Counter = 0;
             Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_IsEnemy_ReturnValue));
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "ShiftWait", 
                 Params, 
                 out var retval);
@@ -252,7 +252,7 @@ namespace UE.Toolkit.P3RTypes
         {
             
             
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "Initialize", 
                 new List<IFunctionParam>(), 
                 out var retval);
@@ -279,7 +279,7 @@ namespace UE.Toolkit.P3RTypes
                 Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&InAllout));
                 Params_span[__Counter++] = new ObjectParam(new Ptr<IntPtr>(&CallFunc_GetAction_ReturnValue_ptr));
                 Params_span[__Counter++] = new BoolParam(new Ptr<bool>(&CallFunc_CheckInAlloutSequence_ReturnValue));
-                _ = Inner.ProcessEvent(
+                Inner.ProcessEvent(
                     "CheckInAllout", 
                     Params, 
                     out var retval);
@@ -304,7 +304,7 @@ namespace UE.Toolkit.P3RTypes
             // reinterpreted as TArray<int> because ArrayParam only needs the header, not the
             // element type.
             Params_span[__Counter++] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer<TArray<Ptr<UMaterialInstanceDynamic_Repr>>>(ref MaterialInstance)));
-            _ = Inner.ProcessEvent(
+            Inner.ProcessEvent(
                 "GetMaterials", 
                 Params, 
                 out var retval);

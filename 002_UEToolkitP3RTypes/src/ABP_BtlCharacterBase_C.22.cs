@@ -14,14 +14,14 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
         // Section_Name and Found are pinned by reference, so the engine writes straight into the
         // caller's variables. The two CallFunc values are copies, and any change the engine makes
         // to them is discarded.
-        var ____outFunctionResult = Inner.ProcessEvent("GetSkillShotSectionName", [new NameParam((FName*)Unsafe.AsPointer(ref Section_Name)), new BoolParam((bool*)Unsafe.AsPointer(ref Found)), new NameParam(&CallFunc_ConvAnimTypeToName_Value), new BoolParam(&CallFunc_ConvAnimTypeToName_ReturnValue)] , out var outEx); 
+        Inner.ProcessEvent("GetSkillShotSectionName", [new NameParam((FName*)Unsafe.AsPointer(ref Section_Name)), new BoolParam((bool*)Unsafe.AsPointer(ref Found)), new NameParam(&CallFunc_ConvAnimTypeToName_Value), new BoolParam(&CallFunc_ConvAnimTypeToName_ReturnValue)] , out var outEx); 
         
     }
     
     public void ShiftFailureWait()
     {
         // Takes no parameters, so an empty argument list is passed.
-        var ____outFunctionResult = Inner.ProcessEvent("ShiftFailureWait",[], out var outEx); 
+        Inner.ProcessEvent("ShiftFailureWait",[], out var outEx); 
         
     }
     
@@ -31,7 +31,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
         // receives a null reference.
         var param_CallFunc_GetCharacterRoot_Scene = CallFunc_GetCharacterRoot_Scene?.Inner.Ptr ?? 0;
         // Visible is the only value the caller gets back; the engine writes it in place.
-        var ____outFunctionResult = Inner.ProcessEvent("CheckVisible", [new BoolParam((bool*)Unsafe.AsPointer(ref Visible)), new ObjectParam(&param_CallFunc_GetCharacterRoot_Scene)] , out var outEx); 
+        Inner.ProcessEvent("CheckVisible", [new BoolParam((bool*)Unsafe.AsPointer(ref Visible)), new ObjectParam(&param_CallFunc_GetCharacterRoot_Scene)] , out var outEx); 
         
     }
     
@@ -44,7 +44,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
         // values it writes; the caller's Result and other locals stay as they were. Each FVector
         // and FRotator slot is 12 bytes, three 4-byte floats, and FBtlCharacterVisual is 40 bytes.
         // A wrong size would shift every later parameter in the frame.
-        var ____outFunctionResult = Inner.ProcessEvent("Coordinate Backstep From Attack", [new StructParam((nint)(&Result), 12), new StructParam((nint)(&Vec), 12), new FloatParam(&LenDistanceFromGoal), new FloatParam(&LenTargetToAttacker), new StructParam((nint)(&NVecTargetToAttacker), 12), new StructParam((nint)(&Visual), 40), new StructParam((nint)(&LocAttacker), 12), new StructParam((nint)(&LocTarget), 12), new ObjectParam(&param_TargetChara), new FloatParam(&CallFunc_VSize_ReturnValue), new StructParam((nint)(&CallFunc_Normal_ReturnValue), 12), new BoolParam(&CallFunc_Less_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_Multiply_VectorFloat_ReturnValue), 12), new StructParam((nint)(&CallFunc_Add_VectorVector_ReturnValue), 12), new StructParam((nint)(&CallFunc_K2_GetActorRotation_ReturnValue), 12), new FloatParam(&CallFunc_BreakRotator_Roll), new FloatParam(&CallFunc_BreakRotator_Pitch), new FloatParam(&CallFunc_BreakRotator_Yaw), new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new StructParam((nint)(&CallFunc_MakeRotator_ReturnValue), 12), new StructParam((nint)(&CallFunc_K2_GetActorLocation_ReturnValue), 12), new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue_1), 12), new FloatParam(&CallFunc_VSizeSquared_ReturnValue), new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_GreaterGreater_VectorRotator_ReturnValue), 12), new StructParam((nint)(&CallFunc_Add_VectorVector_ReturnValue_1), 12)] , out var outEx); 
+        Inner.ProcessEvent("Coordinate Backstep From Attack", [new StructParam((nint)(&Result), 12), new StructParam((nint)(&Vec), 12), new FloatParam(&LenDistanceFromGoal), new FloatParam(&LenTargetToAttacker), new StructParam((nint)(&NVecTargetToAttacker), 12), new StructParam((nint)(&Visual), 40), new StructParam((nint)(&LocAttacker), 12), new StructParam((nint)(&LocTarget), 12), new ObjectParam(&param_TargetChara), new FloatParam(&CallFunc_VSize_ReturnValue), new StructParam((nint)(&CallFunc_Normal_ReturnValue), 12), new BoolParam(&CallFunc_Less_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_Multiply_VectorFloat_ReturnValue), 12), new StructParam((nint)(&CallFunc_Add_VectorVector_ReturnValue), 12), new StructParam((nint)(&CallFunc_K2_GetActorRotation_ReturnValue), 12), new FloatParam(&CallFunc_BreakRotator_Roll), new FloatParam(&CallFunc_BreakRotator_Pitch), new FloatParam(&CallFunc_BreakRotator_Yaw), new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new StructParam((nint)(&CallFunc_MakeRotator_ReturnValue), 12), new StructParam((nint)(&CallFunc_K2_GetActorLocation_ReturnValue), 12), new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue_1), 12), new FloatParam(&CallFunc_VSizeSquared_ReturnValue), new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue), new StructParam((nint)(&CallFunc_GreaterGreater_VectorRotator_ReturnValue), 12), new StructParam((nint)(&CallFunc_Add_VectorVector_ReturnValue_1), 12)] , out var outEx); 
         
     }
     
@@ -52,7 +52,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // The engine function name contains spaces, so the string must match it exactly, not the
         // C# method name.
-        var ____outFunctionResult = Inner.ProcessEvent("Start Backstep Loop", [new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new FloatParam(&CallFunc_VSize_ReturnValue), new FloatParam(&CallFunc_Abs_ReturnValue)] , out var outEx); 
+        Inner.ProcessEvent("Start Backstep Loop", [new StructParam((nint)(&CallFunc_Subtract_VectorVector_ReturnValue), 12), new FloatParam(&CallFunc_VSize_ReturnValue), new FloatParam(&CallFunc_Abs_ReturnValue)] , out var outEx); 
         
     }
     
@@ -60,7 +60,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // Only SpeedCmpS is written back to the caller. ElapsedTime and power are inputs passed by
         // the address of their copies.
-        var ____outFunctionResult = Inner.ProcessEvent("CalcBackstepSpeed", [new FloatParam(&ElapsedTime), new FloatParam((float*)Unsafe.AsPointer(ref SpeedCmpS)), new FloatParam(&power), new BoolParam(&CallFunc_LessEqual_FloatFloat_ReturnValue), new FloatParam(&CallFunc_Multiply_FloatFloat_ReturnValue)] , out var outEx); 
+        Inner.ProcessEvent("CalcBackstepSpeed", [new FloatParam(&ElapsedTime), new FloatParam((float*)Unsafe.AsPointer(ref SpeedCmpS)), new FloatParam(&power), new BoolParam(&CallFunc_LessEqual_FloatFloat_ReturnValue), new FloatParam(&CallFunc_Multiply_FloatFloat_ReturnValue)] , out var outEx); 
         
     }
     
@@ -68,7 +68,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // The visual table is copied into this frame as a 40-byte struct, and changes the engine
         // makes to it are not seen by the caller.
-        var ____outFunctionResult = Inner.ProcessEvent("CheckAttackWithMove", [new BoolParam((bool*)Unsafe.AsPointer(ref AttackWithMove)), new StructParam((nint)(&CallFunc_GetVisualTable_VisualTable), 40)] , out var outEx); 
+        Inner.ProcessEvent("CheckAttackWithMove", [new BoolParam((bool*)Unsafe.AsPointer(ref AttackWithMove)), new StructParam((nint)(&CallFunc_GetVisualTable_VisualTable), 40)] , out var outEx); 
         
     }
     
@@ -76,7 +76,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // need receives the engine's answer. The other two flags are only seeded into the call
         // frame.
-        var ____outFunctionResult = Inner.ProcessEvent("Check Need To Attack Anim Blendout", [new BoolParam((bool*)Unsafe.AsPointer(ref need)), new BoolParam(&CallFunc_IsEnemy_ReturnValue), new BoolParam(&CallFunc_CheckAttackWithMove_AttackWithMove)] , out var outEx); 
+        Inner.ProcessEvent("Check Need To Attack Anim Blendout", [new BoolParam((bool*)Unsafe.AsPointer(ref need)), new BoolParam(&CallFunc_IsEnemy_ReturnValue), new BoolParam(&CallFunc_CheckAttackWithMove_AttackWithMove)] , out var outEx); 
         
     }
     
@@ -84,14 +84,14 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // A null montage is sent as pointer 0.
         var param_CallFunc_GetAnimMontage_Anim_Montage = CallFunc_GetAnimMontage_Anim_Montage?.Inner.Ptr ?? 0;
-        var ____outFunctionResult = Inner.ProcessEvent("ArrangeAnimBlendOut", [new BoolParam(&UseCustomBlend), new FloatParam(&Blend), new ObjectParam(&param_CallFunc_GetAnimMontage_Anim_Montage)] , out var outEx); 
+        Inner.ProcessEvent("ArrangeAnimBlendOut", [new BoolParam(&UseCustomBlend), new FloatParam(&Blend), new ObjectParam(&param_CallFunc_GetAnimMontage_Anim_Montage)] , out var outEx); 
         
     }
     
     public unsafe void GetOpacity(ref float Opacity, bool CallFunc_CheckVisible_Visible)
     {
         // Opacity is written back through the caller's reference.
-        var ____outFunctionResult = Inner.ProcessEvent("GetOpacity", [new FloatParam((float*)Unsafe.AsPointer(ref Opacity)), new BoolParam(&CallFunc_CheckVisible_Visible)] , out var outEx); 
+        Inner.ProcessEvent("GetOpacity", [new FloatParam((float*)Unsafe.AsPointer(ref Opacity)), new BoolParam(&CallFunc_CheckVisible_Visible)] , out var outEx); 
         
     }
     
@@ -99,7 +99,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     {
         // LocAttackRunStart is passed by reference as a 12-byte struct, so the engine overwrites
         // the caller's vector.
-        var ____outFunctionResult = Inner.ProcessEvent("GetBackstepStartLocation", [new StructParam((nint)Unsafe.AsPointer(ref LocAttackRunStart), 12), new BoolParam(&CallFunc_IsManualOperation_ReturnValue)] , out var outEx); 
+        Inner.ProcessEvent("GetBackstepStartLocation", [new StructParam((nint)Unsafe.AsPointer(ref LocAttackRunStart), 12), new BoolParam(&CallFunc_IsManualOperation_ReturnValue)] , out var outEx); 
         
     }
 }

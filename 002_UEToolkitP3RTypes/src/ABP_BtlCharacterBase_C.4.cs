@@ -5,6 +5,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using ABP_BtlCharacterBase_C_Repr = UE.Toolkit.P3RTypes.ABP_BtlCharacterBase_C_Repr;
+using UE.Toolkit.Core.Types;
 namespace UE.Toolkit.P3RTypes;
 public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharacterBase_C_Repr>
 {

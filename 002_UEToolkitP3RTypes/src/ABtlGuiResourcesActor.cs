@@ -5,6 +5,7 @@ using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -52,7 +53,7 @@ public unsafe class ABtlGuiResourcesActor : ABtlGuiResourcesBase, ITypeRepr<ABtl
     /// Reinterprets the same native address as the struct layout, with no copy. Writes through it
     /// change the live object, and it is valid only while that object lives.
     /// </summary>
-    public ABtlGuiResourcesActor_Repr* Repr => (ABtlGuiResourcesActor_Repr*)Ptr;
+    public ABtlGuiResourcesActor_Repr* Repr => (ABtlGuiResourcesActor_Repr*)Inner.Ptr;
 
 
 
@@ -66,77 +67,77 @@ public unsafe class ABtlGuiResourcesActor : ABtlGuiResourcesBase, ITypeRepr<ABtl
     {
         // Reads the pointer once for the null test and again for the wrapper. A change between the
         // two reads would wrap the newer value.
-        get => GetPointer(Ptr + GetFieldOffset("pLoadAsset")) == nint.Zero ? null : new UObject(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pLoadAsset"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pLoadAsset")) == nint.Zero ? null : new UObject(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pLoadAsset"))), true);
         
         // Assigning null stores zero. Only the address is written, so the wrapper passed in does
         // not keep the object alive or transfer ownership.
-        set => SetPointer(Ptr + GetFieldOffset("pLoadAsset"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pLoadAsset")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Resource Loader</summary>
     public UAssetLoader? pLoader
     {
         // Same null-to-zero rule as pLoadAsset, but typed as UAssetLoader. The wrapper type is
         // chosen here, not checked against the native class.
-        get => GetPointer(Ptr + GetFieldOffset("pLoader")) == nint.Zero ? null : new UAssetLoader(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pLoader"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pLoader")) == nint.Zero ? null : new UAssetLoader(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pLoader"))), true);
         
         // Replacing the loader only swaps the stored address. Whatever the old address pointed to
         // is left as it was.
-        set => SetPointer(Ptr + GetFieldOffset("pLoader"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pLoader")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Debug: Loading Resource Save</summary>
-    public FString* StackLoadPath => (FString*)(Ptr + GetFieldOffset("StackLoadPath"));
+    public FString* StackLoadPath => (FString*)(Inner.Ptr + GetFieldOffset("StackLoadPath"));
     /// <summary>Item Skill / List Text Layout</summary>
     public UUILayoutDataTable? pItemSkillListTextDataTable
     {
         // Each layout table below follows the same pattern: zero reads as null, null writes zero,
         // and every get returns a fresh wrapper.
-        get => GetPointer(Ptr + GetFieldOffset("pItemSkillListTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pItemSkillListTextDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pItemSkillListTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pItemSkillListTextDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pItemSkillListTextDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pItemSkillListTextDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Target Info Text Layout</summary>
     public UUILayoutDataTable? pTargetInfoTextDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTargetInfoTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTargetInfoTextDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTargetInfoTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTargetInfoTextDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTargetInfoTextDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTargetInfoTextDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Tactics List Text Layout</summary>
     public UUILayoutDataTable? pTacticsListTextDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTacticsListTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTacticsListTextDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsListTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTacticsListTextDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTacticsListTextDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsListTextDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Theurgia Text Info Layout</summary>
     public UUILayoutDataTable? pTheurgiaDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTheurgiaDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTheurgiaDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTheurgiaDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Tactics Text Info Layout</summary>
     public UUILayoutDataTable? pTacticsDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTacticsDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTacticsDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTacticsDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTacticsDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Top Text Info Layout</summary>
     public UUILayoutDataTable? pTopDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTopDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTopDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTopDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTopDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTopDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTopDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Guard Information Layout</summary>
     public UUILayoutDataTable? pGuardDataTable
     {
         // Reading a table and passing it to the matching Initialize script function are separate
         // steps. Setting this field alone does not re-run any layout setup.
-        get => GetPointer(Ptr + GetFieldOffset("pGuardDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pGuardDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pGuardDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pGuardDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pGuardDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pGuardDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Theurgia Text Info Layout</summary>
     public UUILayoutDataTable? pTheurgiaTextDataTable
@@ -144,90 +145,90 @@ public unsafe class ABtlGuiResourcesActor : ABtlGuiResourcesBase, ITypeRepr<ABtl
         // One of three tables, together with pTheurgiaTextRowDataTable and
         // pTheurgiaTextPosDataTable, whose matching script function takes all three at once, in
         // the order text, row, position.
-        get => GetPointer(Ptr + GetFieldOffset("pTheurgiaTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTheurgiaTextDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTheurgiaTextDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Theurgia Text Info Row Layout</summary>
     public UUILayoutDataTable? pTheurgiaTextRowDataTable
     {
         // Second of the three Theurgia text tables. Passing them in a different order would hand
         // the row table to the text slot.
-        get => GetPointer(Ptr + GetFieldOffset("pTheurgiaTextRowDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTheurgiaTextRowDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextRowDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextRowDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTheurgiaTextRowDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextRowDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Theurgia Text Info Pos Layout</summary>
     public UUILayoutDataTable? pTheurgiaTextPosDataTable
     {
         // Third of the three Theurgia text tables, the position layout.
-        get => GetPointer(Ptr + GetFieldOffset("pTheurgiaTextPosDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTheurgiaTextPosDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextPosDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextPosDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTheurgiaTextPosDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTheurgiaTextPosDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Tactics Check Info Layout</summary>
     public UUILayoutDataTable? pTacticsCheckDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pTacticsCheckDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTacticsCheckDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsCheckDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTacticsCheckDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTacticsCheckDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTacticsCheckDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Promise Check Info Layout</summary>
     public UUILayoutDataTable? pPromiseDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pPromiseDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pPromiseDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pPromiseDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pPromiseDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pPromiseDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pPromiseDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Analyze Info Layout</summary>
     public UUILayoutDataTable? pAnalyzeDataTable
     {
         // Shares its summary with pAnalyzeTextDataTable, but the two are separate fields at
         // separate offsets with separate script functions.
-        get => GetPointer(Ptr + GetFieldOffset("pAnalyzeDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pAnalyzeDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pAnalyzeDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Analyze Info Layout</summary>
     public UUILayoutDataTable? pAnalyzeTextDataTable
     {
         // Text counterpart of pAnalyzeDataTable. It is initialised by its own script function, not
         // the one for pAnalyzeDataTable.
-        get => GetPointer(Ptr + GetFieldOffset("pAnalyzeTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pAnalyzeTextDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeTextDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeTextDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pAnalyzeTextDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pAnalyzeTextDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Damage Icon Layout</summary>
     public UUILayoutDataTable? pDamageIconDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pDamageIconDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pDamageIconDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pDamageIconDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pDamageIconDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pDamageIconDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pDamageIconDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Rush Info Layout</summary>
     public UUILayoutDataTable? pRushDataTable
     {
-        get => GetPointer(Ptr + GetFieldOffset("pRushDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pRushDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pRushDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pRushDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pRushDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pRushDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Rush Attack Info Layout</summary>
     public UUILayoutDataTable? pOthersDataTable
     {
         // The field name says "Others" while its summary says rush attack. The matching script
         // function is named for Others.
-        get => GetPointer(Ptr + GetFieldOffset("pOthersDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pOthersDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pOthersDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pOthersDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pOthersDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pOthersDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
     /// <summary>Touch Coll Layout</summary>
     public UUILayoutDataTable? pTouchCollDataTable
     {
         // The matching script function is named for battle touch coll, not "TouchColl" alone. Look
         // for the longer name when pairing them.
-        get => GetPointer(Ptr + GetFieldOffset("pTouchCollDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(GetPointer(Ptr + GetFieldOffset("pTouchCollDataTable"))), true);
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("pTouchCollDataTable")) == nint.Zero ? null : new UUILayoutDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("pTouchCollDataTable"))), true);
         
-        set => SetPointer(Ptr + GetFieldOffset("pTouchCollDataTable"), value?.Ptr ?? nint.Zero);
+        set => *(nint*)(Inner.Ptr + GetFieldOffset("pTouchCollDataTable")) = value?.Inner.Ptr ?? nint.Zero;
     }
 
 
@@ -238,37 +239,37 @@ public unsafe class ABtlGuiResourcesActor : ABtlGuiResourcesBase, ITypeRepr<ABtl
     /// <summary>[Parm,BlueprintCallable,Public,HasDefaults]</summary>
     public UObject? GetResources(FName Name) { Inner.ProcessEvent("GetResources", [new FunctionParam.NameParam(new Ptr<FName>(&Name), null)], out var ReturnValue); return ((FunctionParam.ObjectParam)ReturnValue).Value == nint.Zero ? null : new UObject(Inner.GetFactory().CreateUObject(((FunctionParam.ObjectParam)ReturnValue).Value), true); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeAnalyzeLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeAnalyzeLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeAnalyzeLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeAnalyzeLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeAnalyzeTextLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeAnalyzeTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeAnalyzeTextLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeAnalyzeTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeBattleTouchCollLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeBattleTouchCollLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeBattleTouchCollLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeBattleTouchCollLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeDamageIconLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeDamageIconLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeDamageIconLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeDamageIconLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeGuardLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeGuardLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeGuardLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeGuardLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeItemSkillListTextLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeItemSkillListTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeItemSkillListTextLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeItemSkillListTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeOthersLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeOthersLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeOthersLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeOthersLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializePromiseLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializePromiseLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializePromiseLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializePromiseLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeRushLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeRushLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeRushLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeRushLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTacticsLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTacticsLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTacticsLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTacticsLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTacticsListTextLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTacticsListTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTacticsListTextLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTacticsListTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTargetInfoLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTargetInfoLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTargetInfoLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTargetInfoLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTargetInfoTextLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTargetInfoTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTargetInfoTextLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTargetInfoTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTheurgiaLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTheurgiaLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTheurgiaLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTheurgiaLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTheurgiaTextLayoutData(UDataTable? textData, UDataTable? textRowData, UDataTable? textPosData) { var param_textData = textData?.Ptr ?? nint.Zero; var param_textRowData = textRowData?.Ptr ?? nint.Zero; var param_textPosData = textPosData?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTheurgiaTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_textData), null), new FunctionParam.ObjectParam(new Ptr<nint>(&param_textRowData), null), new FunctionParam.ObjectParam(new Ptr<nint>(&param_textPosData), null)], out _); }
+    public void InitializeTheurgiaTextLayoutData(UDataTable? textData, UDataTable? textRowData, UDataTable? textPosData) { var param_textData = textData?.Inner.Ptr ?? nint.Zero; var param_textRowData = textRowData?.Inner.Ptr ?? nint.Zero; var param_textPosData = textPosData?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTheurgiaTextLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_textData), null), new FunctionParam.ObjectParam(new Ptr<nint>(&param_textRowData), null), new FunctionParam.ObjectParam(new Ptr<nint>(&param_textPosData), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public,HasDefaults]</summary>
-    public void InitializeTopLayoutData(UDataTable? Data) { var param_Data = Data?.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTopLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
+    public void InitializeTopLayoutData(UDataTable? Data) { var param_Data = Data?.Inner.Ptr ?? nint.Zero; Inner.ProcessEvent("InitializeTopLayoutData", [new FunctionParam.ObjectParam(new Ptr<nint>(&param_Data), null)], out _); }
     /// <summary>[BP-Exec,BlueprintCallable,Event,Public]</summary>
     public void RequestAddResources(FString ResourcesPath) => Inner.ProcessEvent("RequestAddResources", [new FunctionParam.StringParam(new Ptr<FString>(&ResourcesPath), null)], out _);
 }

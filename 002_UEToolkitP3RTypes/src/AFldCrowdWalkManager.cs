@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UE.Toolkit.Core.Types.Unreal.Factories;
+using UE.Toolkit.Core.Types.Interfaces;
 
 #pragma warning disable CS8618
 

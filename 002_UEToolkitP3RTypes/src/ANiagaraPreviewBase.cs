@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types.Interfaces;
 
 namespace UE.Toolkit.P3RTypes;
 

@@ -7,6 +7,7 @@ using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.Core.Types.Unreal.Common;
 using UE.Toolkit.Core.Types.Interfaces;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes
 {
@@ -95,7 +96,7 @@ namespace UE.Toolkit.P3RTypes
 		{
 			// The parameter is passed by the address of its local copy. That address is only valid
 			// for the duration of this call.
-			var returnVal = Inner.ProcessEvent("ConvFrameToTime", new List<IFunctionParam>
+			Inner.ProcessEvent("ConvFrameToTime", new List<IFunctionParam>
 			{
 				new FunctionParam.IntParam(new Ptr<int>(&InFrame)),
 			}, out var retValParam);
@@ -107,7 +108,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawBlueLight(FVector2D InPos, FColor InColor)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawBlueLight", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawBlueLight", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -117,7 +118,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawCursor1(FVector2D InPos, FColor InColor)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawCursor1", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawCursor1", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -127,7 +128,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawGradationScreen(FVector2D InPos, FColor InColor)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawGradationScreen", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawGradationScreen", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -137,7 +138,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawName1Text(FVector2D InPos, FColor InColor, FColor InColorDown, FColor InColorUp)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawName1Text", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawName1Text", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -149,7 +150,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawName2Text(FVector2D InPos, FColor InColor, FColor InColorDown, FColor InColorUp)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawName2Text", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawName2Text", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -161,7 +162,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawOptions(FVector2D InPos, FColor InColor, FVector2D Scale, float Angle, EUI_DRAW_POINT DrawPoint)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawOptions", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawOptions", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -174,7 +175,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawOptionsBase(FVector2D InPos, FColor InColor, FVector2D Scale, float Angle, EUI_DRAW_POINT DrawPoint)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawOptionsBase", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawOptionsBase", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -187,7 +188,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void DrawTranslation(FVector2D InPos, FColor InColor)
 
 		{
-			var returnVal = Inner.ProcessEvent("DrawTranslation", new List<IFunctionParam>
+			Inner.ProcessEvent("DrawTranslation", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InPos), 8),
 				new FunctionParam.StructParam((nint)(&InColor), 4),
@@ -204,7 +205,7 @@ namespace UE.Toolkit.P3RTypes
 			// The local starts unassigned. It gets its value only when the returned struct is
 			// copied into its address below.
 			FVector2D result;
-			var returnVal = Inner.ProcessEvent("GetAdjustedLayoutPosition", new List<IFunctionParam>
+			Inner.ProcessEvent("GetAdjustedLayoutPosition", new List<IFunctionParam>
 			{
 				new FunctionParam.EnumParam((nint)(&InLayoutId), 1),
 				new FunctionParam.StructParam((nint)(&InDefaultPos), 8),
@@ -221,7 +222,7 @@ namespace UE.Toolkit.P3RTypes
 
 		{
 			FVector2D result;
-			var returnVal = Inner.ProcessEvent("GetAdjustedLayoutScale", new List<IFunctionParam>
+			Inner.ProcessEvent("GetAdjustedLayoutScale", new List<IFunctionParam>
 			{
 				new FunctionParam.EnumParam((nint)(&InLayoutId), 1),
 				new FunctionParam.StructParam((nint)(&InDefaultScale), 8),
@@ -237,7 +238,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool InitDraw_IN()
 
 		{
-			var returnVal = Inner.ProcessEvent("InitDraw_IN", new List<IFunctionParam>
+			Inner.ProcessEvent("InitDraw_IN", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -246,7 +247,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool InitDraw_Out()
 
 		{
-			var returnVal = Inner.ProcessEvent("InitDraw_Out", new List<IFunctionParam>
+			Inner.ProcessEvent("InitDraw_Out", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -255,7 +256,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsAllNameEntered()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsAllNameEntered", new List<IFunctionParam>
+			Inner.ProcessEvent("IsAllNameEntered", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -264,7 +265,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsCursorName1Use()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsCursorName1Use", new List<IFunctionParam>
+			Inner.ProcessEvent("IsCursorName1Use", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -273,7 +274,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsCursorName2Use()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsCursorName2Use", new List<IFunctionParam>
+			Inner.ProcessEvent("IsCursorName2Use", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -282,7 +283,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsCursorPreName1Use()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsCursorPreName1Use", new List<IFunctionParam>
+			Inner.ProcessEvent("IsCursorPreName1Use", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -291,7 +292,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsCursorPreName2Use()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsCursorPreName2Use", new List<IFunctionParam>
+			Inner.ProcessEvent("IsCursorPreName2Use", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -300,7 +301,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsEnableOption()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsEnableOption", new List<IFunctionParam>
+			Inner.ProcessEvent("IsEnableOption", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -309,7 +310,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsIsDeterminedByCross()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsIsDeterminedByCross", new List<IFunctionParam>
+			Inner.ProcessEvent("IsIsDeterminedByCross", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -318,7 +319,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsKeyHelpGray()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsKeyHelpGray", new List<IFunctionParam>
+			Inner.ProcessEvent("IsKeyHelpGray", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -327,7 +328,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsName1Entered()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsName1Entered", new List<IFunctionParam>
+			Inner.ProcessEvent("IsName1Entered", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -336,7 +337,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsName1TypingOnKeyboard()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsName1TypingOnKeyboard", new List<IFunctionParam>
+			Inner.ProcessEvent("IsName1TypingOnKeyboard", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -345,7 +346,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsName2Entered()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsName2Entered", new List<IFunctionParam>
+			Inner.ProcessEvent("IsName2Entered", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -354,7 +355,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool IsName2TypingOnKeyboard()
 
 		{
-			var returnVal = Inner.ProcessEvent("IsName2TypingOnKeyboard", new List<IFunctionParam>
+			Inner.ProcessEvent("IsName2TypingOnKeyboard", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -363,7 +364,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool KeyHelpIn()
 
 		{
-			var returnVal = Inner.ProcessEvent("KeyHelpIn", new List<IFunctionParam>
+			Inner.ProcessEvent("KeyHelpIn", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -372,7 +373,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool KeyHelpOut()
 
 		{
-			var returnVal = Inner.ProcessEvent("KeyHelpOut", new List<IFunctionParam>
+			Inner.ProcessEvent("KeyHelpOut", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -384,7 +385,7 @@ namespace UE.Toolkit.P3RTypes
 		public void OneTimeLockInput()
 
 		{
-			var returnVal = Inner.ProcessEvent("OneTimeLockInput", new List<IFunctionParam>
+			Inner.ProcessEvent("OneTimeLockInput", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 
@@ -392,7 +393,7 @@ namespace UE.Toolkit.P3RTypes
 		public void PlaySENameEntry()
 
 		{
-			var returnVal = Inner.ProcessEvent("PlaySENameEntry", new List<IFunctionParam>
+			Inner.ProcessEvent("PlaySENameEntry", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 
@@ -400,7 +401,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool ResetDraw()
 
 		{
-			var returnVal = Inner.ProcessEvent("ResetDraw", new List<IFunctionParam>
+			Inner.ProcessEvent("ResetDraw", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -413,7 +414,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void SetDicitionTouchCollision(FVector2D InDicitionPos, FVector2D OptionScale, FVector2D DicitionScale, EUI_DRAW_POINT DrawPoint)
 
 		{
-			var returnVal = Inner.ProcessEvent("SetDicitionTouchCollision", new List<IFunctionParam>
+			Inner.ProcessEvent("SetDicitionTouchCollision", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InDicitionPos), 8),
 				new FunctionParam.StructParam((nint)(&OptionScale), 8),
@@ -425,7 +426,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe void SetNameTouchCollision(FVector2D InName1Pos, FVector2D InName2Pos)
 
 		{
-			var returnVal = Inner.ProcessEvent("SetNameTouchCollision", new List<IFunctionParam>
+			Inner.ProcessEvent("SetNameTouchCollision", new List<IFunctionParam>
 			{
 				new FunctionParam.StructParam((nint)(&InName1Pos), 8),
 				new FunctionParam.StructParam((nint)(&InName2Pos), 8),
@@ -435,7 +436,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool StateDraw_BG()
 
 		{
-			var returnVal = Inner.ProcessEvent("StateDraw_BG", new List<IFunctionParam>
+			Inner.ProcessEvent("StateDraw_BG", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -444,7 +445,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool StateDraw_Frame()
 
 		{
-			var returnVal = Inner.ProcessEvent("StateDraw_Frame", new List<IFunctionParam>
+			Inner.ProcessEvent("StateDraw_Frame", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -453,7 +454,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool StateDraw_IN()
 
 		{
-			var returnVal = Inner.ProcessEvent("StateDraw_IN", new List<IFunctionParam>
+			Inner.ProcessEvent("StateDraw_IN", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -462,7 +463,7 @@ namespace UE.Toolkit.P3RTypes
 		public bool StateDraw_Out()
 
 		{
-			var returnVal = Inner.ProcessEvent("StateDraw_Out", new List<IFunctionParam>
+			Inner.ProcessEvent("StateDraw_Out", new List<IFunctionParam>
 			{
 			}, out var retValParam);
 			return ((FunctionParam.BoolParam)retValParam).Value;
@@ -475,7 +476,7 @@ namespace UE.Toolkit.P3RTypes
 		public unsafe bool TimeWithinRangeFrame(float NowTime, int StartFrame, int EndFrame)
 
 		{
-			var returnVal = Inner.ProcessEvent("TimeWithinRangeFrame", new List<IFunctionParam>
+			Inner.ProcessEvent("TimeWithinRangeFrame", new List<IFunctionParam>
 			{
 				new FunctionParam.FloatParam(new Ptr<float>(&NowTime)),
 				new FunctionParam.IntParam(new Ptr<int>(&StartFrame)),

@@ -9,6 +9,7 @@ using System;
 using UE.Toolkit.Core.Types.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
+using UE.Toolkit.Core.Types;
 
 namespace UE.Toolkit.P3RTypes {
     #pragma warning disable CS0108, CS1591 // hides inherited member & missing XMLdoc

@@ -46,11 +46,11 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
 
         // Run ProcessEvent on the NativeObject
         Inner.ProcessEvent("MakeCircleMask", [
-            new FloatParam(Radius),
-            new FloatParam(MaskRadius),
-            new BoolParam(Item_Use_Anri_Alias),
-            new FloatParam(LocalMaskRadius),
-            new FloatParam(localRadius),
+            new FloatParam(&Radius),
+            new FloatParam(&MaskRadius),
+            new BoolParam(&Item_Use_Anri_Alias),
+            new FloatParam(&LocalMaskRadius),
+            new FloatParam(&localRadius),
             new StructParam((IntPtr)(&K2Node_MakeStruct_Color), 4),
             new StructParam((IntPtr)(&K2Node_MakeStruct_Color_1), 4),
             new StructParam((IntPtr)(&K2Node_MakeStruct_BtlBlendState), 8),
@@ -66,21 +66,21 @@ public partial class ABP_BtlAlloutFinishActor_C : AActor, ITypeRepr<ABP_BtlAllou
             new StructParam((IntPtr)(&K2Node_MakeStruct_BtlGuiDrawRect), 80),
             new StructParam((IntPtr)(&CallFunc_MakeVector2D_ReturnValue), 8),
             new StructParam((IntPtr)(&K2Node_MakeStruct_BtlGuiDrawPrimitive), 96),
-            new IntParam(CallFunc_CreateDrawPrimitive_outID),
-            new ObjectParam(callFunc_CreateDrawPrimitive_outItem_Ptr),
-            new IntParam(CallFunc_Array_Add_ReturnValue),
+            new IntParam(&CallFunc_CreateDrawPrimitive_outID),
+            new ObjectParam(&callFunc_CreateDrawPrimitive_outItem_Ptr),
+            new IntParam(&CallFunc_Array_Add_ReturnValue),
             new StructParam((IntPtr)(&CallFunc_MakeVector2D_ReturnValue_1), 8),
             new StructParam((IntPtr)(&K2Node_MakeStruct_BtlGuiDrawPrimitive_1), 96),
-            new IntParam(CallFunc_CreateDrawPrimitive_outID_1),
-            new ObjectParam(callFunc_CreateDrawPrimitive_outItem_1_Ptr),
-            new IntParam(CallFunc_Array_Add_ReturnValue_1),
+            new IntParam(&CallFunc_CreateDrawPrimitive_outID_1),
+            new ObjectParam(&callFunc_CreateDrawPrimitive_outItem_1_Ptr),
+            new IntParam(&CallFunc_Array_Add_ReturnValue_1),
             new StructParam((IntPtr)(&CallFunc_MakeVector2D_ReturnValue_2), 8),
             new StructParam((IntPtr)(&K2Node_MakeStruct_BtlGuiDrawPrimitive_2), 96),
-            new IntParam(CallFunc_CreateDrawPrimitive_outID_2),
-            new ObjectParam(callFunc_CreateDrawPrimitive_outItem_2_Ptr),
-            new IntParam(CallFunc_CreateDrawRect_outID),
-            new ObjectParam(callFunc_CreateDrawRect_outItem_Ptr),
-            new IntParam(CallFunc_Array_Add_ReturnValue_2)
+            new IntParam(&CallFunc_CreateDrawPrimitive_outID_2),
+            new ObjectParam(&callFunc_CreateDrawPrimitive_outItem_2_Ptr),
+            new IntParam(&CallFunc_CreateDrawRect_outID),
+            new ObjectParam(&callFunc_CreateDrawRect_outItem_Ptr),
+            new IntParam(&CallFunc_Array_Add_ReturnValue_2)
         ], out _);
     }
 

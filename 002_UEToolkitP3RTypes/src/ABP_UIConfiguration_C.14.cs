@@ -38,57 +38,57 @@ namespace UE.Toolkit.P3RTypes
             // StructParam takes the address of a by-value parameter, so the pointer is only
             // meaningful until this method returns; ProcessEvent must run inside this call, before
             // the stack frame is gone.
-            _args[_index++] = new StructParam((nint) (&HelpOffsetAlpha), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_Add_FloatFloat_ReturnValue); 
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue); 
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue_1); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue_1); 
+            _args[_index++] = new StructParam((nint) (&HelpOffsetAlpha), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue_1); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue_1); 
             // FVector2D is packed as 8 bytes, two 4-byte floats (X and Y), rather than through a
             // named size constant.
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue); 
-            _args[_index++] = new BoolParam(CallFunc_IsTitleOpend_ReturnValue); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue); 
+            _args[_index++] = new BoolParam(&CallFunc_IsTitleOpend_ReturnValue); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_1), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_1), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_1); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_1); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_1), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_1); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_1); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_2), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_2), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_2); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_2); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_2), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_2); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_2); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_3), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_3), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_3); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_3); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_3), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_3); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_3); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_4), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_4), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_4); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_4); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_4), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_4); 
             // Ints use IntParam, bools BoolParam and floats FloatParam; the wrapper type has to
             // match the engine property type for that slot.
-            _args[_index++] = new IntParam(Temp_int_Variable); 
+            _args[_index++] = new IntParam(&Temp_int_Variable); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_5), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_5), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_5); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_5); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_5), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_5); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_5); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_6), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_6), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_6); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_6); 
-            _args[_index++] = new BoolParam(CallFunc_LessEqual_IntInt_ReturnValue); 
-            _args[_index++] = new FloatParam(CallFunc_BreakVector2D_X); 
-            _args[_index++] = new FloatParam(CallFunc_BreakVector2D_Y); 
-            _args[_index++] = new IntParam(CallFunc_Add_IntInt_ReturnValue); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_6), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_6); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_6); 
+            _args[_index++] = new BoolParam(&CallFunc_LessEqual_IntInt_ReturnValue); 
+            _args[_index++] = new FloatParam(&CallFunc_BreakVector2D_X); 
+            _args[_index++] = new FloatParam(&CallFunc_BreakVector2D_Y); 
+            _args[_index++] = new IntParam(&CallFunc_Add_IntInt_ReturnValue); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_7), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_7), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_7); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_7); 
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue_2); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue_2); 
-            _args[_index++] = new FloatParam(CallFunc_Add_FloatFloat_ReturnValue_1); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_7), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_7); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_7); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue_2); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue_2); 
+            _args[_index++] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue_1); 
             // The event is looked up by its display name with spaces, which must match the engine
             // function name exactly. The out result is discarded, so a failed dispatch gives the
             // caller no signal.
@@ -109,31 +109,31 @@ namespace UE.Toolkit.P3RTypes
             CollectionsMarshal.SetCount(_params, 21);
             var _args = CollectionsMarshal.AsSpan(_params);
             int _index = 0;
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue); 
             // The address of a local copy is passed with a size of 8 bytes for FVector2D, valid
             // only for the duration of this call.
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos), 8); 
             // FColor uses the shared size constant so every colour slot stays consistent with the
             // core type layout.
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue); 
-            _args[_index++] = new FloatParam(CallFunc_Add_FloatFloat_ReturnValue); 
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue_1); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue_1); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue); 
+            _args[_index++] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue_1); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue_1); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_1), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_1), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_1); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_1); 
-            _args[_index++] = new FloatParam(CallFunc_Add_FloatFloat_ReturnValue_1); 
-            _args[_index++] = new FloatParam(CallFunc_ConvFrameToTime_ReturnValue_2); 
-            _args[_index++] = new BoolParam(CallFunc_Greater_FloatFloat_ReturnValue_2); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_1), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_1); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_1); 
+            _args[_index++] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue_1); 
+            _args[_index++] = new FloatParam(&CallFunc_ConvFrameToTime_ReturnValue_2); 
+            _args[_index++] = new BoolParam(&CallFunc_Greater_FloatFloat_ReturnValue_2); 
             _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedPos_2), 8); 
-            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_2), Core.Types.Unreal.Core.Constants.FColor_Size); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedAngle_2); 
-            _args[_index++] = new FloatParam(CallFunc_GetAnimatedParam_AnimatedValue_2); 
-            _args[_index++] = new FloatParam(CallFunc_Add_FloatFloat_ReturnValue_2); 
+            _args[_index++] = new StructParam((nint) (&CallFunc_GetAnimatedParam_AnimatedColor_2), 4); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedAngle_2); 
+            _args[_index++] = new FloatParam(&CallFunc_GetAnimatedParam_AnimatedValue_2); 
+            _args[_index++] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue_2); 
             // The dispatch name must match the engine event name exactly, spaces included; the out
             // value is ignored.
             p.ProcessEvent(n, _params, out _);

@@ -67,7 +67,7 @@ public unsafe class ABtlAI : AAppActor, ITypeRepr<ABtlAI_Repr>
 		// A null actor is sent as a zero pointer.
 		nint argCache_Actor = Actor != null ? ((IPtr)Actor.Inner).Ptr : nint.Zero;
 		const int size = 1; List<IFunctionParam> args = new(size); CollectionsMarshal.SetCount(args, size); Span<IFunctionParam> argsSpan = CollectionsMarshal.AsSpan(args);
-		argsSpan[0] = new ObjectParam(argCache_Actor);
+		argsSpan[0] = new ObjectParam(&argCache_Actor);
 		Inner.ProcessEvent("GetPrevUseActionIDForActor", args, out var ret);
 		// The return parameter is cast straight to IntParam, so a return of any other parameter
 		// type throws an InvalidCastException.

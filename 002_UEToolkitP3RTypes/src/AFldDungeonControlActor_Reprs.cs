@@ -77,7 +77,7 @@ public unsafe class AFldDungeonControlActor : AFldDungeonGame, ITypeRepr<AFldDun
     public void SetField(int major, int Minor, int idx)
     {
         IFunctionParam res;
-        Inner.ProcessEvent("SetField", new List<IFunctionParam>() { new FunctionParam.IntParam(major), new FunctionParam.IntParam(Minor), new FunctionParam.IntParam(idx) }, out res);
+        Inner.ProcessEvent("SetField", new List<IFunctionParam>() { new FunctionParam.IntParam(&major), new FunctionParam.IntParam(&Minor), new FunctionParam.IntParam(&idx) }, out res);
     }
     public void SetNextFieldFloor()
     {

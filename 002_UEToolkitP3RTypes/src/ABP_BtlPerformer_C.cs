@@ -51,57 +51,57 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
     /// Reinterprets the object start as the raw layout struct. Writes through it go straight to
     /// game memory.
     /// </summary>
-    public unsafe ABP_BtlPerformer_C_Repr* Repr => (ABP_BtlPerformer_C_Repr*) Ptr;
+    public unsafe ABP_BtlPerformer_C_Repr* Repr => (ABP_BtlPerformer_C_Repr*) Inner.Ptr;
 
     /// <summary>
     /// Returns an address into the object, not a copy. It stays valid only while the underlying
     /// object is alive.
     /// </summary>
-    public unsafe FPointerToUberGraphFrame* UberGraphFrame => (FPointerToUberGraphFrame*) (Ptr + GetFieldOffset("UberGraphFrame"));
+    public unsafe FPointerToUberGraphFrame* UberGraphFrame => (FPointerToUberGraphFrame*) (Inner.Ptr + GetFieldOffset("UberGraphFrame"));
 
     public unsafe UStaticMeshComponent? Cylinder
     {
         get
         {
             // A zero pointer maps to null rather than to a wrapper around address zero.
-            if (*(nint*)(Ptr + GetFieldOffset("Cylinder")) == nint.Zero) return default;
+            if (*(nint*)(Inner.Ptr + GetFieldOffset("Cylinder")) == nint.Zero) return default;
             // Each read creates a new wrapper, so two reads give different C# objects for the same
             // game object. Compare by Ptr, not by reference.
-            return new UStaticMeshComponent(Inner.GetFactory().CreateUObject(*(nint*) (Ptr + GetFieldOffset("Cylinder"))));
+            return new UStaticMeshComponent(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset("Cylinder"))));
         }
         // Assigning null stores zero. Only the pointer is written here; no ownership or reference
         // count in the game is touched.
-        set => *(nint*) (Ptr + GetFieldOffset("Cylinder")) = value is not null ? value.Ptr : nint.Zero;
+        set => *(nint*) (Inner.Ptr + GetFieldOffset("Cylinder")) = value is not null ? value.Inner.Ptr : nint.Zero;
     }
 
     public unsafe UArrowComponent? Arrow
     {
         get
         {
-            if (*(nint*)(Ptr + GetFieldOffset("Arrow")) == nint.Zero) return default;
-            return new UArrowComponent(Inner.GetFactory().CreateUObject(*(nint*) (Ptr + GetFieldOffset("Arrow"))));
+            if (*(nint*)(Inner.Ptr + GetFieldOffset("Arrow")) == nint.Zero) return default;
+            return new UArrowComponent(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset("Arrow"))));
         }
-        set => *(nint*) (Ptr + GetFieldOffset("Arrow")) = value is not null ? value.Ptr : nint.Zero;
+        set => *(nint*) (Inner.Ptr + GetFieldOffset("Arrow")) = value is not null ? value.Inner.Ptr : nint.Zero;
     }
 
     public unsafe USceneComponent? DefaultSceneRoot
     {
         get
         {
-            if (*(nint*)(Ptr + GetFieldOffset("DefaultSceneRoot")) == nint.Zero) return default;
-            return new USceneComponent(Inner.GetFactory().CreateUObject(*(nint*) (Ptr + GetFieldOffset("DefaultSceneRoot"))));
+            if (*(nint*)(Inner.Ptr + GetFieldOffset("DefaultSceneRoot")) == nint.Zero) return default;
+            return new USceneComponent(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset("DefaultSceneRoot"))));
         }
-        set => *(nint*) (Ptr + GetFieldOffset("DefaultSceneRoot")) = value is not null ? value.Ptr : nint.Zero;
+        set => *(nint*) (Inner.Ptr + GetFieldOffset("DefaultSceneRoot")) = value is not null ? value.Inner.Ptr : nint.Zero;
     }
 
     public unsafe ABP_BtlCharacterBase_C? Performer
     {
         get
         {
-            if (*(nint*)(Ptr + GetFieldOffset("Performer")) == nint.Zero) return default;
-            return new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*) (Ptr + GetFieldOffset("Performer"))));
+            if (*(nint*)(Inner.Ptr + GetFieldOffset("Performer")) == nint.Zero) return default;
+            return new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset("Performer"))));
         }
-        set => *(nint*) (Ptr + GetFieldOffset("Performer")) = value is not null ? value.Ptr : nint.Zero;
+        set => *(nint*) (Inner.Ptr + GetFieldOffset("Performer")) = value is not null ? value.Inner.Ptr : nint.Zero;
     }
 
     public unsafe ABP_BtlEventAssistant_C? Event_Assistant
@@ -110,24 +110,24 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
         {
             // The offset key contains a space, unlike the property name. The two must not be
             // unified.
-            if (*(nint*)(Ptr + GetFieldOffset("Event Assistant")) == nint.Zero) return default;
-            return new ABP_BtlEventAssistant_C(Inner.GetFactory().CreateUObject(*(nint*) (Ptr + GetFieldOffset("Event Assistant"))));
+            if (*(nint*)(Inner.Ptr + GetFieldOffset("Event Assistant")) == nint.Zero) return default;
+            return new ABP_BtlEventAssistant_C(Inner.GetFactory().CreateUObject(*(nint*) (Inner.Ptr + GetFieldOffset("Event Assistant"))));
         }
-        set => *(nint*) (Ptr + GetFieldOffset("Event Assistant")) = value is not null ? value.Ptr : nint.Zero;
+        set => *(nint*) (Inner.Ptr + GetFieldOffset("Event Assistant")) = value is not null ? value.Inner.Ptr : nint.Zero;
     }
 
     public unsafe bool BindTransform
     {
         // Reads the raw byte, so any nonzero value counts as true, not only 1.
-        get => *(byte*) (Ptr + GetFieldOffset("BindTransform")) != 0;
+        get => *(byte*) (Inner.Ptr + GetFieldOffset("BindTransform")) != 0;
         // Writes a C# bool, which stores 0 or 1 in that byte.
-        set => *(bool*) (Ptr + GetFieldOffset("BindTransform")) = value;
+        set => *(bool*) (Inner.Ptr + GetFieldOffset("BindTransform")) = value;
     }
 
     public unsafe float TimeDilation
     {
-        get => *(float*) (Ptr + GetFieldOffset("TimeDilation"));
-        set => *(float*) (Ptr + GetFieldOffset("TimeDilation")) = value;
+        get => *(float*) (Inner.Ptr + GetFieldOffset("TimeDilation"));
+        set => *(float*) (Inner.Ptr + GetFieldOffset("TimeDilation")) = value;
     }
 
     /// <summary>

@@ -4,6 +4,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using System.Runtime.CompilerServices;
 namespace UE.Toolkit.P3RTypes;
 
 /* *
@@ -46,15 +47,15 @@ public partial class ABP_HumanBase_C: ABP_CharacterBase_C, ITypeRepr<ABP_HumanBa
         // parameter offsets 0x00 to 0x08, one byte each.
         Inner.ProcessEvent("BPI_Get_CurrentStates", new List<IFunctionParam>
             {
-                new ByteParam(SpanPointer.AsPtr(ref PawnMovementMode)),
-                new ByteParam(SpanPointer.AsPtr(ref MovementState)),
-                new ByteParam(SpanPointer.AsPtr(ref PrevMovementState)),
-                new ByteParam(SpanPointer.AsPtr(ref MovementAction)),
-                new ByteParam(SpanPointer.AsPtr(ref RotationMode)),
-                new ByteParam(SpanPointer.AsPtr(ref ActualGait)),
-                new ByteParam(SpanPointer.AsPtr(ref ActualStance)),
-                new ByteParam(SpanPointer.AsPtr(ref ViewMode)),
-                new ByteParam(SpanPointer.AsPtr(ref OverlayState)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref PawnMovementMode)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref MovementState)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref PrevMovementState)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref MovementAction)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref RotationMode)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref ActualGait)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref ActualStance)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref ViewMode)),
+                new ByteParam((byte*)Unsafe.AsPointer(ref OverlayState)),
             }, out _);
     }
     
@@ -125,16 +126,16 @@ public partial class ABP_HumanBase_C: ABP_CharacterBase_C, ITypeRepr<ABP_HumanBa
         // order so the script writes straight into the caller's variables.
         Inner.ProcessEvent("Get_ABP_CH_MeshBaseVariable", new List<IFunctionParam>
             {
-                new FloatParam(SpanPointer.AsPtr(ref LookAtHorizontal)),
-                new FloatParam(SpanPointer.AsPtr(ref LookAtVertical)),
-                new FloatParam(SpanPointer.AsPtr(ref Out_Interp_LookatHair_H)),
-                new FloatParam(SpanPointer.AsPtr(ref Out_Interp_LookatHair_V)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Out)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Upperbody_Out)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Lowerbody_Out)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Hair_Out)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Jacket_Out)),
-                new FloatParam(SpanPointer.AsPtr(ref PhysicsAlpha_Skirt_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref LookAtHorizontal)),
+                new FloatParam((float*)Unsafe.AsPointer(ref LookAtVertical)),
+                new FloatParam((float*)Unsafe.AsPointer(ref Out_Interp_LookatHair_H)),
+                new FloatParam((float*)Unsafe.AsPointer(ref Out_Interp_LookatHair_V)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Upperbody_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Lowerbody_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Hair_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Jacket_Out)),
+                new FloatParam((float*)Unsafe.AsPointer(ref PhysicsAlpha_Skirt_Out)),
             }, out _);
     }
     
@@ -154,8 +155,8 @@ public partial class ABP_HumanBase_C: ABP_CharacterBase_C, ITypeRepr<ABP_HumanBa
         // as part of the value.
         Inner.ProcessEvent("Get_Enable_FootIK", new List<IFunctionParam>
             {
-                new BoolParam(SpanPointer.AsPtr(ref Out_foot_r), 255),
-                new BoolParam(SpanPointer.AsPtr(ref Out_foot_l), 255),
+                new BoolParam((bool*)Unsafe.AsPointer(ref Out_foot_r), 255),
+                new BoolParam((bool*)Unsafe.AsPointer(ref Out_foot_l), 255),
             }, out _);
     }
     

@@ -51,9 +51,9 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
         num++;
         // Booleans are written as a single raw byte each, matching the one-byte slot the engine
         // reserves for them.
-        span[num] = new BoolParam(new Ptr<bool>(&IsEnabled), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&IsEnabled), 255);
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&isSelected), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&isSelected), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&Value));
         num++;
@@ -61,19 +61,19 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
         num++;
         span[num] = new IntParam(new Ptr<int>(&Temp_int_Variable));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_Multiply_IntInt_ReturnValue));
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_Add_IntInt_ReturnValue));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_IsBaseDiffLuna_ReturnValue), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_IsBaseDiffLuna_ReturnValue), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&Temp_int_Variable_1));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue), 255);
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue_1), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue_1), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_Subtract_IntInt_ReturnValue));
         num++;
@@ -81,11 +81,11 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_GetDifficultSprId_CalcSprId));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_GetDifficultSprId_IsChangeSprId), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_GetDifficultSprId_IsChangeSprId), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_Multiply_IntInt_ReturnValue_1));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable_1), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable_1), 255);
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_Add_IntInt_ReturnValue_1));
         num++;
@@ -115,7 +115,7 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
         num++;
         span[num] = new FloatParam(new Ptr<float>(&CallFunc_BreakVector2D_Y_1));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable_2), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable_2), 255);
         num++;
         span[num] = new StructParam(new nint(&K2Node_Select_Default_1), 4);
         num++;
@@ -123,7 +123,7 @@ public partial class ABP_UIConfiguration_C : AUIConfigurationDraw, ITypeRepr<ABP
         num++;
         span[num] = new IntParam(new Ptr<int>(&CallFunc_GetCursorIndex_ReturnValue));
         num++;
-        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue_2), EBoolType.RawByte);
+        span[num] = new BoolParam(new Ptr<bool>(&CallFunc_EqualEqual_IntInt_ReturnValue_2), 255);
         num++;
         span[num] = new ObjectParam(new Ptr<nint>(&ptr4));
         num++;

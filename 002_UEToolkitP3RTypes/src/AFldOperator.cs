@@ -8,6 +8,7 @@ using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
 using UE.Toolkit.P3RTypes;
 using System;
+using System.Runtime.CompilerServices;
 
 namespace UE.Toolkit.P3RTypes
 {
@@ -168,7 +169,7 @@ namespace UE.Toolkit.P3RTypes
       // The parameter is passed by address of the local copy, which lives only for this call, so
       // the engine must not keep the pointer afterwards.
       Inner.ProcessEvent("EndEvent",
-        [new BoolParam(new((nint)UnsafeHelpers.AsPtr(ref bNotCameraReset)))],
+        [new BoolParam(new((nint)Unsafe.AsPointer(ref bNotCameraReset)))],
         out _);
     }
 
@@ -180,7 +181,7 @@ namespace UE.Toolkit.P3RTypes
     public void KeyEnable(bool Enable)
     {
       Inner.ProcessEvent("KeyEnable",
-        [new BoolParam(new((nint)UnsafeHelpers.AsPtr(ref Enable)))],
+        [new BoolParam(new((nint)Unsafe.AsPointer(ref Enable)))],
         out _);
     }
 
@@ -189,14 +190,14 @@ namespace UE.Toolkit.P3RTypes
       // Angle is passed unchanged as a float; its unit and valid range are decided by the engine
       // function.
       Inner.ProcessEvent("SetFreeCameraPitch",
-        [new FloatParam(new((nint)UnsafeHelpers.AsPtr(ref Angle)))],
+        [new FloatParam(new((nint)Unsafe.AsPointer(ref Angle)))],
         out _);
     }
 
     public void SetFreeCameraYaw(float Angle)
     {
       Inner.ProcessEvent("SetFreeCameraYaw",
-        [new FloatParam(new((nint)UnsafeHelpers.AsPtr(ref Angle)))],
+        [new FloatParam(new((nint)Unsafe.AsPointer(ref Angle)))],
         out _);
     }
 
@@ -210,10 +211,10 @@ namespace UE.Toolkit.P3RTypes
       var param_Camera = Camera != null ? Camera.Inner.Ptr : IntPtr.Zero;
       // Parameter order must match the engine signature: input, player, free camera, then camera.
       Inner.ProcessEvent("Setup",
-        [new ObjectParam(new((nint)UnsafeHelpers.AsPtr(ref param_KernelInput))),
-        new ObjectParam(new((nint)UnsafeHelpers.AsPtr(ref param_Player))),
-        new ObjectParam(new((nint)UnsafeHelpers.AsPtr(ref param_FreeCamera))),
-        new ObjectParam(new((nint)UnsafeHelpers.AsPtr(ref param_Camera)))],
+        [new ObjectParam(new((nint)Unsafe.AsPointer(ref param_KernelInput))),
+        new ObjectParam(new((nint)Unsafe.AsPointer(ref param_Player))),
+        new ObjectParam(new((nint)Unsafe.AsPointer(ref param_FreeCamera))),
+        new ObjectParam(new((nint)Unsafe.AsPointer(ref param_Camera)))],
         out _);
     }
 

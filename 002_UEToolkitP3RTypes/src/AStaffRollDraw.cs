@@ -108,22 +108,22 @@ public class AStaffRollDraw : AUIDrawBaseActor, ITypeRepr<AStaffRollDraw_Repr>
 	{
 		// A null native pointer maps to null; otherwise a fresh wrapper is made on every get, so
 		// two reads never return the same instance.
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(DataList))) == IntPtr.Zero ? null : new UStaffRollDataAsset(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(DataList)))));
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(DataList))) == IntPtr.Zero ? null : new UStaffRollDataAsset(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(DataList)))));
 		// Assigning null stores a zero pointer; only the address is stored, and the assigned
 		// object is not copied.
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(DataList)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(DataList))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 	public unsafe USprAsset? SprData
 	{
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(SprData))) == IntPtr.Zero ? null : new USprAsset(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(SprData)))));
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(SprData)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprData))) == IntPtr.Zero ? null : new USprAsset(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprData)))));
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprData))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 	public unsafe USprAsset? SprDataAstrea
 	{
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(SprDataAstrea))) == IntPtr.Zero ? null : new USprAsset(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(SprDataAstrea)))));
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(SprDataAstrea)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprDataAstrea))) == IntPtr.Zero ? null : new USprAsset(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprDataAstrea)))));
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SprDataAstrea))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 	public void Draw()

@@ -33,23 +33,23 @@ public class ASuzukiDrawTest : AAppActor, ITypeRepr<ASuzukiDrawTest_Repr>
 	public unsafe ASuzukiDrawTest_Repr* Repr => (ASuzukiDrawTest_Repr*)Inner.Ptr;
 	public unsafe UAssetLoader? pAssetLoader
 	{
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(pAssetLoader))) == IntPtr.Zero ? null : new UAssetLoader(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(pAssetLoader)))));
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(pAssetLoader)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(pAssetLoader))) == IntPtr.Zero ? null : new UAssetLoader(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(pAssetLoader)))));
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(pAssetLoader))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 	public unsafe UClass? SuzukiDrawTestDrawClass
 	{
 		// The native field is typed as an actor layout pointer, yet this getter wraps it as a
 		// UClass; both are simply the same raw address.
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(SuzukiDrawTestDrawClass))) == IntPtr.Zero ? null : new UClass(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(SuzukiDrawTestDrawClass)))));
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(SuzukiDrawTestDrawClass)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SuzukiDrawTestDrawClass))) == IntPtr.Zero ? null : new UClass(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(SuzukiDrawTestDrawClass)))));
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(SuzukiDrawTestDrawClass))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 	public unsafe ASuzukiDrawTestDraw? pSuzukiDrawTestDraw
 	{
 		// A zero pointer gives null; any other value gets a new wrapper on every read.
-		get => Inner.GetPtrAtOffset(GetFieldOffset(nameof(pSuzukiDrawTestDraw))) == IntPtr.Zero ? null : new ASuzukiDrawTestDraw(Inner.GetFactory().CreateUObject(Inner.GetPtrAtOffset(GetFieldOffset(nameof(pSuzukiDrawTestDraw)))));
-		set => Inner.SetPtrAtOffset(GetFieldOffset(nameof(pSuzukiDrawTestDraw)), value == null ? IntPtr.Zero : value.Inner.Ptr);
+		get => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(pSuzukiDrawTestDraw))) == IntPtr.Zero ? null : new ASuzukiDrawTestDraw(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset(nameof(pSuzukiDrawTestDraw)))));
+		set => *(nint*)(Inner.Ptr + GetFieldOffset(nameof(pSuzukiDrawTestDraw))) = value == null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 
 }

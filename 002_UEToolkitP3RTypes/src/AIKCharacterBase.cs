@@ -45,13 +45,13 @@ public class AIKCharacterBase : ACharacter, ITypeRepr<AIKCharacterBase_Repr>
         {
             // Reads the raw object pointer stored in the field; a zero pointer means no component
             // is set.
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("IKMeshComp"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("IKMeshComp"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             // Each get builds a new wrapper, so two reads give two distinct managed objects over
             // the same native address.
             return new USkeletalMeshComponent(newobj);
@@ -67,13 +67,13 @@ public class AIKCharacterBase : ACharacter, ITypeRepr<AIKCharacterBase_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("IKAnimInstance"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("IKAnimInstance"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new UIKAnimInstanceBase(newobj);
         }
         set

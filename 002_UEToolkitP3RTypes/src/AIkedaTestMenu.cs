@@ -40,13 +40,13 @@ public class AIkedaTestMenu : AAppActor, ITypeRepr<AIkedaTestMenu_Repr>
         get
         {
             // A zero pointer in the field is returned as null instead of being wrapped.
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("_Actor"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("_Actor"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new AActor(newobj);
         }
         set
@@ -60,13 +60,13 @@ public class AIkedaTestMenu : AAppActor, ITypeRepr<AIkedaTestMenu_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("_DebugMenu"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("_DebugMenu"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new UDebugMenu(newobj);
         }
         set

@@ -41,13 +41,13 @@ public class AImanishiTestMenu : AAppActor, ITypeRepr<AImanishiTestMenu_Repr>
         get
         {
             // Each getter reads the stored pointer and treats zero as no object.
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("Actor_"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("Actor_"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             // A new wrapper is created on every read, so reference equality between reads does not
             // hold.
             return new AActor(newobj);
@@ -63,13 +63,13 @@ public class AImanishiTestMenu : AAppActor, ITypeRepr<AImanishiTestMenu_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("CloudCursor_"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("CloudCursor_"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new AUICloudCursorDraw(newobj);
         }
         set
@@ -82,13 +82,13 @@ public class AImanishiTestMenu : AAppActor, ITypeRepr<AImanishiTestMenu_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("AdcDialog_"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("AdcDialog_"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new AAddContentDialog(newobj);
         }
         set
@@ -101,13 +101,13 @@ public class AImanishiTestMenu : AAppActor, ITypeRepr<AImanishiTestMenu_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("BmdAsset_"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("BmdAsset_"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new UBmdAsset(newobj);
         }
         set
@@ -120,13 +120,13 @@ public class AImanishiTestMenu : AAppActor, ITypeRepr<AImanishiTestMenu_Repr>
     {
         get
         {
-            var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("DebugMenu_"));
+            var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("DebugMenu_"));
 
-            if (field == IntPtr.Zero)
+            if (@field == IntPtr.Zero)
                 return null;
 
             var factory = Inner.GetFactory();
-            var newobj = factory.CreateUObject(field);
+            var newobj = factory.CreateUObject(@field);
             return new UDebugMenu(newobj);
         }
         set

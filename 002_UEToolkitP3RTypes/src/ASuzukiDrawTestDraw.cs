@@ -48,8 +48,8 @@ namespace UE.Toolkit.P3RTypes {
         public unsafe UE.Toolkit.P3RTypes.UMaterialInstance pMaterial {
             get {
                 // A null engine pointer maps to a null wrapper rather than a wrapper around zero.
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pMaterial"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pMaterial"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UMaterialInstance(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pMaterial"))));
@@ -61,8 +61,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UMaterialInstanceDynamic pParamMateDynamic {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pParamMateDynamic"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pParamMateDynamic"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UMaterialInstanceDynamic(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pParamMateDynamic"))));
@@ -72,8 +72,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UPlgAsset pPlgAsset {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pPlgAsset"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pPlgAsset"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UPlgAsset(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pPlgAsset"))));
@@ -83,8 +83,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UMaterial pCaptureMaterial {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureMaterial"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureMaterial"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UMaterial(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureMaterial"))));
@@ -94,8 +94,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UMaterialInstanceDynamic pBackgroundMaterial {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pBackgroundMaterial"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pBackgroundMaterial"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UMaterialInstanceDynamic(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pBackgroundMaterial"))));
@@ -105,8 +105,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UTexture pCaptureTexture {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureTexture"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureTexture"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UTexture(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pCaptureTexture"))));
@@ -116,8 +116,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UTexture pModelCaptureTex {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pModelCaptureTex"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pModelCaptureTex"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UTexture(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("pModelCaptureTex"))));
@@ -127,8 +127,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.APreviewWorldUpdater PWorldUpdater_ {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("PWorldUpdater_"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("PWorldUpdater_"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.APreviewWorldUpdater(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("PWorldUpdater_"))));
@@ -144,8 +144,8 @@ namespace UE.Toolkit.P3RTypes {
 
         public unsafe UE.Toolkit.P3RTypes.UFrameBufferCapture captureBackGround {
             get {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("captureBackGround"));
-                if (field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("captureBackGround"));
+                if (@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UFrameBufferCapture(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("captureBackGround"))));

@@ -37,9 +37,9 @@ namespace UE.Toolkit.P3RTypes {
         public unsafe UE.Toolkit.P3RTypes.AActor Actor_ {
             get 
             {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("Actor_"));
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("Actor_"));
                 // A zero pointer reads back as null instead of a wrapper around nothing.
-                if(field == IntPtr.Zero)
+                if(@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.AActor(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("Actor_")))); 
@@ -51,8 +51,8 @@ namespace UE.Toolkit.P3RTypes {
         public unsafe UE.Toolkit.P3RTypes.UDebugMenu DebugMenu_ {
             get 
             {
-                var field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("DebugMenu_"));
-                if(field == IntPtr.Zero)
+                var @field = *(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("DebugMenu_"));
+                if(@field == IntPtr.Zero)
                     return null;
                 else
                     return new UE.Toolkit.P3RTypes.UDebugMenu(Inner.GetFactory().CreateUObject(*(IntPtr*)(((IPtr)Inner).Ptr + GetFieldOffset("DebugMenu_")))); 

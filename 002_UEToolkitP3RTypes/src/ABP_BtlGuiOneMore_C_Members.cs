@@ -52,23 +52,23 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         // Every entry points at this method's own by-value arguments, not at copies. The pointers
         // are valid only until the method returns, which is why ProcessEvent is called here rather
         // than later with the list.
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref Rate));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref Rate)));
         i++;
         // FVector2D entries are sized 8 bytes, two 4-byte components, matching the size listed for
         // Scale and the position parameters above.
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref Scale), 8);
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref FrameRowk));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref FrameRowk)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref FrameMax));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref FrameMax)));
         i++;
         // The array is passed by the address of its 16-byte header, so the engine reads the
         // caller's element buffer rather than a copy of the elements.
         parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>(ref Frame));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref ValueTemp));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref ValueTemp)));
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref RemainderTemp));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref RemainderTemp)));
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref pos4), 8);
         i++;
@@ -78,27 +78,27 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref Pos1), 8);
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref CallFunc_FClamp_ReturnValue));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref CallFunc_FClamp_ReturnValue)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref Temp_bool_True_if_break_was_hit_Variable));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref Temp_bool_True_if_break_was_hit_Variable)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Array_Index_Variable));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Array_Index_Variable)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_Not_PreBool_ReturnValue));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_Not_PreBool_ReturnValue)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Loop_Counter_Variable));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Loop_Counter_Variable)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Loop_Counter_Variable_1));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Loop_Counter_Variable_1)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Add_IntInt_ReturnValue));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Add_IntInt_ReturnValue)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Add_IntInt_ReturnValue_1));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Add_IntInt_ReturnValue_1)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Array_Index_Variable_1));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Array_Index_Variable_1)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Loop_Counter_Variable_2));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Loop_Counter_Variable_2)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Add_IntInt_ReturnValue_2));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Add_IntInt_ReturnValue_2)));
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Add_Vector2DVector2D_ReturnValue), 8);
         i++;
@@ -111,11 +111,11 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Add_Vector2DVector2D_ReturnValue_1), 8);
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Array_Length_ReturnValue));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Array_Length_ReturnValue)));
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Add_Vector2DVector2D_ReturnValue_2), 8);
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_Less_IntInt_ReturnValue));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_Less_IntInt_ReturnValue)));
         i++;
         // Converted-vector entries are sized 12 bytes, three 4-byte components, unlike the 8-byte
         // two-component entries.
@@ -123,44 +123,44 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         i++;
         parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>(ref K2Node_MakeArray_Array));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref Temp_int_Array_Index_Variable_2));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Array_Index_Variable_2)));
         i++;
         // The slot holds the address of the local pointer copy made above, not the object itself.
         // A zero here passes a null object to the routine.
-        parmsSpan[i] = new ObjectParam(new Ptr<nint>(ref CallFunc_Array_Get_Item_Inner));
+        parmsSpan[i] = new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref CallFunc_Array_Get_Item_Inner)));
         i++;
         // This slot uses the same scheme, for the cast-result object.
-        parmsSpan[i] = new ObjectParam(new Ptr<nint>(ref K2Node_DynamicCast_AsBtl_Gui_Draw_Object_Plg_Inner));
+        parmsSpan[i] = new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref K2Node_DynamicCast_AsBtl_Gui_Draw_Object_Plg_Inner)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref K2Node_DynamicCast_bSuccess));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref K2Node_DynamicCast_bSuccess)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Array_Get_Item_1));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Array_Get_Item_1)));
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref CallFunc_Multiply_IntFloat_ReturnValue));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref CallFunc_Multiply_IntFloat_ReturnValue)));
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref CallFunc_Conv_IntToFloat_ReturnValue));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref CallFunc_Conv_IntToFloat_ReturnValue)));
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref CallFunc_Divide_FloatFloat_ReturnValue));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref CallFunc_Divide_FloatFloat_ReturnValue)));
         i++;
-        parmsSpan[i] = new FloatParam(new Ptr<float>(ref CallFunc_Subtract_FloatFloat_ReturnValue));
+        parmsSpan[i] = new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref CallFunc_Subtract_FloatFloat_ReturnValue)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_GreaterEqual_FloatFloat_ReturnValue));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_GreaterEqual_FloatFloat_ReturnValue)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Array_Length_ReturnValue_1));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Array_Length_ReturnValue_1)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_Less_IntInt_ReturnValue_1));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_Less_IntInt_ReturnValue_1)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_BooleanAND_ReturnValue));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_BooleanAND_ReturnValue)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Array_Get_Item_2));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Array_Get_Item_2)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref K2Node_SwitchInteger_CmpSuccess));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref K2Node_SwitchInteger_CmpSuccess)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Add_IntInt_ReturnValue_3));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Add_IntInt_ReturnValue_3)));
         i++;
-        parmsSpan[i] = new IntParam(new Ptr<int>(ref CallFunc_Array_Length_ReturnValue_2));
+        parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref CallFunc_Array_Length_ReturnValue_2)));
         i++;
-        parmsSpan[i] = new BoolParam(new Ptr<bool>(ref CallFunc_Less_IntInt_ReturnValue_2));
+        parmsSpan[i] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref CallFunc_Less_IntInt_ReturnValue_2)));
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Conv_Vector2DToVector_ReturnValue_1), 12);
         i++;

@@ -23,19 +23,19 @@ namespace UE.Toolkit.P3RTypes {public unsafe partial class ADatasmithAreaLightAc
     {
         // Enum getters read one byte and widen it, while setters write the enum's full size; that
         // is one byte only if the enum's underlying type is byte.
-        get => (EComponentMobility) *(byte*) (Inner.Ptr + GetFieldOffset(nameof(Mobility)));
+        get => (EComponentMobility)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(Mobility))));
         set => *(EComponentMobility*) (Inner.Ptr + GetFieldOffset(nameof(Mobility))) = value;
     }
 
     public EDatasmithAreaLightActorType LightType
     {
-        get => (EDatasmithAreaLightActorType) *(byte*) (Inner.Ptr + GetFieldOffset(nameof(LightType)));
+        get => (EDatasmithAreaLightActorType)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(LightType))));
         set => *(EDatasmithAreaLightActorType*) (Inner.Ptr + GetFieldOffset(nameof(LightType))) = value;
     }
 
     public EDatasmithAreaLightActorShape LightShape
     {
-        get => (EDatasmithAreaLightActorShape) *(byte*) (Inner.Ptr + GetFieldOffset(nameof(LightShape)));
+        get => (EDatasmithAreaLightActorShape)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(LightShape))));
         set => *(EDatasmithAreaLightActorShape*) (Inner.Ptr + GetFieldOffset(nameof(LightShape))) = value;
     }
 
@@ -53,7 +53,7 @@ namespace UE.Toolkit.P3RTypes {public unsafe partial class ADatasmithAreaLightAc
 
     public ELightUnits IntensityUnits
     {
-        get => (ELightUnits) *(byte*) (Inner.Ptr + GetFieldOffset(nameof(IntensityUnits)));
+        get => (ELightUnits)(*(byte*)(Inner.Ptr + GetFieldOffset(nameof(IntensityUnits))));
         set => *(ELightUnits*) (Inner.Ptr + GetFieldOffset(nameof(IntensityUnits))) = value;
     }
 

@@ -47,7 +47,7 @@ namespace UE.Toolkit.P3RTypes
         /// setter writes through a pointer of the enum type, so it writes the enum's full
         /// underlying size.
         /// </summary>
-        public unsafe ELandscapeLODFalloff LODFalloff { get => (ELandscapeLODFalloff) *(byte*) (Inner.Ptr + GetFieldOffset("LODFalloff")); set => *(ELandscapeLODFalloff*) (Inner.Ptr + GetFieldOffset("LODFalloff")) = value; }
+        public unsafe ELandscapeLODFalloff LODFalloff { get => (ELandscapeLODFalloff)(*(byte*)(Inner.Ptr + GetFieldOffset("LODFalloff"))); set => *(ELandscapeLODFalloff*) (Inner.Ptr + GetFieldOffset("LODFalloff")) = value; }
         public unsafe float ComponentScreenSizeToUseSubSections { get => *(float*) (Inner.Ptr + GetFieldOffset("ComponentScreenSizeToUseSubSections")); set => *(float*) (Inner.Ptr + GetFieldOffset("ComponentScreenSizeToUseSubSections")) = value; }
         public unsafe float LOD0ScreenSize { get => *(float*) (Inner.Ptr + GetFieldOffset("LOD0ScreenSize")); set => *(float*) (Inner.Ptr + GetFieldOffset("LOD0ScreenSize")) = value; }
         public unsafe float LOD0DistributionSetting { get => *(float*) (Inner.Ptr + GetFieldOffset("LOD0DistributionSetting")); set => *(float*) (Inner.Ptr + GetFieldOffset("LOD0DistributionSetting")) = value; }
@@ -75,7 +75,7 @@ namespace UE.Toolkit.P3RTypes
         public unsafe TArray<Ptr<URuntimeVirtualTexture_Repr>>* RuntimeVirtualTextures => (TArray<Ptr<URuntimeVirtualTexture_Repr>>*) (Inner.Ptr + GetFieldOffset("RuntimeVirtualTextures"));
         public unsafe int VirtualTextureNumLods { get => *(int*) (Inner.Ptr + GetFieldOffset("VirtualTextureNumLods")); set => *(int*) (Inner.Ptr + GetFieldOffset("VirtualTextureNumLods")) = value; }
         public unsafe int VirtualTextureLodBias { get => *(int*) (Inner.Ptr + GetFieldOffset("VirtualTextureLodBias")); set => *(int*) (Inner.Ptr + GetFieldOffset("VirtualTextureLodBias")) = value; }
-        public unsafe ERuntimeVirtualTextureMainPassType VirtualTextureRenderPassType { get => (ERuntimeVirtualTextureMainPassType) *(byte*) (Inner.Ptr + GetFieldOffset("VirtualTextureRenderPassType")); set => *(ERuntimeVirtualTextureMainPassType*) (Inner.Ptr + GetFieldOffset("VirtualTextureRenderPassType")) = value; }
+        public unsafe ERuntimeVirtualTextureMainPassType VirtualTextureRenderPassType { get => (ERuntimeVirtualTextureMainPassType)(*(byte*)(Inner.Ptr + GetFieldOffset("VirtualTextureRenderPassType"))); set => *(ERuntimeVirtualTextureMainPassType*) (Inner.Ptr + GetFieldOffset("VirtualTextureRenderPassType")) = value; }
         public unsafe float NegativeZBoundsExtension { get => *(float*) (Inner.Ptr + GetFieldOffset("NegativeZBoundsExtension")); set => *(float*) (Inner.Ptr + GetFieldOffset("NegativeZBoundsExtension")) = value; }
         public unsafe float PositiveZBoundsExtension { get => *(float*) (Inner.Ptr + GetFieldOffset("PositiveZBoundsExtension")); set => *(float*) (Inner.Ptr + GetFieldOffset("PositiveZBoundsExtension")) = value; }
         public unsafe TArray<Ptr<ULandscapeComponent_Repr>>* LandscapeComponents => (TArray<Ptr<ULandscapeComponent_Repr>>*) (Inner.Ptr + GetFieldOffset("LandscapeComponents"));
@@ -107,7 +107,7 @@ namespace UE.Toolkit.P3RTypes
         public unsafe FLightingChannels* LightingChannels => (FLightingChannels*) (Inner.Ptr + GetFieldOffset("LightingChannels"));
         public unsafe bool bUseMaterialPositionOffsetInStaticLighting { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bUseMaterialPositionOffsetInStaticLighting"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUseMaterialPositionOffsetInStaticLighting == value)))); } }
         public unsafe bool bRenderCustomDepth { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bRenderCustomDepth"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bRenderCustomDepth"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bRenderCustomDepth == value)) * 2)); } }
-        public unsafe ERendererStencilMask CustomDepthStencilWriteMask { get => (ERendererStencilMask) *(byte*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask")); set => *(ERendererStencilMask*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask")) = value; }
+        public unsafe ERendererStencilMask CustomDepthStencilWriteMask { get => (ERendererStencilMask)(*(byte*)(Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask"))); set => *(ERendererStencilMask*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilWriteMask")) = value; }
         public unsafe int CustomDepthStencilValue { get => *(int*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilValue")); set => *(int*) (Inner.Ptr + GetFieldOffset("CustomDepthStencilValue")) = value; }
         public unsafe float LDMaxDrawDistance { get => *(float*) (Inner.Ptr + GetFieldOffset("LDMaxDrawDistance")); set => *(float*) (Inner.Ptr + GetFieldOffset("LDMaxDrawDistance")) = value; }
         public unsafe FLightmassPrimitiveSettings* LightmassSettings => (FLightmassPrimitiveSettings*) (Inner.Ptr + GetFieldOffset("LightmassSettings"));
@@ -127,7 +127,7 @@ namespace UE.Toolkit.P3RTypes
         public unsafe bool bUsedForNavigation { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bUsedForNavigation"))) & 1) != 0; set { var b = Inner.Ptr + GetFieldOffset("bUsedForNavigation"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bUsedForNavigation == value)))); } }
         public unsafe bool bFillCollisionUnderLandscapeForNavmesh { get => ((*(byte*) (Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"))) & 2) != 0; set { var b = Inner.Ptr + GetFieldOffset("bFillCollisionUnderLandscapeForNavmesh"); *(byte*) b = (byte) ((*(byte*) b) ^ (Convert.ToByte(!(bFillCollisionUnderLandscapeForNavmesh == value)) * 2)); } }
         public unsafe bool bUseDynamicMaterialInstance { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseDynamicMaterialInstance"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bUseDynamicMaterialInstance")) = value; }
-        public unsafe ENavDataGatheringMode NavigationGeometryGatheringMode { get => (ENavDataGatheringMode) *(byte*) (Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode")); set => *(ENavDataGatheringMode*) (Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode")) = value; }
+        public unsafe ENavDataGatheringMode NavigationGeometryGatheringMode { get => (ENavDataGatheringMode)(*(byte*)(Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode"))); set => *(ENavDataGatheringMode*) (Inner.Ptr + GetFieldOffset("NavigationGeometryGatheringMode")) = value; }
         public unsafe bool bUseLandscapeForCullingInvisibleHLODVertices { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bUseLandscapeForCullingInvisibleHLODVertices"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bUseLandscapeForCullingInvisibleHLODVertices")) = value; }
         public unsafe bool bHasLayersContent { get => (*(byte*) (Inner.Ptr + GetFieldOffset("bHasLayersContent"))) != 0; set => *(bool*) (Inner.Ptr + GetFieldOffset("bHasLayersContent")) = value; }
         /// <summary>

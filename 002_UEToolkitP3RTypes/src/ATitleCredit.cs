@@ -97,7 +97,7 @@ public class ATitleCredit : AUIDrawBaseActor, ITypeRepr<ATitleCredit_Repr>
     IFunctionParam returnParam;
     // DeltaTime is passed by reference into the parameter, so the engine may write back into the
     // local.
-    Inner.ProcessEvent("Update", [new FloatParam(ref DeltaTime)], out returnParam);
+    Inner.ProcessEvent("Update", [new FloatParam(&DeltaTime)], out returnParam);
   }
 }
 

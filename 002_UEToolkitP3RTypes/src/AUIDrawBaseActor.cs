@@ -46,10 +46,10 @@ public class AUIDrawBaseActor : AAppActor, ITypeRepr<AUIDrawBaseActor_Repr>
             // The slot holds a raw object pointer. A zero pointer means no object is set, so the
             // getter returns null. Otherwise the pointer is read a second time and wrapped through
             // the factory.
-            if ((nint) *(nint*)(Inner.Ptr + GetFieldOffset("pAssetLoader")) == nint.Zero)
+            if ((nint)(*(nint*)(Inner.Ptr + GetFieldOffset("pAssetLoader"))) == nint.Zero)
                 return null;
             
-            return new UAssetLoader(Inner.GetFactory().CreateUObject((nint) *(nint*)(Inner.Ptr + GetFieldOffset("pAssetLoader"))));
+            return new UAssetLoader(Inner.GetFactory().CreateUObject((nint)(*(nint*)(Inner.Ptr + GetFieldOffset("pAssetLoader")))));
         }
         // Assigning null writes a zero pointer into the native slot. Any other value stores that
         // wrapper's Inner.Ptr, so the native field points at the same object as the wrapper and
@@ -61,10 +61,10 @@ public class AUIDrawBaseActor : AAppActor, ITypeRepr<AUIDrawBaseActor_Repr>
     {
         get 
         {
-            if ((nint) *(nint*)(Inner.Ptr + GetFieldOffset("ResourceDataAsset")) == nint.Zero)
+            if ((nint)(*(nint*)(Inner.Ptr + GetFieldOffset("ResourceDataAsset"))) == nint.Zero)
                 return null;
             
-            return new UUIDataAsset(Inner.GetFactory().CreateUObject((nint) *(nint*)(Inner.Ptr + GetFieldOffset("ResourceDataAsset"))));
+            return new UUIDataAsset(Inner.GetFactory().CreateUObject((nint)(*(nint*)(Inner.Ptr + GetFieldOffset("ResourceDataAsset")))));
         }
         // As with pAssetLoader, null clears the slot to zero and a wrapper stores its Inner.Ptr
         // directly.

@@ -164,7 +164,7 @@ namespace UE.Toolkit.P3RTypes;
                 // The direction is read as one byte and cast. The setter writes through an
                 // ETimelineDirection pointer, so the enum must stay one byte wide or the write
                 // spills into the next field.
-                return (ETimelineDirection)*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("OutAnim__Direction_4935DD2241021810CD6538807D443E80")));
+                return (ETimelineDirection)(*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("OutAnim__Direction_4935DD2241021810CD6538807D443E80"))));
             }
             set {
                 *((ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("OutAnim__Direction_4935DD2241021810CD6538807D443E80"))) = value;
@@ -202,7 +202,7 @@ namespace UE.Toolkit.P3RTypes;
         /// </summary>
         public unsafe ETimelineDirection PushButtonAnim_2 {
             get {
-                return (ETimelineDirection)*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("PushButtonAnim__Direction_2CAF45054277C8361BC77A96225FCBF6")));
+                return (ETimelineDirection)(*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("PushButtonAnim__Direction_2CAF45054277C8361BC77A96225FCBF6"))));
             }
             set {
                 *((ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("PushButtonAnim__Direction_2CAF45054277C8361BC77A96225FCBF6"))) = value;
@@ -238,7 +238,7 @@ namespace UE.Toolkit.P3RTypes;
         /// </summary>
         public unsafe ETimelineDirection LoopAnim_2 {
             get {
-                return (ETimelineDirection)*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("LoopAnim__Direction_F73671B84F3C5D3C140FFE9F7DED1131")));
+                return (ETimelineDirection)(*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("LoopAnim__Direction_F73671B84F3C5D3C140FFE9F7DED1131"))));
             }
             set {
                 *((ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("LoopAnim__Direction_F73671B84F3C5D3C140FFE9F7DED1131"))) = value;
@@ -298,7 +298,7 @@ namespace UE.Toolkit.P3RTypes;
         /// </summary>
         public unsafe ETimelineDirection InAnim_4 {
             get {
-                return (ETimelineDirection)*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("InAnim__Direction_6225638949D6B1B2949E13BCA65059B0")));
+                return (ETimelineDirection)(*((byte*)(((IPtr)Inner).Ptr + GetFieldOffset("InAnim__Direction_6225638949D6B1B2949E13BCA65059B0"))));
             }
             set {
                 *((ETimelineDirection*)(((IPtr)Inner).Ptr + GetFieldOffset("InAnim__Direction_6225638949D6B1B2949E13BCA65059B0"))) = value;

@@ -25,7 +25,7 @@ public partial class ABP_BtlEventAssistant_C : AAppActor, ITypeRepr<ABP_BtlEvent
         // as zero pointers.
         Inner.ProcessEvent("SearchPerformer", [
             new ObjectParam(new Ptr<nint>(&SearchCharacter_), null),
-            new BoolParam(new Ptr<bool>(Unsafe.AsPointer(ref Found)), 255, null),
+            new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref Found)), 255, null),
             new BoolParam(new Ptr<bool>(&Exist), 255, null),
             new IntParam(new Ptr<int>(&Temp_int_Array_Index_Variable), null),
             new IntParam(new Ptr<int>(&Temp_int_Loop_Counter_Variable), null),

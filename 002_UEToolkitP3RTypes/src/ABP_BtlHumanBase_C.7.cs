@@ -71,7 +71,7 @@ namespace UE.Toolkit.P3RTypes
                 // Only valid is a ref argument, so it is the only value the engine can hand back
                 // to the caller; writes to the other parameters land in local copies and are lost.
                 Inner.ProcessEvent(nameof(DebugCheckTheurgiaValid), [
-                    new BoolParam(new(Unsafe.AsPointer(ref valid))),
+                    new BoolParam(new((bool*)Unsafe.AsPointer(ref valid))),
                     new IntParam(new(&CallFunc_GetSkillID_ReturnValue)),
                     new StringParam(new(&CallFunc_Conv_IntToString_ReturnValue)),
                     new NameParam(new(&CallFunc_Conv_StringToName_ReturnValue)),
@@ -144,7 +144,7 @@ namespace UE.Toolkit.P3RTypes
                 // caller's variable; whatever it held before is what the caller sees if the engine
                 // does not write it.
                 Inner.ProcessEvent(nameof(CheckNeedToAttachGun), [
-                    new BoolParam(new(Unsafe.AsPointer(ref need))),
+                    new BoolParam(new((bool*)Unsafe.AsPointer(ref need))),
                 ], out _);
             }
         }

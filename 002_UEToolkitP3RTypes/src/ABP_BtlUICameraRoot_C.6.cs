@@ -42,7 +42,7 @@ namespace UE.Toolkit.P3RTypes {
 			// Struct parameters pass their address together with their managed size, so the struct
 			// layouts must match the engine's sizes for the copy to be correct. The same holds for
 			// FRotator, FVector and both camera row structs further down.
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CameraStruct), (nuint)sizeof(FFBtlCommandCamera));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CameraStruct), sizeof(FFBtlCommandCamera));
 			idx++;
 			funcParamsListSpan[idx] = new FloatParam(&LerpParam);
 			idx++;
@@ -52,7 +52,7 @@ namespace UE.Toolkit.P3RTypes {
 			idx++;
 			funcParamsListSpan[idx] = new BoolParam(&K2Node_SwitchInteger_CmpSuccess);
 			idx++;
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_K2_GetActorRotation_ReturnValue), (nuint)sizeof(FRotator));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_K2_GetActorRotation_ReturnValue), sizeof(FRotator));
 			idx++;
 			funcParamsListSpan[idx] = new FloatParam(&CallFunc_BreakRotator_Roll);
 			idx++;
@@ -148,13 +148,13 @@ namespace UE.Toolkit.P3RTypes {
 			idx++;
 			funcParamsListSpan[idx] = new FloatParam(&CallFunc_Multiply_FloatFloat_ReturnValue_13);
 			idx++;
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), (nuint)sizeof(FVector));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), sizeof(FVector));
 			idx++;
 			funcParamsListSpan[idx] = new FloatParam(&CallFunc_Add_FloatFloat_ReturnValue_13);
 			idx++;
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Multiply_VectorFloat_ReturnValue), (nuint)sizeof(FVector));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Multiply_VectorFloat_ReturnValue), sizeof(FVector));
 			idx++;
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Add_VectorVector_ReturnValue), (nuint)sizeof(FVector));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_Add_VectorVector_ReturnValue), sizeof(FVector));
 			idx++;
 			// The row-name array is passed through an ArrayParam that takes a TArray<int> pointer,
 			// so its address is reinterpreted rather than copied.
@@ -166,13 +166,13 @@ namespace UE.Toolkit.P3RTypes {
 			idx++;
 			funcParamsListSpan[idx] = new IntParam(&CallFunc_Max_ReturnValue);
 			idx++;
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_GetDataTableRowFromName_OutRow), (nuint)sizeof(FFBtlCommandCameraEncount));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&CallFunc_GetDataTableRowFromName_OutRow), sizeof(FFBtlCommandCameraEncount));
 			idx++;
 			funcParamsListSpan[idx] = new BoolParam(&CallFunc_GetDataTableRowFromName_ReturnValue);
 			idx++;
 			// This is the 66th entry at index 65, so idx is not advanced after it. An extra write
 			// here would run past the list's count.
-			funcParamsListSpan[idx] = new StructParam((IntPtr)(&K2Node_Select_Default), (nuint)sizeof(FFBtlCommandCamera));
+			funcParamsListSpan[idx] = new StructParam((IntPtr)(&K2Node_Select_Default), sizeof(FFBtlCommandCamera));
 			// The call runs while every parameter is still on this method's stack, so the
 			// addresses stored in the list stay valid for its whole duration. Keeping the call
 			// synchronous matters, because those pointers are invalid once the method returns. Any

@@ -17,9 +17,9 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
         // Each object argument is turned into a raw pointer local first, because the parameter
         // needs the address of a pointer-sized value and a managed reference cannot be addressed
         // directly; a null object still yields a local to point at.
-        var CallFunc_GetAppCharacterActor_Character_ptr = CallFunc_GetAppCharacterActor_Character.Sptr();
-        var CallFunc_GetAppCharacterComp_App_Character_Comp_ptr = CallFunc_GetAppCharacterComp_App_Character_Comp.Sptr();
-        var CallFunc_Array_Get_Item_ptr = CallFunc_Array_Get_Item.Sptr();
+        var CallFunc_GetAppCharacterActor_Character_ptr = (CallFunc_GetAppCharacterActor_Character?.Inner.Ptr ?? nint.Zero);
+        var CallFunc_GetAppCharacterComp_App_Character_Comp_ptr = (CallFunc_GetAppCharacterComp_App_Character_Comp?.Inner.Ptr ?? nint.Zero);
+        var CallFunc_Array_Get_Item_ptr = (CallFunc_Array_Get_Item?.Inner.Ptr ?? nint.Zero);
         var funcName = "GetWeaponList";
         IFunctionParam _funcRet;
         const int funcParamLength = 13;
@@ -71,9 +71,9 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     /// <param name="CallFunc_ConvAnimTypeToName_Value_1">(Flags: NoDestructor, NativeAccessSpecifierPublic, IsPlainOldData)</param>
     public unsafe void CoordinateAnimationSpeed(UAnimMontage? CallFunc_GetAnimMontage_Anim_Montage, UAnimMontage? CallFunc_GetAnimMontage_Anim_Montage_1, FName CallFunc_ConvAnimTypeToName_Value, bool CallFunc_ConvAnimTypeToName_ReturnValue, FName CallFunc_ConvAnimTypeToName_Value_1, bool CallFunc_ConvAnimTypeToName_ReturnValue_1, USkeletalMeshComponent? CallFunc_GetSkeletalMesh_SkeletalMesh, float CallFunc_GetAnimationBaseSpeedRatio_ReturnValue, bool CallFunc_IsValid_ReturnValue, FName CallFunc_GetCurrentSectionName_ReturnValue, bool CallFunc_EqualEqual_NameName_ReturnValue, bool CallFunc_EqualEqual_NameName_ReturnValue_1, bool CallFunc_BooleanOR_ReturnValue)
     {
-        var CallFunc_GetAnimMontage_Anim_Montage_ptr = CallFunc_GetAnimMontage_Anim_Montage.Sptr();
-        var CallFunc_GetAnimMontage_Anim_Montage_1_ptr = CallFunc_GetAnimMontage_Anim_Montage_1.Sptr();
-        var CallFunc_GetSkeletalMesh_SkeletalMesh_ptr = CallFunc_GetSkeletalMesh_SkeletalMesh.Sptr();
+        var CallFunc_GetAnimMontage_Anim_Montage_ptr = (CallFunc_GetAnimMontage_Anim_Montage?.Inner.Ptr ?? nint.Zero);
+        var CallFunc_GetAnimMontage_Anim_Montage_1_ptr = (CallFunc_GetAnimMontage_Anim_Montage_1?.Inner.Ptr ?? nint.Zero);
+        var CallFunc_GetSkeletalMesh_SkeletalMesh_ptr = (CallFunc_GetSkeletalMesh_SkeletalMesh?.Inner.Ptr ?? nint.Zero);
         var funcName = "CoordinateAnimationSpeed";
         IFunctionParam _funcRet;
         const int funcParamLength = 13;
@@ -125,8 +125,8 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     /// <param name="CallFunc_MakeTransform_ReturnValue">(Flags: NoDestructor, NativeAccessSpecifierPublic, IsPlainOldData)</param>
     public unsafe void MakeAttackHitTransform(ref FTransform trans, FTransform Work, ABP_BtlCharacterBase_C HitTarget, FVector CallFunc_BreakTransform_Location, FRotator CallFunc_BreakTransform_Rotation, FVector CallFunc_BreakTransform_Scale, FVector CallFunc_GetFrontEffectAdditionalPos_AddWorldPos, FTransform CallFunc_Get_Attack_Effect_Transform_ReturnValue, FVector CallFunc_Add_VectorVector_ReturnValue, FTransform CallFunc_MakeTransform_ReturnValue, bool CallFunc_IsOccurringSkillReflection_ReturnValue, TArray<Ptr<ABP_BtlCharacterBase_C_Repr>> CallFunc_GetTargetsCharacters_Characters, ABP_BtlCharacterBase_C? CallFunc_Array_Get_Item)
     {
-        var HitTarget_ptr = HitTarget.Sptr();
-        var CallFunc_Array_Get_Item_ptr = CallFunc_Array_Get_Item.Sptr();
+        var HitTarget_ptr = (HitTarget?.Inner.Ptr ?? nint.Zero);
+        var CallFunc_Array_Get_Item_ptr = (CallFunc_Array_Get_Item?.Inner.Ptr ?? nint.Zero);
         var funcName = "MakeAttackHitTransform";
         IFunctionParam _funcRet;
         const int funcParamLength = 13;
@@ -190,7 +190,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     /// </summary>
     public unsafe void HidePersonaBySkillScene(bool CallFunc_CheckPersonaValid_ReturnValue, ABP_BtlHumanBase_C? K2Node_DynamicCast_AsBP_Btl_Human_Base, bool K2Node_DynamicCast_bSuccess)
     {
-        var K2Node_DynamicCast_AsBP_Btl_Human_Base_ptr = K2Node_DynamicCast_AsBP_Btl_Human_Base.Sptr();
+        var K2Node_DynamicCast_AsBP_Btl_Human_Base_ptr = (K2Node_DynamicCast_AsBP_Btl_Human_Base?.Inner.Ptr ?? nint.Zero);
         var funcName = "HidePersonaBySkillScene";
         IFunctionParam _funcRet;
         const int funcParamLength = 3;
@@ -237,7 +237,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
     /// </summary>
     public unsafe void SetHeadLookatForTopUI(ABtlActor? LookAtTarget, FString TargetSocket)
     {
-        var LookAtTarget_ptr = LookAtTarget.Sptr();
+        var LookAtTarget_ptr = (LookAtTarget?.Inner.Ptr ?? nint.Zero);
         var funcName = "SetHeadLookatForTopUI";
         IFunctionParam _funcRet;
         const int funcParamLength = 2;

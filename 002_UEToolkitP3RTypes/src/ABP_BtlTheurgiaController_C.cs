@@ -52,14 +52,14 @@ public unsafe class ABP_BtlTheurgiaController_C : AAppActor, ITypeRepr<ABP_BtlTh
     { 
         // The field holds a raw object pointer, and the factory wraps it in a new typed wrapper on
         // each read.
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<USceneComponent>(&Inner.Ptr[GetFieldOffset("DefaultSceneRoot")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("DefaultSceneRoot")) == nint.Zero ? null : new USceneComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("DefaultSceneRoot"))));
         // Assigning null stores 0, which clears the reference. Other values store the wrapped
         // object's address without any type check beyond the C# type.
         set => *(nint*)(Inner.Ptr + GetFieldOffset("DefaultSceneRoot")) = value?.Inner.Ptr ?? 0;
     }
     public UDataTable SeqTable
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<UDataTable>(&Inner.Ptr[GetFieldOffset("SeqTable")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("SeqTable")) == nint.Zero ? null : new UDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("SeqTable"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("SeqTable")) = value?.Inner.Ptr ?? 0;
     }
     /// <summary>
@@ -69,24 +69,24 @@ public unsafe class ABP_BtlTheurgiaController_C : AAppActor, ITypeRepr<ABP_BtlTh
     public FMulticastScriptDelegate* HasFinishedLoading => (FMulticastScriptDelegate*)(Inner.Ptr + GetFieldOffset("HasFinishedLoading"));
     public ULevelSequence SeqToPlay
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ULevelSequence>(&Inner.Ptr[GetFieldOffset("SeqToPlay")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlay")) == nint.Zero ? null : new ULevelSequence(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlay"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlay")) = value?.Inner.Ptr ?? 0;
     }
     public ULevelSequence SeqToPlaySound
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ULevelSequence>(&Inner.Ptr[GetFieldOffset("SeqToPlaySound")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlaySound")) == nint.Zero ? null : new ULevelSequence(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlaySound"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("SeqToPlaySound")) = value?.Inner.Ptr ?? 0;
     }
     public ALevelSequenceActor LS_Actor
     { 
         // The property name contains a space, so the lookup key differs from the C# member name.
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ALevelSequenceActor>(&Inner.Ptr[GetFieldOffset("LS Actor")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("LS Actor")) == nint.Zero ? null : new ALevelSequenceActor(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("LS Actor"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("LS Actor")) = value?.Inner.Ptr ?? 0;
     }
     public ALevelSequenceActor LS_Actor_Sound
     { 
         // This lookup key also keeps the engine name with spaces.
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ALevelSequenceActor>(&Inner.Ptr[GetFieldOffset("LS Actor Sound")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("LS Actor Sound")) == nint.Zero ? null : new ALevelSequenceActor(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("LS Actor Sound"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("LS Actor Sound")) = value?.Inner.Ptr ?? 0;
     }
     public int skillId 
@@ -101,28 +101,28 @@ public unsafe class ABP_BtlTheurgiaController_C : AAppActor, ITypeRepr<ABP_BtlTh
     public FFBtlTheurgiaSeq* Item => (FFBtlTheurgiaSeq*)(Inner.Ptr + GetFieldOffset("Item"));
     public ABP_BtlEventAssistant_C EventAssistant
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ABP_BtlEventAssistant_C>(&Inner.Ptr[GetFieldOffset("EventAssistant")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("EventAssistant")) == nint.Zero ? null : new ABP_BtlEventAssistant_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("EventAssistant"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("EventAssistant")) = value?.Inner.Ptr ?? 0;
     }
     public ABP_BtlCharacterBase_C MainCharacter
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ABP_BtlCharacterBase_C>(&Inner.Ptr[GetFieldOffset("MainCharacter")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("MainCharacter")) == nint.Zero ? null : new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("MainCharacter"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("MainCharacter")) = value?.Inner.Ptr ?? 0;
     }
     public FMulticastScriptDelegate* HasFinishedSequence => (FMulticastScriptDelegate*)(Inner.Ptr + GetFieldOffset("HasFinishedSequence"));
     public UBtlCoreComponent BtlCore
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<UBtlCoreComponent>(&Inner.Ptr[GetFieldOffset("BtlCore")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("BtlCore")) == nint.Zero ? null : new UBtlCoreComponent(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("BtlCore"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("BtlCore")) = value?.Inner.Ptr ?? 0;
     }
     public ABP_BtlCharacterBase_C Enchanter
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<ABP_BtlCharacterBase_C>(&Inner.Ptr[GetFieldOffset("Enchanter")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("Enchanter")) == nint.Zero ? null : new ABP_BtlCharacterBase_C(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("Enchanter"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("Enchanter")) = value?.Inner.Ptr ?? 0;
     }
     public UDataTable OffsetTable
     { 
-        get => AppObjectExtensions.GetObjectFromPropertyPointer<UDataTable>(&Inner.Ptr[GetFieldOffset("OffsetTable")], Inner.GetFactory());
+        get => *(nint*)(Inner.Ptr + GetFieldOffset("OffsetTable")) == nint.Zero ? null : new UDataTable(Inner.GetFactory().CreateUObject(*(nint*)(Inner.Ptr + GetFieldOffset("OffsetTable"))));
         set => *(nint*)(Inner.Ptr + GetFieldOffset("OffsetTable")) = value?.Inner.Ptr ?? 0;
     }
     /// <summary>

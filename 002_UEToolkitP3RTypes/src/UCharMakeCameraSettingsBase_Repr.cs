@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UE.Toolkit.Core.Types.Unreal.Factories;
 
 namespace UE.Toolkit.P3RTypes;
 
@@ -9,4 +10,12 @@ namespace UE.Toolkit.P3RTypes;
 public unsafe struct UCharMakeCameraSettingsBase_Repr
 {
     [FieldOffset(0x0)] public UObject_Repr Super;
+
+    public UCharMakeCameraSettingsBase ToManaged(IUnrealFactory factory)
+    {
+        fixed (UCharMakeCameraSettingsBase_Repr* ptr = &this)
+        {
+            return new UCharMakeCameraSettingsBase(factory.CreateUObject((nint)ptr));
+        }
+    }
 }

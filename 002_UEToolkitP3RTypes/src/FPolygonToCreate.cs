@@ -1,8 +1,11 @@
+using System.Runtime.InteropServices;
+
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// No file shows its size or reads its fields, so it stands empty.
+/// Size 0x10, from the note beside its use in UEditableMesh.2.cs (sizeof(FPolygonToCreate) = 0x10).
 /// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x10)]
 public struct FPolygonToCreate
 {
 }

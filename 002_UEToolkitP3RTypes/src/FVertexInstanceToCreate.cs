@@ -1,8 +1,11 @@
+using System.Runtime.InteropServices;
+
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// No file shows its size or reads its fields, so it stands empty.
+/// Size 0x34, from the note beside its use in UEditableMesh.2.cs (sizeof(FVertexInstanceToCreate) = 0x34).
 /// </summary>
+[StructLayout(LayoutKind.Explicit, Size = 0x34)]
 public struct FVertexInstanceToCreate
 {
 }

@@ -12,6 +12,7 @@ namespace UE.Toolkit.P3RTypes.Tests;
 public unsafe class P3RTypesTests
 {
     readonly EngineHost engine = new();
+    const EPathFollowingRequestResult Failed = 0, Successful = (EPathFollowingRequestResult)2; // the enum names no members
 
     AAIController NewController() => new(engine.NewObject<AAIController_Repr>());
 
@@ -51,16 +52,16 @@ public unsafe class P3RTypesTests
         type.Register("MoveToActor", (self, f) =>
         {
             seen = (f.Get<nint>(0), f.Get<float>(1), f.Get<bool>(2), f.Get<bool>(3), f.Get<bool>(4), f.Get<nint>(5), f.Get<bool>(6));
-            f.Return(f.GetObject(0) is null ? EPathFollowingRequestResult.Failed : EPathFollowingRequestResult.RequestSuccessful);
+            f.Return(f.GetObject(0) is null ? Failed : Successful);
         });
         type.Register("HasPartialPath", (self, f) => f.Return(Repr(self)->Super.Super.InitialLifeSpan > 1));
         type.Register("GetFocalPoint", (self, f) => f.Return(new FVector(1, 2, Repr(self)->Super.Super.InitialLifeSpan)));
         type.Register("GetAIPerceptionComponent", (self, f) => f.Return((nint)Repr(self)->PerceptionComponent));
         controller.InitialLifeSpan = 3;
 
-        Assert.Equal(EPathFollowingRequestResult.RequestSuccessful, controller.MoveToActor(goal, 5, true, false, true, null, true));
+        Assert.Equal(Successful, controller.MoveToActor(goal, 5, true, false, true, null, true));
         Assert.Equal((goal.Inner.Ptr, 5f, true, false, true, (nint)0, true), seen);
-        Assert.Equal(EPathFollowingRequestResult.Failed, controller.MoveToActor(null, 5, true, false, true, null, true));
+        Assert.Equal(Failed, controller.MoveToActor(null, 5, true, false, true, null, true));
         Assert.True(controller.HasPartialPath());
         Assert.Equal(new FVector(1, 2, 3), controller.GetFocalPoint());
         Assert.Null(controller.GetAIPerceptionComponent());
@@ -147,7 +148,7 @@ public unsafe class P3RTypesTests
         var made = engine.NewObject<UBlackboardComponent_Repr>();
         var type = engine.ClassOf<AAIController_Repr>();
         type.Register("UseBlackboard", (self, f) => { f.SetObject(1, f.GetObject(0) is null ? null : made); f.Return(f.GetObject(0) is not null); });
-        type.Register("MoveToLocation", (self, f) => { f.Set(0, f.Get<FVector>(0) with { Z = 0 }); f.Return(EPathFollowingRequestResult.RequestSuccessful); });
+        type.Register("MoveToLocation", (self, f) => { f.Set(0, f.Get<FVector>(0) with { Z = 0 }); f.Return(Successful); });
         UBlackboardComponent component = null;
         var dest = new FVector(1, 2, 3);
 

@@ -32,8 +32,8 @@ public class ACameraRig_Rail : AActor, ITypeRepr<ACameraRig_Rail_Repr>
 	
 	public unsafe bool bLockOrientationToRail
 	{
-		get => *(Bool*) (Inner.Ptr + GetFieldOffset("bLockOrientationToRail"));
-		set => *(Bool*) (Inner.Ptr + GetFieldOffset("bLockOrientationToRail")) = value;
+		get => *(bool*) (Inner.Ptr + GetFieldOffset("bLockOrientationToRail"));
+		set => *(bool*) (Inner.Ptr + GetFieldOffset("bLockOrientationToRail")) = value;
 	}
 	
 	public unsafe USceneComponent? TransformComponent

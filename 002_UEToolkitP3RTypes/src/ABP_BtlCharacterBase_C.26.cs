@@ -23,7 +23,7 @@ public partial class ABP_BtlCharacterBase_C : ABtlActor, ITypeRepr<ABP_BtlCharac
         // exactly. The TArray locals are reinterpreted as TArray<int> only to pass their address;
         // the element type plays no part in the pointer that ProcessEvent receives.
         __ptr.ProcessEvent(methodName, [
-            new EnumParam(new IntPtr(&Type)),
+            new EnumParam(new IntPtr(&Type), 1),
             new FloatParam(new Ptr<float>(&BlendInTime)),
             new FloatParam(new Ptr<float>(&BlendOutTime)),
             new IntParam(new Ptr<int>(&animNo)),

@@ -64,7 +64,7 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         i++;
         // The array is passed by the address of its 16-byte header, so the engine reads the
         // caller's element buffer rather than a copy of the elements.
-        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>(ref Frame));
+        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Frame)));
         i++;
         parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref ValueTemp)));
         i++;
@@ -102,7 +102,7 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         i++;
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Add_Vector2DVector2D_ReturnValue), 8);
         i++;
-        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>(ref CallFunc_GetGroupDrawItem_idAry));
+        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref CallFunc_GetGroupDrawItem_idAry)));
         i++;
         // The pointer cast only changes the static element type so the list can go through the
         // same ArrayParam constructor as the int arrays. The engine receives the address of the
@@ -121,7 +121,7 @@ public partial class ABP_BtlGuiOneMore_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         // two-component entries.
         parmsSpan[i] = new StructParam((nint)Unsafe.AsPointer(ref CallFunc_Conv_Vector2DToVector_ReturnValue), 12);
         i++;
-        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>(ref K2Node_MakeArray_Array));
+        parmsSpan[i] = new ArrayParam(new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref K2Node_MakeArray_Array)));
         i++;
         parmsSpan[i] = new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref Temp_int_Array_Index_Variable_2)));
         i++;

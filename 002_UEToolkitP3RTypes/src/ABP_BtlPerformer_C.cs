@@ -252,7 +252,7 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
     {
         // The event is given the address of this local copy of the object pointer, not the address
         // of the wrapper.
-        var Anim_SequencePtr = Anim_Sequence == null ? nint.Zero : Anim_Sequence.Ptr;
+        var Anim_SequencePtr = Anim_Sequence == null ? nint.Zero : Anim_Sequence.Inner.Ptr;
         var parameters = new List<IFunctionParam>(1)
         {
             new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref Anim_SequencePtr)))
@@ -528,7 +528,7 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
     /// </summary>
     public unsafe void SetupPerformer(ABP_BtlCharacterBase_C? Character, bool CallFunc_IsValid_ReturnValue)
     {
-        var CharacterPtr = Character == null ? nint.Zero : Character.Ptr;
+        var CharacterPtr = Character == null ? nint.Zero : Character.Inner.Ptr;
         var parameters = new List<IFunctionParam>(2)
         {
             new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref CharacterPtr))),
@@ -559,7 +559,7 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
 
     public unsafe void SetCharacter(ABP_BtlCharacterBase_C? Character)
     {
-        var CharacterPtr = Character == null ? nint.Zero : Character.Ptr;
+        var CharacterPtr = Character == null ? nint.Zero : Character.Inner.Ptr;
         var parameters = new List<IFunctionParam>(1)
         {
             new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref CharacterPtr)))
@@ -722,8 +722,8 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
     /// </summary>
     public unsafe void Clear(ABP_BtlCharacterBase_C? CallFunc_GetCharacter_Character, bool CallFunc_IsValid_ReturnValue, ABP_CharacterBase_C? CallFunc_GetAppCharacterActor_Character, bool CallFunc_IsValid_ReturnValue_1)
     {
-        var CallFunc_GetCharacter_CharacterPtr = CallFunc_GetCharacter_Character == null ? nint.Zero : CallFunc_GetCharacter_Character.Ptr;
-        var CallFunc_GetAppCharacterActor_CharacterPtr = CallFunc_GetAppCharacterActor_Character == null ? nint.Zero : CallFunc_GetAppCharacterActor_Character.Ptr;
+        var CallFunc_GetCharacter_CharacterPtr = CallFunc_GetCharacter_Character == null ? nint.Zero : CallFunc_GetCharacter_Character.Inner.Ptr;
+        var CallFunc_GetAppCharacterActor_CharacterPtr = CallFunc_GetAppCharacterActor_Character == null ? nint.Zero : CallFunc_GetAppCharacterActor_Character.Inner.Ptr;
         var parameters = new List<IFunctionParam>(4)
         {
             new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref CallFunc_GetCharacter_CharacterPtr))),
@@ -740,8 +740,8 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
     /// </summary>
     public unsafe void UpdateEachTick(float DeltaTime, ABP_BtlCharacterBase_C? CallFunc_GetCharacter_Character, bool CallFunc_IsValid_ReturnValue, ABP_CharacterBase_C? CallFunc_GetAppCharacterActor_Character, bool CallFunc_IsValid_ReturnValue_1)
     {
-        var CallFunc_GetCharacter_CharacterPtr = CallFunc_GetCharacter_Character == null ? nint.Zero : CallFunc_GetCharacter_Character.Ptr;
-        var CallFunc_GetAppCharacterActor_CharacterPtr = CallFunc_GetAppCharacterActor_Character == null ? nint.Zero : CallFunc_GetAppCharacterActor_Character.Ptr;
+        var CallFunc_GetCharacter_CharacterPtr = CallFunc_GetCharacter_Character == null ? nint.Zero : CallFunc_GetCharacter_Character.Inner.Ptr;
+        var CallFunc_GetAppCharacterActor_CharacterPtr = CallFunc_GetAppCharacterActor_Character == null ? nint.Zero : CallFunc_GetAppCharacterActor_Character.Inner.Ptr;
         var parameters = new List<IFunctionParam>(5)
         {
             new FloatParam(new Ptr<float>((float*)Unsafe.AsPointer(ref DeltaTime))),

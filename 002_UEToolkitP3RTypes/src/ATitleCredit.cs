@@ -92,7 +92,7 @@ public class ATitleCredit : AUIDrawBaseActor, ITypeRepr<ATitleCredit_Repr>
     return ((BoolParam)returnParam).Value;
   }
 
-  public void Update(float DeltaTime)
+  public unsafe void Update(float DeltaTime)
   {
     IFunctionParam returnParam;
     // DeltaTime is passed by reference into the parameter, so the engine may write back into the

@@ -38,10 +38,6 @@ public class UAppCalculaterComponent :UActorComponent,  ITypeRepr<UAppCalculater
     public unsafe float BPCommand_CalculationUpdate(float DeltaTime, ref FAppCalculaterComponentWork Work, bool IsReverse, bool IsLoop, bool IsReset)
     {
 
-        // Both scopes hold the temporary native copies of the value arguments and free them on
-        // return, so they must outlive the ProcessEvent call.
-        using var _ptrsFLB = new PtrScope<bool>();
-        using var ptrsF = new PtrScope<float>();
         IFunctionParam _func_ret;
         List<IFunctionParam> _parms = new(5);
         // Sets the list's count to 5 before filling it by span, because a span only covers the
@@ -49,7 +45,7 @@ public class UAppCalculaterComponent :UActorComponent,  ITypeRepr<UAppCalculater
         System.Runtime.InteropServices.CollectionsMarshal.SetCount(_parms,5);
         var _parms_span = System.Runtime.InteropServices.CollectionsMarshal.AsSpan(_parms);
         int idx = 0;
-        _parms_span[idx ] = new FloatParam( ptrsF.GetPtr(in DeltaTime));
+        _parms_span[idx ] = new FloatParam( &DeltaTime);
         idx ++;
         
     // Passes Work by address rather than by copy, so changes the function makes show up in the
@@ -57,11 +53,11 @@ public class UAppCalculaterComponent :UActorComponent,  ITypeRepr<UAppCalculater
     _parms_span[idx ] = new StructParam( (nint)Unsafe.AsPointer(ref Work), 24 );
     idx ++;
         // 0xFF is the mask used when writing the bool, so any set bit counts as true.
-        _parms_span[idx ] = new BoolParam( _ptrsFLB.GetPtr(in IsReverse), 0xFF);
+        _parms_span[idx ] = new BoolParam( &IsReverse, 0xFF);
         idx ++;
-        _parms_span[idx ] = new BoolParam( _ptrsFLB.GetPtr(in IsLoop), 0xFF);
+        _parms_span[idx ] = new BoolParam( &IsLoop, 0xFF);
         idx ++;
-        _parms_span[idx ] = new BoolParam( _ptrsFLB.GetPtr(in IsReset), 0xFF);
+        _parms_span[idx ] = new BoolParam( &IsReset, 0xFF);
         idx ++;
         
     Inner.ProcessEvent("BPCommand_CalculationUpdate",_parms,out _func_ret );

@@ -59,7 +59,7 @@ public class UAppPauseManagerSubsystem : UGameInstanceSubsystem, ITypeRepr<UAppP
         IFunctionParam __Return;
         Inner.ProcessEvent("IsPause", new List<IFunctionParam>(1)
         {
-            new FunctionParam.EnumParam((IntPtr)Unsafe.AsPointer(ref PauseType), ParamType.ParamIn | ParamType.ParamNative | ParamType.ParamReference),
+            new FunctionParam.EnumParam((IntPtr)Unsafe.AsPointer(ref PauseType), 1),
         }, out __Return);
         // Assumes the engine always returns a bool result for this function.
         return ((FunctionParam.BoolParam)__Return).Value;
@@ -72,7 +72,7 @@ public class UAppPauseManagerSubsystem : UGameInstanceSubsystem, ITypeRepr<UAppP
         IFunctionParam __Return;
         Inner.ProcessEvent("Pause", new List<IFunctionParam>(1)
         {
-            new FunctionParam.EnumParam((IntPtr)(&InPauseType), ParamType.ParamIn | ParamType.ParamNative),
+            new FunctionParam.EnumParam((IntPtr)(&InPauseType), 1),
         }, out __Return);
     }
     public void UnPause()

@@ -58,7 +58,7 @@ public class UAppPropsCardInterface : UInterface, ITypeRepr<UAppPropsCardInterfa
         IFunctionParam __Return;
         Inner.ProcessEvent("TarotCardSetup", new List<IFunctionParam>(1)
         {
-            new FunctionParam.StructParam((IntPtr)(&Param), ParamType.ParamIn | ParamType.ParamNative | ParamType.ParamNativeStruct),
+            new FunctionParam.StructParam((IntPtr)(&Param), 12),
         }, out __Return);
     }
 

@@ -48,73 +48,73 @@ public class UFldPlayerDungeonComp : UFldPlayerAbsComp, ITypeRepr<UFldPlayerDung
 		// A zero pointer comes back as null. Any other value builds a new wrapper through the
 		// factory on every get, so two reads of the same field give different wrapper instances.
 		// The offset lookup and pointer read happen twice per call.
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp"))));
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp"))));
 		// Stores only the raw pointer of the assigned wrapper, and null stores zero. The wrapper
 		// object itself is not kept, and no engine-side reference bookkeeping happens here.
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// The _2 suffix is only in the property name. The field looked up is "AttackArea", so renaming
 	/// the property must not change the string key.
 	/// </summary>
 	public unsafe AFldCharArea AttackArea_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackArea"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("AttackArea"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe UChildActorComponent AttackAreaLongRangeComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRangeComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Reads the field keyed "AttackAreaLongRange", not the property's own name.
 	/// </summary>
 	public unsafe AFldCharArea AttackAreaLongRange_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("AttackAreaLongRange")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe UChildActorComponent TargetDetectAreaLongRangeComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRangeComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Reads the field keyed "TargetDetectAreaLongRange", not the property's own name.
 	/// </summary>
 	public unsafe AFldCharArea TargetDetectAreaLongRange_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("TargetDetectAreaLongRange")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe UChildActorComponent ObjectAutoDestroyAreaComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Reads the field keyed "ObjectAutoDestroyArea", not the property's own name.
 	/// </summary>
 	public unsafe AFldCharArea ObjectAutoDestroyArea_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("ObjectAutoDestroyArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe UChildActorComponent DashAttackAreaComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Reads the field keyed "DashAttackArea", not the property's own name.
 	/// </summary>
 	public unsafe AFldCharArea DashAttackArea_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("DashAttackArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe UChildActorComponent SearchAreaComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UChildActorComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp")) == IntPtr.Zero ? default : new UChildActorComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("SearchAreaComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Reads the field keyed "SearchArea", not the property's own name.
 	/// </summary>
 	public unsafe AFldCharArea SearchArea_2 { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchArea"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AFldCharArea_Repr>*)(this.Inner.Ptr + GetFieldOffset("SearchArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("SearchArea")) == IntPtr.Zero ? default : new AFldCharArea(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("SearchArea"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("SearchArea")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// Returns a pointer to the map stored inside the object, not a copy. Changes made through it
@@ -128,8 +128,8 @@ public class UFldPlayerDungeonComp : UFldPlayerAbsComp, ITypeRepr<UFldPlayerDung
 	/// </summary>
 	public unsafe TArray<UE.Toolkit.Core.Types.Ptr<UFldPartnerPointComp_Repr>>* PartnerPoints => (TArray<UE.Toolkit.Core.Types.Ptr<UFldPartnerPointComp_Repr>>*)(this.Inner.Ptr + GetFieldOffset("PartnerPoints"));
 	public unsafe UPostProcessComponent PostProcessComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UPostProcessComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp")) == IntPtr.Zero ? default : new UPostProcessComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UPostProcessComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UPostProcessComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp")) == IntPtr.Zero ? default : new UPostProcessComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("PostProcessComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// The enum is read and written as raw memory with no range check. Any integer cast to
@@ -188,8 +188,8 @@ public class UFldPlayerDungeonComp : UFldPlayerAbsComp, ITypeRepr<UFldPlayerDung
 	/// </summary>
 	public unsafe FFldCharEffectParam* AssaultEffect => (FFldCharEffectParam*)(this.Inner.Ptr + GetFieldOffset("AssaultEffect"));
 	public unsafe UNiagaraComponent AssaultNiagara { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UNiagaraComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara")) == IntPtr.Zero ? default : new UNiagaraComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UNiagaraComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UNiagaraComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara")) == IntPtr.Zero ? default : new UNiagaraComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("AssaultNiagara")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	/// <summary>
 	/// AttackOrbitBegin and AttackOrbitEnd are separate inline vectors, each found by its own key.
@@ -201,8 +201,8 @@ public class UFldPlayerDungeonComp : UFldPlayerAbsComp, ITypeRepr<UFldPlayerDung
 		set => *(bool*)(this.Inner.Ptr + GetFieldOffset("IsPlayingLongRangeAttackEffect")) = value;
 	}
 	public unsafe AActor LockOnActor { 
-		get => *(UE.Toolkit.Core.Types.Ptr<AActor_Repr>*)(this.Inner.Ptr + GetFieldOffset("LockOnActor")) == IntPtr.Zero ? default : new AActor(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<AActor_Repr>*)(this.Inner.Ptr + GetFieldOffset("LockOnActor"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<AActor_Repr>*)(this.Inner.Ptr + GetFieldOffset("LockOnActor")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("LockOnActor")) == IntPtr.Zero ? default : new AActor(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("LockOnActor"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("LockOnActor")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 	public unsafe int LockOnEffectId { 
 		get => *(int*)(this.Inner.Ptr + GetFieldOffset("LockOnEffectId"));
@@ -258,7 +258,7 @@ public class UFldPlayerDungeonComp : UFldPlayerAbsComp, ITypeRepr<UFldPlayerDung
 	/// Follows the same null-to-zero read and write rule as the other object references.
 	/// </summary>
 	public unsafe UStaticMeshComponent SizeCheckComp { 
-		get => *(UE.Toolkit.Core.Types.Ptr<UStaticMeshComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp")) == IntPtr.Zero ? default : new UStaticMeshComponent(this.Inner.GetFactory().CreateUObject(*(UE.Toolkit.Core.Types.Ptr<UStaticMeshComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp"))));
-		set => *(UE.Toolkit.Core.Types.Ptr<UStaticMeshComponent_Repr>*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
+		get => *(nint*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp")) == IntPtr.Zero ? default : new UStaticMeshComponent(this.Inner.GetFactory().CreateUObject(*(nint*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp"))));
+		set => *(nint*)(this.Inner.Ptr + GetFieldOffset("SizeCheckComp")) = value is null ? IntPtr.Zero : value.Inner.Ptr;
 	}
 }

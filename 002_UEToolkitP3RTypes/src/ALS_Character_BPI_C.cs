@@ -9,6 +9,7 @@ using UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 using UE.Toolkit.Core.Types.Unreal.Factories;
 using UE.Toolkit.Core.Types.Unreal.Factories.Interfaces;
 using UE.Toolkit.Core.Types.Unreal.UE5_4_4;
+using UE.Toolkit.Core.Types;
 
 /// <summary>
 /// Size 40 is only the layout of the UInterface base, because the interface adds no fields of its
@@ -37,7 +38,7 @@ public unsafe partial class UALS_Character_BPI_C : UInterface, ITypeRepr<UALS_Ch
     /// initFields is false because this type resolves field offsets from its own static table
     /// instead of from the base.
     /// </summary>
-    public UALS_Character_BPI_C(IUObject inner, bool genOffsets = true) : base(inner, initFields: false)
+    public UALS_Character_BPI_C(IUObject inner, bool genOffsets = true) : base(inner, false)
     {
         if (genOffsets && FieldOffsets == null)
         {

@@ -546,7 +546,7 @@ public class ABP_BtlPerformer_C : AAppActor, ITypeRepr<ABP_BtlPerformer_C_Repr>
         // The event writes into this local pointer slot, and the slot is read back once the call
         // returns.
         var CharacterTmp = Character;
-        var CharacterTmpPtr = CharacterTmp == null ? nint.Zero : CharacterTmp!.Ptr;
+        var CharacterTmpPtr = CharacterTmp == null ? nint.Zero : CharacterTmp!.Inner.Ptr;
         var parameters = new List<IFunctionParam>(1)
         {
             new ObjectParam(new Ptr<nint>((nint*)Unsafe.AsPointer(ref CharacterTmpPtr)))

@@ -49,7 +49,7 @@ public class AAppPropsCardContainer : AAppActor, ITypeRepr<AAppPropsCardContaine
         IFunctionParam __Return;
         Inner.ProcessEvent("DestroyContainer", new List<IFunctionParam>(1)
         {
-            new FunctionParam.BoolParam(new Ptr<bool>(&DestroyCardProps), ParamType.ParamIn | ParamType.ParamNative),
+            new FunctionParam.BoolParam(new Ptr<bool>(&DestroyCardProps)),
         }, out __Return);
     }
 

@@ -78,9 +78,8 @@ public partial class ABP_BtlGuiDamage2_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_
         // array indexes and intermediate return values, so a caller must supply all of them even
         // though only the leading ones read like real inputs. Bool, int, float and array values
         // each use the wrapper for their own kind, and a new parameter must use the wrapper that
-        // matches its declared type. The list replaces whatever was stored in FunctionParams by an
-        // earlier call, so two overlapping calls on one instance would share that field.
-        FunctionParams = [        
+        // matches its declared type.
+        List<IFunctionParam> FunctionParams = [        
         new BoolParam(&OutAnim),
         new ArrayParam((TArray<int>*)&WeakTimeList3),
         new ArrayParam((TArray<int>*)&WeakTimeList2),

@@ -12,42 +12,6 @@ using FunctionParam = UE.Toolkit.Core.Types.Unreal.Common.FunctionParam;
 
 namespace UE.Toolkit.P3RTypes;
 
-public class ULandscapeComponent: UPrimitiveComponent, ITypeRepr<ULandscapeComponent_Repr>
-{
-    /// <summary>
-    /// Shared by every instance of this type and built only once, by the first constructor call
-    /// that passes genOffsets as true. If every instance is created with genOffsets false, this
-    /// stays null and any name lookup throws NullReferenceException.
-    /// </summary>
-    private static Dictionary<string, int> FieldOffsets;
-
-    /// <summary>
-    /// Reinterprets the wrapped object's address as this layout with no check, so the fixed offsets
-    /// below are only meaningful when Inner really is this class.
-    /// </summary>
-    public unsafe ULandscapeComponent_Repr *Repr => (ULandscapeComponent_Repr *)Inner.Ptr;
-    
-
-    /// <summary>
-    /// Passes false to the base so that only the most derived wrapper builds an offset table. Each
-    /// class keeps its own static table, and this override of GetFieldOffset hides the base's
-    /// table.
-    /// </summary>
-    public ULandscapeComponent(IUObject inner, bool genOffsets = true) : base(inner, false)
-    {
-        if (genOffsets && FieldOffsets == null)
-        {
-            FieldOffsets = CreateFieldOffsets();
-        }
-    }
-
-    /// <summary>
-    /// Throws KeyNotFoundException for a name missing from the table. The names must match the
-    /// engine's field names exactly, case included.
-    /// </summary>
-    protected override int GetFieldOffset(string Name) => FieldOffsets[Name];
-}
-
 /// <summary>
 /// Size pins the full object footprint: 1648 bytes, which is 0x670. The last named field ends at
 /// 0x600, since a TArray is 0x10 bytes starting at 0x5F0, so 0x70 trailing bytes are untyped. Any

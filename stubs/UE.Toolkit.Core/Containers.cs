@@ -11,14 +11,6 @@ public unsafe struct TArray<T> where T : unmanaged
     public T* AllocatorInstance;
     public int ArrayNum;
     public int ArrayMax;
-
-    public T* GetRef(int index) => index >= 0 && index < ArrayNum ? AllocatorInstance + index : throw new IndexOutOfRangeException();
-
-    public T this[int index]
-    {
-        get => *GetRef(index);
-        set => *GetRef(index) = value;
-    }
 }
 
 /// <summary>An engine hash set, kept opaque: 80 bytes as the layouts that embed it show.</summary>

@@ -18,11 +18,7 @@ namespace UE.Toolkit.Core.Types.Interfaces
 
         public virtual int Size => sizeof(T);
 
-        public T Value
-        {
-            get => *(T*)Address;
-            set => *(T*)Address = value;
-        }
+        public T Value => *(T*)Address;
 
         /// <summary>Copies the value to <paramref name="destination"/>.</summary>
         public void Write(nint destination) => Unsafe.CopyBlock((void*)destination, (void*)Address, (uint)Size);

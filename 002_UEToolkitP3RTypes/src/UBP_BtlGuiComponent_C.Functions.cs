@@ -12,6 +12,9 @@ namespace UE.Toolkit.P3RTypes;
 
 public unsafe partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_BtlGuiComponent_C_Repr>
 {
+    // The memory the params below are passed with: null, the caller's own memory, as the sibling files pass.
+    private static readonly IUnrealMemoryInternal UEMem = null;
+
     /// <summary>
     /// The game function takes 16 parameters. Each one is passed by address in the same order as it
     /// is declared in the game, so the order of the assignments below must not change. Only Array

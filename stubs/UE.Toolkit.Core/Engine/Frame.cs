@@ -68,9 +68,9 @@ public sealed unsafe class Frame : IDisposable
     public void SetObject(int index, IPtr value) => Set(index, value?.Ptr ?? 0);
 
     /// <summary>
-    /// Returns <paramref name="value"/> as the param type of its kind: BoolParam, FloatParam, IntParam,
-    /// Int64Param, ByteParam (a byte or a one-byte enum), ObjectParam (an address), NameParam,
-    /// StringParam, TextParam, the container params, EnumParam (a wider enum) or StructParam.
+    /// Returns <paramref name="value"/> as the param type of its kind: BoolParam, FloatParam, Int16Param,
+    /// IntParam, UInt32Param, Int64Param, ByteParam (a byte or a one-byte enum), ObjectParam (an address),
+    /// NameParam, StringParam, TextParam, the container params, EnumParam (a wider enum) or StructParam.
     /// </summary>
     public void Return<T>(T value) where T : unmanaged
     {
@@ -82,7 +82,9 @@ public sealed unsafe class Frame : IDisposable
         {
             bool => new BoolParam(new Ptr<bool>(address)),
             float => new FloatParam(new Ptr<float>(address)),
+            short => new Int16Param(new Ptr<short>(address)),
             int => new IntParam(new Ptr<int>(address)),
+            uint => new UInt32Param(new Ptr<uint>(address)),
             long => new Int64Param(new Ptr<long>(address)),
             byte => new ByteParam(new Ptr<byte>(address)),
             nint => new ObjectParam(new Ptr<nint>(address)),

@@ -50,18 +50,18 @@ public class UMediaComponent : UActorComponent, ITypeRepr<UMediaComponent_Repr>
     {
         // Reads the pointer twice; a null native pointer yields null rather than a wrapper around
         // address zero.
-        get => Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaTexture")) == nint.Zero 
+        get => Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaTexture"))) == nint.Zero 
             ? null 
-            : new UMediaTexture(Inner.GetFactory().CreateUObject(Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaTexture"))));
+            : new UMediaTexture(Inner.GetFactory().CreateUObject(Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaTexture")))));
         // Stores only the raw pointer, and null clears the field to zero.
-        set => Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaTexture")) = value?.Inner.Ptr ?? nint.Zero;
+        set => Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaTexture"))) = value?.Inner.Ptr ?? nint.Zero;
     }
     public unsafe UMediaPlayer? MediaPlayer
     {
-        get => Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaPlayer")) == nint.Zero 
+        get => Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaPlayer"))) == nint.Zero 
             ? null 
-            : new UMediaPlayer(Inner.GetFactory().CreateUObject(Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaPlayer"))));
-        set => Unsafe.AsRef<nint>(Inner.Ptr + GetFieldOffset("MediaPlayer")) = value?.Inner.Ptr ?? nint.Zero;
+            : new UMediaPlayer(Inner.GetFactory().CreateUObject(Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaPlayer")))));
+        set => Unsafe.AsRef<nint>((void*)(Inner.Ptr + GetFieldOffset("MediaPlayer"))) = value?.Inner.Ptr ?? nint.Zero;
     }
 
     public UMediaPlayer? GetMediaPlayer()

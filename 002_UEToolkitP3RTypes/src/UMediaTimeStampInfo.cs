@@ -52,8 +52,8 @@ public class UMediaTimeStampInfo : UObject, ITypeRepr<UMediaTimeStampInfo_Repr>
     {
         // The offset is looked up by name on every access instead of using the fixed 0x30 in the
         // layout struct.
-        get => Unsafe.AsRef<Int64>(Inner.Ptr + GetFieldOffset("SequenceIndex"));
-        set => Unsafe.AsRef<Int64>(Inner.Ptr + GetFieldOffset("SequenceIndex")) = value;
+        get => Unsafe.AsRef<Int64>((void*)(Inner.Ptr + GetFieldOffset("SequenceIndex")));
+        set => Unsafe.AsRef<Int64>((void*)(Inner.Ptr + GetFieldOffset("SequenceIndex"))) = value;
     }
 
 }

@@ -88,35 +88,39 @@ public unsafe class USceneCaptureComponent : USceneComponent, ITypeRepr<USceneCa
     /// </summary>
     public void HideActorComponents(AActor InActor, bool bIncludeFromChildActors)
     {
+        var InActorPtr = InActor is null ? nint.Zero : InActor.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(InActor is null ? nint.Zero : InActor.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&InActorPtr), null!),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam(new Ptr<bool>(&bIncludeFromChildActors), (byte)255, null!),
         };
         Inner.ProcessEvent("HideActorComponents", functionParams, out var retparam);
     }
     public void HideComponent(UPrimitiveComponent inComponent)
     {
+        var inComponentPtr = inComponent is null ? nint.Zero : inComponent.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(inComponent is null ? nint.Zero : inComponent.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&inComponentPtr), null!),
         };
         Inner.ProcessEvent("HideComponent", functionParams, out var retparam);
     }
     public void RemoveShowOnlyActorComponents(AActor InActor, bool bIncludeFromChildActors)
     {
+        var InActorPtr = InActor is null ? nint.Zero : InActor.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(InActor is null ? nint.Zero : InActor.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&InActorPtr), null!),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam(new Ptr<bool>(&bIncludeFromChildActors), (byte)255, null!),
         };
         Inner.ProcessEvent("RemoveShowOnlyActorComponents", functionParams, out var retparam);
     }
     public void RemoveShowOnlyComponent(UPrimitiveComponent inComponent)
     {
+        var inComponentPtr = inComponent is null ? nint.Zero : inComponent.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(inComponent is null ? nint.Zero : inComponent.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&inComponentPtr), null!),
         };
         Inner.ProcessEvent("RemoveShowOnlyComponent", functionParams, out var retparam);
     }
@@ -134,18 +138,20 @@ public unsafe class USceneCaptureComponent : USceneComponent, ITypeRepr<USceneCa
     }
     public void ShowOnlyActorComponents(AActor InActor, bool bIncludeFromChildActors)
     {
+        var InActorPtr = InActor is null ? nint.Zero : InActor.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(InActor is null ? nint.Zero : InActor.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&InActorPtr), null!),
             new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.BoolParam(new Ptr<bool>(&bIncludeFromChildActors), (byte)255, null!),
         };
         Inner.ProcessEvent("ShowOnlyActorComponents", functionParams, out var retparam);
     }
     public void ShowOnlyComponent(UPrimitiveComponent inComponent)
     {
+        var inComponentPtr = inComponent is null ? nint.Zero : inComponent.Inner.Ptr;
         var functionParams = new List<Core.Types.Interfaces.IFunctionParam>()
         {
-            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(inComponent is null ? nint.Zero : inComponent.Inner.Ptr), null!),
+            new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.ObjectParam(new UE.Toolkit.Core.Types.Ptr<nint>(&inComponentPtr), null!),
         };
         Inner.ProcessEvent("ShowOnlyComponent", functionParams, out var retparam);
     }

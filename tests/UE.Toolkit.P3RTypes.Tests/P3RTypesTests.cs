@@ -161,6 +161,67 @@ public unsafe class P3RTypesTests
     }
 
     [Fact]
+    public void Functions_in_the_other_call_forms_hand_the_body_their_params_in_order()
+    {
+        var seen = new List<object>();
+        FunctionBody record = (self, f) => seen.Add((f.GetObject(0)?.Ptr ?? 0, f.Get<int>(1)));
+        var actor = new ABtlActor(engine.NewObject<ABtlActor_Repr>());
+        var database = new UBtlDataBaseComponent(engine.NewObject<UBtlDataBaseComponent_Repr>());
+        engine.ClassOf<UBtlDataBaseComponent_Repr>().Register("SetUnitHP", record);
+        engine.ClassOf<UBtlDataBaseComponent_Repr>().Register("SetUnitSP", record);
+        var gui = new UBP_BtlGuiComponent_C(engine.NewObject<UBP_BtlGuiComponent_C_Repr>());
+        engine.ClassOf<UBP_BtlGuiComponent_C_Repr>().Register("GetTargetIndex", (self, f) => f.Set(0, f.Get<int>(0) + 7));
+        engine.ClassOf<UBP_BtlGuiComponent_C_Repr>().Register("SetPartyPanelVisible", (self, f) => seen.Add(f.Get<bool>(0)));
+        var sounds = new USoundClass(engine.NewObject<USoundClass_Repr>());
+        engine.ClassOf<UGameplayStatics_Repr>().Register("UnRetainAllSoundsInSoundClass", (self, f) => seen.Add(f.GetObject(0).Ptr));
+        var item = new UBtlGuiDrawObjectCore(engine.NewObject<UBtlGuiDrawObjectCore_Repr>());
+        engine.ClassOf<ABP_BtlTopUI_C_Repr>().Register("ObjectList2Update", (self, f) =>
+            seen.Add((f.Get<FVector2D>(0).Y, f.Get<float>(1), f.Get<int>(2), f.Get<int>(3), f.Get<int>(4), f.Get<int>(5), f.GetObject(6).Ptr, f.Get<bool>(7))));
+        var index = 2;
+
+        database.SetUnitHP(actor, 321);
+        database.SetUnitSP(null, 45);
+        gui.GetTargetIndex(ref index);
+        gui.SetPartyPanelVisible(true);
+        new UGameplayStatics(engine.NewObject<UGameplayStatics_Repr>()).UnRetainAllSoundsInSoundClass(sounds);
+        new ABP_BtlTopUI_C(engine.NewObject<ABP_BtlTopUI_C_Repr>()).ObjectList2Update(new FVector2D { X = 1, Y = 2 }, 3, 4, 5, 6, 7, item, true);
+
+        Assert.Equal(9, index);
+        Assert.Equal([(actor.Inner.Ptr, 321), ((nint)0, 45), true, sounds.Inner.Ptr, (2f, 3f, 4, 5, 6, 7, item.Inner.Ptr, true)], seen);
+    }
+
+    [Fact]
+    public void An_object_field_reached_through_Unsafe_AsRef_is_read_and_written_in_place()
+    {
+        var media = new UMediaComponent(engine.NewObject<UMediaComponent_Repr>());
+        var texture = new UMediaTexture(engine.NewObject<UMediaTexture_Repr>());
+
+        media.MediaTexture = texture;
+        Assert.Equal(texture.Inner.Ptr, (nint)media.Repr->MediaTexture);
+        Assert.Equal(texture.Inner.Ptr, media.MediaTexture.Inner.Ptr);
+        media.MediaTexture = null;
+
+        Assert.Equal(0, (nint)media.Repr->MediaTexture);
+        Assert.Null(media.MediaTexture);
+    }
+
+    [Fact]
+    public void An_object_param_hands_the_body_that_object_or_null_and_a_uint_return_comes_back()
+    {
+        var capture = new USceneCaptureComponent(engine.NewObject<USceneCaptureComponent_Repr>());
+        var component = new UPrimitiveComponent(engine.NewObject<UPrimitiveComponent_Repr>());
+        var seen = new List<nint>();
+        engine.ClassOf<USceneCaptureComponent_Repr>().Register("HideComponent", (self, f) => seen.Add(f.GetObject(0)?.Ptr ?? -1));
+        engine.ClassOf<UAtlEvtSubsystem_Repr>().Register("GetAppEvtCharactersHash", (self, f) => f.Return(0xFFFF_0000u + (uint)f.Get<int>(1)));
+
+        capture.HideComponent(component);
+        capture.HideComponent(null);
+
+        Assert.Equal([component.Inner.Ptr, -1], seen);
+        Assert.Equal(0xFFFF_0003u, new UAtlEvtSubsystem(engine.NewObject<UAtlEvtSubsystem_Repr>()).GetAppEvtCharactersHash(default, 3));
+    }
+
+    [Fact]
     public void An_unknown_field_name_throws()
     {
         var brain = new UBrainComponent(engine.NewObject(new EngineClass("NoFields", 64, [])));

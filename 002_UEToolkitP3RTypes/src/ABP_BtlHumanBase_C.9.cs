@@ -317,10 +317,13 @@ namespace UE.Toolkit.P3RTypes
 
             // The BoolParam points at the caller's own variable, so the event's result lands
             // directly in toDestroy. The pointer is only used during this call, while the ref
-            // stays fixed on the caller's stack.
-            argsSpan[index] = new BoolParam((bool*) Unsafe.AsPointer(ref toDestroy));
+            // is pinned by the fixed block.
+            fixed (bool* toDestroyPtr = &toDestroy)
+            {
+                argsSpan[index] = new BoolParam(toDestroyPtr);
 
-            Inner.ProcessEvent("CheckNeedToDestroyPersonaForEvent", args, out returnValue);
+                Inner.ProcessEvent("CheckNeedToDestroyPersonaForEvent", args, out returnValue);
+            }
         }
     }
 }

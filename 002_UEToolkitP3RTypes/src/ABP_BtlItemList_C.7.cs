@@ -101,10 +101,10 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         var offset = 0;
         span[offset++] = new StructParam((nint)(&In), 4);
         span[offset++] = new FloatParam(new Ptr<float>(&Value));
-        // fixed pins the caller's Out for this statement only, yet the StructParam keeps the raw
-        // address for the ProcessEvent call below; the engine's write goes through that address
-        // after the pin has ended.
-        fixed (FColor* ptrOut = &Out) span[offset++] = new StructParam((nint)ptrOut, 4);
+        // Out is copied into a local so its address stays valid for the ProcessEvent call below;
+        // the engine's write is copied back to the caller's Out afterwards.
+        var localOut = Out;
+        span[offset++] = new StructParam((nint)(&localOut), 4);
         span[offset++] = new FloatParam(new Ptr<float>(&CallFunc_Conv_ByteToFloat_ReturnValue));
         span[offset++] = new FloatParam(new Ptr<float>(&CallFunc_Multiply_FloatFloat_ReturnValue));
         span[offset++] = new Int64Param(new Ptr<long>(&CallFunc_FCeil64_ReturnValue));
@@ -112,6 +112,7 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         span[offset++] = new StructParam((nint)(&K2Node_MakeStruct_Color), 4);
 
         Inner.ProcessEvent("CalcAlphaColor", args, out var result);
+        Out = localOut;
     }
 
     /// <summary>
@@ -125,7 +126,8 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         var offset = 0;
         span[offset++] = new BoolParam(new Ptr<bool>(&isUsable), 255);
         span[offset++] = new BoolParam(new Ptr<bool>(&isSelect), 255);
-        fixed (FColor* ptrOut = &Out) span[offset++] = new StructParam((nint)ptrOut, 4);
+        var localOut = Out;
+        span[offset++] = new StructParam((nint)(&localOut), 4);
         span[offset++] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable), 255);
         span[offset++] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable_1), 255);
         span[offset++] = new ByteParam(new Ptr<byte>(&CallFunc_Calc_Alpha_ReturnValue));
@@ -138,6 +140,7 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         span[offset++] = new StructParam((nint)(&K2Node_Select_Default_1), 4);
 
         Inner.ProcessEvent("CalcColorItemString", args, out var result);
+        Out = localOut;
     }
 
     /// <summary>
@@ -151,10 +154,12 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         var offset = 0;
         span[offset++] = new BoolParam(new Ptr<bool>(&isUsable), 255);
         span[offset++] = new BoolParam(new Ptr<bool>(&isSelect), 255);
-        fixed (FColor* ptrOut = &Out) span[offset++] = new StructParam((nint)ptrOut, 4);
+        var localOut = Out;
+        var localBlendState = blendState;
+        span[offset++] = new StructParam((nint)(&localOut), 4);
         // FBtlBlendState is passed by reference with 8 bytes, the same size as the two by-value
         // blend states that follow it.
-        fixed (FBtlBlendState* ptrblendState = &blendState) span[offset++] = new StructParam((nint)ptrblendState, 8);
+        span[offset++] = new StructParam((nint)(&localBlendState), 8);
         span[offset++] = new StructParam((nint)(&K2Node_MakeStruct_BtlBlendState), 8);
         span[offset++] = new ByteParam(new Ptr<byte>(&CallFunc_Calc_Alpha_ReturnValue));
         span[offset++] = new StructParam((nint)(&K2Node_MakeStruct_BtlBlendState_1), 8);
@@ -166,6 +171,8 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         span[offset++] = new StructParam((nint)(&K2Node_Select_Default), 4);
 
         Inner.ProcessEvent("CalcColorItemIcon", args, out var result);
+        Out = localOut;
+        blendState = localBlendState;
     }
 
     /// <summary>
@@ -179,7 +186,8 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         var offset = 0;
         span[offset++] = new BoolParam(new Ptr<bool>(&isUsable), 255);
         span[offset++] = new BoolParam(new Ptr<bool>(&isSelect), 255);
-        fixed (FColor* ptrOut = &Out) span[offset++] = new StructParam((nint)ptrOut, 4);
+        var localOut = Out;
+        span[offset++] = new StructParam((nint)(&localOut), 4);
         span[offset++] = new ByteParam(new Ptr<byte>(&CallFunc_Calc_Alpha_ReturnValue));
         span[offset++] = new StructParam((nint)(&K2Node_MakeStruct_Color), 4);
         span[offset++] = new BoolParam(new Ptr<bool>(&Temp_bool_Variable), 255);
@@ -189,5 +197,6 @@ public partial class ABP_BtlItemList_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_Bt
         span[offset++] = new StructParam((nint)(&K2Node_Select_Default), 4);
 
         Inner.ProcessEvent("CalcColorCostString", args, out var result);
+        Out = localOut;
     }
 }

@@ -22,10 +22,10 @@ namespace UE.Toolkit.P3RTypes {
         /// <param name="Size">Parameter FloatProperty Size(None) (ZeroConstructor, OutParm, IsPlainOldData, NoDestructor, HasGetValueTypeHash)</param>
         /// <returns>void</returns>
         public unsafe void GetNextSize(ABtlActor Actor, ref float Size, float NewLocalVar_0, ABP_BtlShadowBase_C K2Node_DynamicCast_AsBP_Btl_Shadow_Base, bool K2Node_DynamicCast_bSuccess, bool CallFunc_IsEnemy_ReturnValue, bool CallFunc_CheckTacticsIconLLSize_ReturnValue, FVector CallFunc_GetCylinderCommon_CenterBottom, float CallFunc_GetCylinderCommon_Radius, float CallFunc_GetCylinderCommon_Height, FVector CallFunc_GetCylinderCommon_CenterCylinder, FVector CallFunc_GetCylinderCommon_LocalCylinderLocation, bool K2Node_SwitchEnum_CmpSuccess, float CallFunc_Divide_FloatFloat_ReturnValue) {
-            // A null Actor throws here before any call is made; the same holds for the cast object
+            // A null Actor is passed as a zero pointer; the same holds for the cast object
             // on the next line.
-            nint Actor_ptr = Actor.Inner.Ptr;
-            nint K2Node_DynamicCast_AsBP_Btl_Shadow_Base_ptr = K2Node_DynamicCast_AsBP_Btl_Shadow_Base.Inner.Ptr;
+            nint Actor_ptr = Actor?.Inner.Ptr ?? 0;
+            nint K2Node_DynamicCast_AsBP_Btl_Shadow_Base_ptr = K2Node_DynamicCast_AsBP_Btl_Shadow_Base?.Inner.Ptr ?? 0;
             // Arguments are packed in the function's declared parameter order, locals included,
             // and each wrapper points at a stack copy or the caller's variable, so the call must
             // finish before this method returns. Size is passed by its own address, so the value

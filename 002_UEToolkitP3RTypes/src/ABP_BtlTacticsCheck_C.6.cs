@@ -232,6 +232,8 @@ public partial class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<AB
         var __CallFunc_Array_Get_Item_ptr = CallFunc_Array_Get_Item != null ? CallFunc_Array_Get_Item.Inner.Ptr : IntPtr.Zero;
         var __K2Node_DynamicCast_AsBP_Btl_Character_Base_ptr = K2Node_DynamicCast_AsBP_Btl_Character_Base != null ? K2Node_DynamicCast_AsBP_Btl_Character_Base.Inner.Ptr : IntPtr.Zero;
         var __CallFunc_GetPlayerController_ReturnValue_ptr = CallFunc_GetPlayerController_ReturnValue != null ? CallFunc_GetPlayerController_ReturnValue.Inner.Ptr : IntPtr.Zero;
+        var __In = In;
+        var __Out = Out;
         
         var __Inner = this.Inner;
         string __functionName = "MakePosCursor";
@@ -246,16 +248,15 @@ public partial class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<AB
         int __parameterIndex = 0;
         
         // In and Out are by ref so that any change the engine makes to these arrays is seen by the
-        // caller; Unsafe.AsPointer is used because a ref cannot be passed to the address-of
-        // operator. The caller's arrays must not be moved during the call, and stack locals always
-        // satisfy this.
+        // caller; they are copied into stack locals, which cannot move during the call, and the
+        // locals are copied back to the caller once the call returns.
         __parameterArray[__parameterIndex] = new ArrayParam(
-            new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref In)),
+            new Ptr<TArray<int>>((TArray<int>*)&__In),
             null);
         __parameterIndex++;
         
         __parameterArray[__parameterIndex] = new ArrayParam(
-            new Ptr<TArray<int>>((TArray<int>*)Unsafe.AsPointer(ref Out)),
+            new Ptr<TArray<int>>((TArray<int>*)&__Out),
             null);
         __parameterIndex++;
         
@@ -407,5 +408,7 @@ public partial class ABP_BtlTacticsCheck_C : ABP_BtlGuiBaseActor_C, ITypeRepr<AB
         // As in the other methods, the parameter pointers refer to this frame and are only valid
         // while this call runs.
         __Inner.ProcessEvent(__functionName, __parameterArrayList, out __returnVal);
+        In = __In;
+        Out = __Out;
     }
 }

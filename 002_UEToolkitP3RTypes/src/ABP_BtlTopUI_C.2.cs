@@ -33,13 +33,11 @@ public partial class ABP_BtlTopUI_C : ABP_BtlGuiBaseActor_C, ITypeRepr<ABP_BtlTo
 		{
 			get
 			{
-				// The name here uses a lowercase "shift" while the summary says "Shift"; the
-				// lookup string is what decides which field is read.
-				return *(float*)(Inner.Ptr + GetFieldOffset("Object1Timeline_shift_5B9C8381467F3BAF3707759C692145BC"));
+				return *(float*)(Inner.Ptr + GetFieldOffset("Object1Timeline_Shift_5B9C8381467F3BAF3707759C692145BC"));
 			}
 			set
 			{
-				*(float*)(Inner.Ptr + GetFieldOffset("Object1Timeline_shift_5B9C8381467F3BAF3707759C692145BC")) = value;
+				*(float*)(Inner.Ptr + GetFieldOffset("Object1Timeline_Shift_5B9C8381467F3BAF3707759C692145BC")) = value;
 			}
 		}
 		/// <summary>

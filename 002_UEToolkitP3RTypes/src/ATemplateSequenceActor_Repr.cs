@@ -17,10 +17,10 @@ public unsafe struct ATemplateSequenceActor_Repr {
 
     /// <summary>
     /// Super sits at offset 0 so a pointer to this struct is also a valid AActor_Repr pointer; its
-    /// fields end at 0x230, where this type's fields begin.
+    /// fields end at 0x228, where this type's fields begin.
     /// </summary>
     [FieldOffset(0x0)] public AActor_Repr Super;
-    [FieldOffset(0x230)] public FMovieSceneSequencePlaybackSettings PlaybackSettings;
+    [FieldOffset(0x228)] public FMovieSceneSequencePlaybackSettings PlaybackSettings;
     /// <summary>
     /// Raw native pointer, not owned here; it may be null when no player exists.
     /// </summary>

@@ -13,7 +13,7 @@ namespace UE.Toolkit.P3RTypes;
 /// from offset 152. Bytes 0 to 15 are not mapped here, so writing the whole struct back overwrites
 /// them.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 160, Pack = 16)]
+[StructLayout(LayoutKind.Explicit, Size = 152, Pack = 16)]
 public struct FRootMotionSource
 {
     [FieldOffset(16)]  public ushort Priority;

@@ -32,7 +32,7 @@ public class UNavCollisionBase : UObject, ITypeRepr<UNavCollisionBase_Repr>
     public unsafe bool bIsDynamicObstacle {
         // Reads only the lowest bit of the byte. Shifting it to bit 31 drops the other seven bits,
         // which may hold neighbouring flags.
-        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bIsDynamicObstacle")) << 31 == 0;
+        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bIsDynamicObstacle")) << 31 != 0;
         // XOR with 1 flips bit 0 only when the getter reports a different value than the one
         // requested. This leaves the other bits of the shared byte untouched. Because it depends
         // on the getter, changing one of the two means checking the other.
@@ -152,7 +152,7 @@ public class UNavigationSystemConfig : UObject, ITypeRepr<UNavigationSystemConfi
 
     public unsafe bool bIsOverriden {
         // Same single-bit read as the other flags. Only bit 0 of the byte belongs to this flag.
-        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bIsOverriden")) << 31 == 0;
+        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bIsOverriden")) << 31 != 0;
         // Toggles bit 0 only when the current value differs, so other bits in the byte are kept.
         set => *(byte*)(this.Inner.Ptr + GetFieldOffset("bIsOverriden")) ^= Convert.ToByte(bIsOverriden != value);
     }

@@ -29,11 +29,13 @@ public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_M
         // values are matched by position and not by name. Each entry points at a local or argument
         // on this method's stack, so the pointers stay valid only for the length of the call.
         // DebugType is the one entry passed through a pointer to the caller's variable, so a value
-        // the function writes there reaches the caller. Every bool is passed with mask 0xff.
+        // the function writes there reaches the caller; it is pinned while the call runs. Every
+        // bool is passed with mask 0xff.
+        fixed (EDrawDebugTrace* __pDebugType = &DebugType)
         thiz.ProcessEvent("GetDebugTraceType",
         [
             new ByteParam(new Ptr<byte>((byte*)&ShowTraceType)),
-            new ByteParam(new Ptr<byte>((byte*)Unsafe.AsPointer(ref DebugType))),
+            new ByteParam(new Ptr<byte>((byte*)__pDebugType)),
             new ObjectParam(new Ptr<IntPtr>(&__CallFunc_GetPlayerController_ReturnValue)),
             new InterfaceParam(new Ptr<TScriptInterface<int>>((TScriptInterface<int>*)&K2Node_DynamicCast_AsALS_Controller_BPI)),
             new BoolParam(new Ptr<bool>(&K2Node_DynamicCast_bSuccess), 0xff),
@@ -80,12 +82,13 @@ public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UABP_CH_M
         UE.Toolkit.Core.Types.Unreal.Factories.Interfaces.IUObject thiz = Inner;
         UE.Toolkit.Core.Types.Interfaces.IFunctionParam __retval;
         FLeanAmount ReturnValue;
-        // The ref structs are turned into raw pointers without pinning, so the caller's storage
-        // has to stay in place while this call runs.
+        // The ref structs are pinned while this call runs, so the caller's storage stays in place
+        // for the engine.
+        fixed (FLeanAmount* __pCurrent = &Current, __pTarget = &Target)
         thiz.ProcessEvent("InterpLeanAmount",
         [
-            new StructParam((nint)Unsafe.AsPointer(ref Current), 0x8),
-            new StructParam((nint)Unsafe.AsPointer(ref Target), 0x8),
+            new StructParam((nint)__pCurrent, 0x8),
+            new StructParam((nint)__pTarget, 0x8),
             new FloatParam(new Ptr<float>(&InterpSpeed)),
             new FloatParam(new Ptr<float>(&DeltaTime)),
         ], out __retval);

@@ -63,40 +63,42 @@ unsafe public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UA
         // a by-value copy on this method's stack, so anything the blueprint writes into it is lost
         // when the method returns.
         fixed (float* pOutHorizontalAngle = &OutHorizontalAngle)
-            parms.Add(new FParam.FloatParam(new(pOutHorizontalAngle), null));
         fixed (float* pOutVerticalAngle = &OutVerticalAngle)
+        {
+            parms.Add(new FParam.FloatParam(new(pOutHorizontalAngle), null));
             parms.Add(new FParam.FloatParam(new(pOutVerticalAngle), null));
-        // HorizontalAngle and every CallFunc_ value after it are passed by value. They fill the
-        // blueprint's own local slots, and whatever the caller puts in them has no way out of this
-        // method.
-        parms.Add(new FParam.FloatParam(new(&HorizontalAngle), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&HeadForwardVec), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&HeadVectorRotation), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&BetweenVec), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_MakeRotator_ReturnValue), 12, null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_X), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Y), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Z), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_GreaterGreater_VectorRotator_ReturnValue), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Normal_ReturnValue), 12, null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_GetAngleBetween_OutAngle), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_Multiply_FloatFloat_ReturnValue), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_1), 12, null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_X_1), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Y_1), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Z_1), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Vector_Normal2D_ReturnValue), 12, null));
-        parms.Add(new FParam.BoolParam(new(&CallFunc_Greater_FloatFloat_ReturnValue), 255, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Conv_VectorToRotator_ReturnValue), 12, null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_SelectFloat_ReturnValue), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_GetRightVector_ReturnValue), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Multiply_VectorFloat_ReturnValue), 12, null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Vector_Normal2D_ReturnValue_1), 12, null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_CalculateDirection_ReturnValue), null));
-        parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), 12, null));
-        // The result of the call is discarded, so a failed lookup or call leaves
-        // OutHorizontalAngle and OutVerticalAngle holding whatever the caller passed in.
-        o.ProcessEvent(name, parms, out _);
+            // HorizontalAngle and every CallFunc_ value after it are passed by value. They fill the
+            // blueprint's own local slots, and whatever the caller puts in them has no way out of this
+            // method.
+            parms.Add(new FParam.FloatParam(new(&HorizontalAngle), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&HeadForwardVec), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&HeadVectorRotation), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&BetweenVec), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_MakeRotator_ReturnValue), 12, null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_X), null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Y), null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Z), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_GreaterGreater_VectorRotator_ReturnValue), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Normal_ReturnValue), 12, null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_GetAngleBetween_OutAngle), null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_Multiply_FloatFloat_ReturnValue), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Normal_ReturnValue_1), 12, null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_X_1), null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Y_1), null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_BreakVector_Z_1), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Vector_Normal2D_ReturnValue), 12, null));
+            parms.Add(new FParam.BoolParam(new(&CallFunc_Greater_FloatFloat_ReturnValue), 255, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Conv_VectorToRotator_ReturnValue), 12, null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_SelectFloat_ReturnValue), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_GetRightVector_ReturnValue), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Multiply_VectorFloat_ReturnValue), 12, null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Vector_Normal2D_ReturnValue_1), 12, null));
+            parms.Add(new FParam.FloatParam(new(&CallFunc_CalculateDirection_ReturnValue), null));
+            parms.Add(new FParam.StructParam((IntPtr)(&CallFunc_Subtract_VectorVector_ReturnValue), 12, null));
+            // The result of the call is discarded, so a failed lookup or call leaves
+            // OutHorizontalAngle and OutVerticalAngle holding whatever the caller passed in.
+            o.ProcessEvent(name, parms, out _);
+        }
     }
 
     //Function Update Locomotion Values
@@ -225,15 +227,17 @@ unsafe public partial class UABP_CH_MeshBase_C : UAnimInstanceCore, ITypeRepr<UA
         // ArmL_R_Alpha is the only value the caller can read back. The five values after it go in
         // as by-value copies.
         fixed (float* pArmL_R_Alpha = &ArmL_R_Alpha)
+        {
             parms.Add(new FParam.FloatParam(new(pArmL_R_Alpha), null));
-        parms.Add(new FParam.FloatParam(new(&CallFunc_GetCurveValue_ReturnValue), null));
-        parms.Add(new FParam.BoolParam(new(&CallFunc_Greater_FloatFloat_ReturnValue), 255, null));
-        parms.Add(new FParam.BoolParam(new(&CallFunc_BooleanOR_ReturnValue), 255, null));
-        parms.Add(new FParam.BoolParam(new(&CallFunc_IsPlaySlotAnimation_ReturnValue), 255, null));
-        parms.Add(new FParam.BoolParam(new(&CallFunc_BooleanOR_ReturnValue_1), 255, null));
-        // If the call does not run, ArmL_R_Alpha keeps the value the caller passed in, because the
-        // call's result is discarded.
-        o.ProcessEvent(name, parms, out _);
+            parms.Add(new FParam.FloatParam(new(&CallFunc_GetCurveValue_ReturnValue), null));
+            parms.Add(new FParam.BoolParam(new(&CallFunc_Greater_FloatFloat_ReturnValue), 255, null));
+            parms.Add(new FParam.BoolParam(new(&CallFunc_BooleanOR_ReturnValue), 255, null));
+            parms.Add(new FParam.BoolParam(new(&CallFunc_IsPlaySlotAnimation_ReturnValue), 255, null));
+            parms.Add(new FParam.BoolParam(new(&CallFunc_BooleanOR_ReturnValue_1), 255, null));
+            // If the call does not run, ArmL_R_Alpha keeps the value the caller passed in, because the
+            // call's result is discarded.
+            o.ProcessEvent(name, parms, out _);
+        }
     }
 
     //Function IsLookatUpdate

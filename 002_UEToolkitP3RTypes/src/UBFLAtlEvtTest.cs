@@ -60,8 +60,11 @@ namespace UE.Toolkit.P3RTypes
             parms[2] = new StringParam(new Ptr<FString>(&SublevelOnBindingActorName));
             // 56 must equal the native size of FAtlEvtPlayParameter; a mismatch would read or
             // write past the struct.
-            parms[3] = new StructParam((nint)Unsafe.AsPointer(ref Param), 56);
-            Inner.ProcessEvent("EvtPlayOnBindingActor", new List<IFunctionParam>(parms), out _);
+            fixed (FAtlEvtPlayParameter* Param_ptr = &Param)
+            {
+                parms[3] = new StructParam((nint)Param_ptr, 56);
+                Inner.ProcessEvent("EvtPlayOnBindingActor", new List<IFunctionParam>(parms), out _);
+            }
         }
     }
 }

@@ -96,10 +96,13 @@ namespace UE.Toolkit.P3RTypes
             var paramsSpan = CollectionsMarshal.AsSpan(paramList);
 
             // Points straight at the caller's variable, so a value written by the call updates
-            // Exposure in place without a copy-back; the ref pins it for the call's duration only.
-            paramsSpan[0] = new FloatParam(new((float*)Unsafe.AsPointer(ref Exposure)));
+            // Exposure in place without a copy-back; fixed pins it for the call's duration only.
+            fixed (float* Exposure_ptr = &Exposure)
+            {
+                paramsSpan[0] = new FloatParam(new(Exposure_ptr));
 
-            Inner.ProcessEvent("GetExposureCompensation", paramList, out result);
+                Inner.ProcessEvent("GetExposureCompensation", paramList, out result);
+            }
 
             return ;
         }

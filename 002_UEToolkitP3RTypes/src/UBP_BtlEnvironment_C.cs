@@ -493,9 +493,10 @@ public class UBP_BtlEnvironment_C : UBtlEnvironmentBase, ITypeRepr<UBP_BtlEnviro
 
         _params_[_index] = new FloatParam(new Ptr<float>(&ElapsedTime));
         _index++;
-        // IsEnd is a ref parameter, so the address of the caller's own variable is passed. A value
-        // the callee writes to it lands directly in the caller's bool, with no copy-back step.
-        _params_[_index] = new BoolParam(new Ptr<bool>((bool*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref IsEnd)));
+        // IsEnd is a ref parameter, so its value is copied into a local whose address is passed. A value
+        // the callee writes to it is copied back to the caller's bool after the call.
+        bool IsEnd_ = IsEnd;
+        _params_[_index] = new BoolParam(new Ptr<bool>(&IsEnd_));
         _index++;
         _params_[_index] = new FloatParam(new Ptr<float>(&AnimRatio));
         _index++;
@@ -535,6 +536,7 @@ public class UBP_BtlEnvironment_C : UBtlEnvironmentBase, ITypeRepr<UBP_BtlEnviro
         _index++;
         _params_[_index] = new FloatParam(new Ptr<float>(&CallFunc_Add_FloatFloat_ReturnValue_2));
         __context__obj__.ProcessEvent(__context__fname__, _params, out _rvalue);
+        IsEnd = IsEnd_;
     }
 
     /// <summary>
@@ -625,9 +627,10 @@ public class UBP_BtlEnvironment_C : UBtlEnvironmentBase, ITypeRepr<UBP_BtlEnviro
 
         _params_[_index] = new FloatParam(new Ptr<float>(&ElapsedTime));
         _index++;
-        // As in CalcDarkFog, the caller's IsEnd is passed by address so the callee can set it
-        // directly.
-        _params_[_index] = new BoolParam(new Ptr<bool>((bool*)System.Runtime.CompilerServices.Unsafe.AsPointer(ref IsEnd)));
+        // As in CalcDarkFog, the caller's IsEnd is passed through a local copy so the callee can set it,
+        // and the value is written back after the call.
+        bool IsEnd_ = IsEnd;
+        _params_[_index] = new BoolParam(new Ptr<bool>(&IsEnd_));
         _index++;
         _params_[_index] = new FloatParam(new Ptr<float>(&AnimRatio));
         _index++;
@@ -649,6 +652,7 @@ public class UBP_BtlEnvironment_C : UBtlEnvironmentBase, ITypeRepr<UBP_BtlEnviro
         _index++;
         _params_[_index] = new FloatParam(new Ptr<float>(&CallFunc_Add_FloatFloat_ReturnValue));
         __context__obj__.ProcessEvent(__context__fname__, _params, out _rvalue);
+        IsEnd = IsEnd_;
     }
 
     /// <summary>

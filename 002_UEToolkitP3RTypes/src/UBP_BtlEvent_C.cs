@@ -116,15 +116,16 @@ public class UBP_BtlEvent_C : UBtlEventController, ITypeRepr<UBP_BtlEvent_C_Repr
     }
 
     /// <summary>
-    /// Has_Event is pinned by taking the address of the ref; this is only sound while the
-    /// referenced storage does not move, such as a local or a field of a pinned object.
+    /// Has_Event is pinned for the duration of the call, so it may refer to a local or to a field
+    /// of a heap object.
     /// </summary>
     public unsafe void HasEvent(ref bool Has_Event, FBtlEncountParam CallFunc_GetEncountParamForBP_ReturnValue, bool CallFunc_HasEventScriptForBP_ReturnValue)
     {
         IFunctionParam ReturnValue;
+        fixed (bool* Has_Event_Ptr = &Has_Event)
         Inner.ProcessEvent("HasEvent", new List<IFunctionParam>
         {
-            new FunctionParam.BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref Has_Event)), (byte)255),
+            new FunctionParam.BoolParam(new Ptr<bool>(Has_Event_Ptr), (byte)255),
             new FunctionParam.StructParam(new nint(&CallFunc_GetEncountParamForBP_ReturnValue), 36),
             new FunctionParam.BoolParam(new Ptr<bool>(&CallFunc_HasEventScriptForBP_ReturnValue), (byte)255)
         }, out ReturnValue);

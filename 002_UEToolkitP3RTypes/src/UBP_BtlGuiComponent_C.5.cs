@@ -111,6 +111,7 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
         var GuiActorStructPtr = GuiActor;
         nint GuiActor_native = GuiActorStructPtr == null ? IntPtr.Zero : GuiActorStructPtr.Inner.Ptr;
         nint CallFunc_FindGuiActorByName_GuiActor_native = CallFunc_FindGuiActorByName_GuiActor == null ? IntPtr.Zero : CallFunc_FindGuiActorByName_GuiActor.Inner.Ptr;
+        bool Sucsess_native = Sucsess;
         // find Func bypassed for performance: [FindGUIActor], with 5 parameters
         
         var argsList = new List<IFunctionParam>(5);
@@ -119,14 +120,14 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
 
         argsArray[0] = new NameParam(new Ptr<FName>(&Name), null);
         argsArray[1] = new ObjectParam(new Ptr<nint>(&GuiActor_native), null);
-        // Sucsess is written in place through the caller's reference, as Completed is in
-        // ChkAsyncLoad. GuiActor goes the other way: it is copied out and wrapped again after the
-        // call.
-        argsArray[2] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref Sucsess)), 255, null);
+        // Sucsess goes through a local copy that is written back to the caller after the call, as
+        // Completed does in ChkAsyncLoad. GuiActor is copied out too and wrapped again.
+        argsArray[2] = new BoolParam(new Ptr<bool>(&Sucsess_native), 255, null);
         argsArray[3] = new ObjectParam(new Ptr<nint>(&CallFunc_FindGuiActorByName_GuiActor_native), null);
         argsArray[4] = new BoolParam(new Ptr<bool>(&CallFunc_FindGuiActorByName_sucsess), 255, null);
         // Invoke Func
         Inner.ProcessEvent("FindGUIActor", argsList, out _);
+        Sucsess = Sucsess_native;
         // Handle return value, byref and assign properties.
         GuiActor = GuiActor_native != IntPtr.Zero ? new ABP_BtlGuiBaseActor_C(this.Inner.GetFactory().CreateUObject(GuiActor_native)) : null;
     }
@@ -166,22 +167,22 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
     
     
     /// <summary>
-    /// Only Completed is written back, through a pointer to the caller's variable. The other seven
+    /// Only Completed is written back, copied into the caller's variable after the call. The other seven
     /// values are copies, so whatever the script puts in them never reaches the caller.
     /// </summary>
     public unsafe void ChkAsyncLoad(ref bool Completed, bool UIColorModelCheck, TArray<Ptr<ABP_BtlGuiCore_C_Repr>> CallFunc_GetAllActorsOfClass_OutActors, ABP_BtlGuiCore_C CallFunc_Array_Get_Item, bool CallFunc_IsValid_ReturnValue, bool CallFunc_CheckAttachComplered_Completed, bool CallFunc_Array_IsValidIndex_ReturnValue, bool CallFunc_CheckBtlResourcesCompleted_ReturnValue)
     {
         nint CallFunc_Array_Get_Item_native = CallFunc_Array_Get_Item == null ? IntPtr.Zero : CallFunc_Array_Get_Item.Inner.Ptr;
+        bool Completed_native = Completed;
         // find Func bypassed for performance: [ChkAsyncLoad], with 8 parameters
         
         var argsList = new List<IFunctionParam>(8);
         CollectionsMarshal.SetCount(argsList, 8);
         Span<IFunctionParam> argsArray = CollectionsMarshal.AsSpan(argsList);
 
-        // Unsafe.AsPointer gives the engine the caller's own bool. This only works because a ref
-        // to a local or field cannot move while this call runs, so the engine's result lands
-        // straight in Completed.
-        argsArray[0] = new BoolParam(new Ptr<bool>((bool*)Unsafe.AsPointer(ref Completed)), 255, null);
+        // Completed_native is a local copy. The engine writes into it, and Completed is set from
+        // it after ProcessEvent returns.
+        argsArray[0] = new BoolParam(new Ptr<bool>(&Completed_native), 255, null);
         argsArray[1] = new BoolParam(new Ptr<bool>(&UIColorModelCheck), 255, null);
         // The array is passed by reinterpreting its address as TArray<int>. ArrayParam only needs
         // where the header is, not the element type, so the cast does not change the value handed
@@ -194,6 +195,7 @@ public partial class UBP_BtlGuiComponent_C : UAppActorComponent, ITypeRepr<UBP_B
         argsArray[7] = new BoolParam(new Ptr<bool>(&CallFunc_CheckBtlResourcesCompleted_ReturnValue), 255, null);
         // Invoke Func
         Inner.ProcessEvent("ChkAsyncLoad", argsList, out _);
+        Completed = Completed_native;
     }
     
     /// <summary>

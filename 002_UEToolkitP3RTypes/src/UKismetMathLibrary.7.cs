@@ -227,14 +227,16 @@ public partial class UKismetMathLibrary : UBlueprintFunctionLibrary, ITypeRepr<U
     public unsafe FVector4 Divide_Vector4Vector4(ref FVector4 A, ref FVector4 B) {
         IUObject inner = Inner;
         string processEventInput1 = "Divide_Vector4Vector4";
-        List<IFunctionParam> processEventInput2 = [
-            new StructParam(new nint(System.Runtime.CompilerServices.Unsafe.AsPointer(ref A)), 16),
-            new StructParam(new nint(System.Runtime.CompilerServices.Unsafe.AsPointer(ref B)), 16),
-        ];
-
-        inner.ProcessEvent(processEventInput1, processEventInput2, out var returnValue);
         FVector4 result;
-        ((StructParam) returnValue).Write((nint) (&result));
+        fixed (FVector4* pA = &A, pB = &B) {
+            List<IFunctionParam> processEventInput2 = [
+                new StructParam(new nint(pA), 16),
+                new StructParam(new nint(pB), 16),
+            ];
+
+            inner.ProcessEvent(processEventInput1, processEventInput2, out var returnValue);
+            ((StructParam) returnValue).Write((nint) (&result));
+        }
         return result;
     }
 

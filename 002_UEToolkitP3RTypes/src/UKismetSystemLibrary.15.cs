@@ -169,7 +169,7 @@ public partial class UKismetSystemLibrary : UBlueprintFunctionLibrary, ITypeRepr
     public unsafe void SetFieldPathPropertyByName(UObject? Object, FName PropertyName, ref FFieldPath Value)
     {
         nint objectPtr = Object != null ? ((IPtr)Object.Inner).Ptr : IntPtr.Zero;
-        Inner.ProcessEvent("SetFieldPathPropertyByName", new List<IFunctionParam> { new ObjectParam(new Ptr<nint>(&objectPtr), null), new NameParam(new Ptr<FName>(&PropertyName), null) }, out _);
+        Inner.ProcessEvent("SetFieldPathPropertyByName", new List<IFunctionParam> { new ObjectParam(new Ptr<nint>(&objectPtr), null), new NameParam(new Ptr<FName>(&PropertyName), null), new StructParam(new IntPtr(Unsafe.AsPointer(ref Value)), Unsafe.SizeOf<FFieldPath>(), null) }, out _);
     }
 
     public unsafe void SetFloatPropertyByName(UObject? Object, FName PropertyName, float Value)

@@ -37,8 +37,8 @@ public class UMaterialExpressionStaticBoolParameter : UMaterialExpressionParamet
     {
         get
         {
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultValue")) & 1) == 1) { return false; }
-            else { return true; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultValue")) & 1) == 1) { return true; }
+            else { return false; }
         }
         set
         {

@@ -32,8 +32,8 @@ public class UMaterialExpressionStaticComponentMaskParameter : UMaterialExpressi
     {
         get
         {
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultR")) & 1) == 1) { return false; }
-            else { return true; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultR")) & 1) == 1) { return true; }
+            else { return false; }
         }
         set
         {
@@ -46,8 +46,8 @@ public class UMaterialExpressionStaticComponentMaskParameter : UMaterialExpressi
     {
         get
         {
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultG")) & 2) == 2) { return false; }
-            else { return true; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultG")) & 2) == 2) { return true; }
+            else { return false; }
         }
         set
         {
@@ -61,8 +61,8 @@ public class UMaterialExpressionStaticComponentMaskParameter : UMaterialExpressi
     {
         get
         {
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultB")) & 4) == 4) { return false; }
-            else { return true; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultB")) & 4) == 4) { return true; }
+            else { return false; }
         }
         set
         {
@@ -75,8 +75,8 @@ public class UMaterialExpressionStaticComponentMaskParameter : UMaterialExpressi
     {
         get
         {
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultA")) & 8) == 8) { return false; }
-            else { return true; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultA")) & 8) == 8) { return true; }
+            else { return false; }
         }
         set
         {

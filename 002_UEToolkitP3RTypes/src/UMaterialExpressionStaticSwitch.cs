@@ -30,7 +30,7 @@ public class UMaterialExpressionStaticSwitch : UMaterialExpression, ITypeRepr<UM
         get
         {
             // The default flag sits in bit 0 of its byte.
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultValue")) & 1) == 1) { return false; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("DefaultValue")) & 1) == 0) { return false; }
             else { return true; }
         }
         set

@@ -51,7 +51,7 @@ public class UMaterialExpressionTextureCoordinate : UMaterialExpression, ITypeRe
         get
         {
             // UnMirrorU and UnMirrorV share one byte. U uses mask 1.
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("UnMirrorU")) & 1) == 1) { return false; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("UnMirrorU")) & 1) != 1) { return false; }
             else { return true; }
         }
         set
@@ -66,7 +66,7 @@ public class UMaterialExpressionTextureCoordinate : UMaterialExpression, ITypeRe
         get
         {
             // V uses mask 2 in the same byte as U.
-            if ((*(byte*)(Inner.Ptr + GetFieldOffset("UnMirrorV")) & 2) == 2) { return false; }
+            if ((*(byte*)(Inner.Ptr + GetFieldOffset("UnMirrorV")) & 2) != 2) { return false; }
             else { return true; }
         }
         set

@@ -77,11 +77,10 @@ namespace UE.Toolkit.P3RTypes
         [FieldOffset(0x5C0)] public float TranslucentSelfShadowSecondOpacity;
         [FieldOffset(0x5C4)] public float TranslucentBackscatteringExponent;
         /// <summary>
-        /// The colour field and TranslucentShadowStartOffset are declared at the same offset, so
-        /// they alias the same memory.
+        /// TranslucentShadowStartOffset is declared right after the colour field's pointer slot.
         /// </summary>
         [FieldOffset(0x5C8)] public FLinearColor* TranslucentMultipleScatteringExtinction;
-        [FieldOffset(0x5C8)] public float TranslucentShadowStartOffset;
+        [FieldOffset(0x5D0)] public float TranslucentShadowStartOffset;
         /// <summary>
         /// Bytes 0x5AA through 0x5AE each pack several usage flags, one per bit. Their masks are
         /// assigned in the wrapper's property order.
@@ -116,12 +115,12 @@ namespace UE.Toolkit.P3RTypes
         [FieldOffset(0x5AE)] public byte bUsedWithUI;
         [FieldOffset(0x5AE)] public byte bAutomaticallySetUsageInEditor;
         /// <summary>
-        /// These four flags share byte 0x5FF and use masks 4, 8, 16 and 32.
+        /// These four flags share byte 0x5AE and use masks 4, 8, 16 and 32.
         /// </summary>
-        [FieldOffset(0x5FF)] public byte bFullyRough;
-        [FieldOffset(0x5FF)] public byte bUseFullPrecision;
-        [FieldOffset(0x5FF)] public byte bUseLightmapDirectionality;
-        [FieldOffset(0x5FF)] public byte bUseAlphaToCoverage;
+        [FieldOffset(0x5AE)] public byte bFullyRough;
+        [FieldOffset(0x5AE)] public byte bUseFullPrecision;
+        [FieldOffset(0x5AE)] public byte bUseLightmapDirectionality;
+        [FieldOffset(0x5AE)] public byte bUseAlphaToCoverage;
         [FieldOffset(0x5DD)] public byte bForwardRenderUsePreintegratedGFForSimpleIBL;
         [FieldOffset(0x5DE)] public byte bUseHQForwardReflections;
         [FieldOffset(0x5DF)] public byte bForwardBlendsSkyLightCubemaps;
@@ -156,17 +155,17 @@ namespace UE.Toolkit.P3RTypes
         [FieldOffset(0x5EB)] public byte bAllowDevelopmentShaderCompile;
         [FieldOffset(0x5EB)] public byte bIsMaterialEditorStatsMaterial;
         /// <summary>
-        /// BlendableLocation, BlendableOutputAlpha and bIsBlendable are all declared at 0x55C, so
-        /// the enum value and the bit-0 flags live in the same byte.
+        /// BlendableLocation is a one-byte enum at 0x55C; BlendableOutputAlpha and bIsBlendable
+        /// are bit-0 flags in their own bytes.
         /// </summary>
         [FieldOffset(0x55C)] public EBlendableLocation BlendableLocation;
-        [FieldOffset(0x55C)] public byte BlendableOutputAlpha;
+        [FieldOffset(0x55D)] public byte BlendableOutputAlpha;
         [FieldOffset(0x55E)] public byte bEnableStencilTest;
         [FieldOffset(0x55F)] public EMaterialStencilCompare StencilCompare;
         [FieldOffset(0x560)] public byte StencilRefValue;
         [FieldOffset(0x562)] public ERefractionMode RefractionMode;
         [FieldOffset(0x568)] public int BlendablePriority;
-        [FieldOffset(0x55C)] public byte bIsBlendable;
+        [FieldOffset(0x56C)] public byte bIsBlendable;
         /// <summary>
         /// This is declared unsigned, but the wrapper writes it as a signed int. Both views cover
         /// the same four bytes.

@@ -38,16 +38,16 @@ namespace UE.Toolkit.P3RTypes
 
     }
 
-    [StructLayout(LayoutKind.Explicit, Size = 160, Pack = 8)]
+    [StructLayout(LayoutKind.Explicit, Size = 168, Pack = 8)]
     public struct UMovieSceneLevelVisibilityTrack_Repr
     {
         [FieldOffset(0)]
         public UMovieSceneNameableTrack_Repr Super;
         /// <summary>
-        /// Same array as Sections, typed as raw addresses; starts after the 144-byte nameable-track
+        /// Same array as Sections, typed as raw addresses; starts after the 152-byte nameable-track
         /// base.
         /// </summary>
-        [FieldOffset(144)]
+        [FieldOffset(152)]
         public TArray<nint> Sections;
         public unsafe UMovieSceneLevelVisibilityTrack ToManaged(IUnrealFactory factory)
         {

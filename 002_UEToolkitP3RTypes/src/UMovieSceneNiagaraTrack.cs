@@ -31,10 +31,10 @@ public class UMovieSceneNiagaraTrack : UMovieSceneNameableTrack, ITypeRepr<UMovi
 }
 
 /// <summary>
-/// Sections starts at 144, directly after the nameable track part; a 16-byte array header brings
-/// the size to 160.
+/// Sections starts at 152, eight bytes after the nameable track part; a 16-byte array header brings
+/// the size to 168.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 160)]
+[StructLayout(LayoutKind.Explicit, Pack = 8, Size = 168)]
 public struct UMovieSceneNiagaraTrack_Repr
 {
     [FieldOffset(0)]
@@ -44,7 +44,7 @@ public struct UMovieSceneNiagaraTrack_Repr
     /// Stored as plain addresses; wrap an element with Ptr or a factory before using it as a
     /// section.
     /// </summary>
-    [FieldOffset(144)]
+    [FieldOffset(152)]
     public TArray<nint> Sections;
 
 

@@ -92,11 +92,13 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Dest)));
         ++idx;
         // The refs point at caller storage, and a moving collector could relocate a heap-held
-        // target during the call.
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref TilesX))));
-        ++idx;
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref TilesY))));
-        obj_0.ProcessEvent(name_0, __inputs, out _result_0);
+        // target during the call, so both are pinned until ProcessEvent returns.
+        fixed (int* pTilesX = &TilesX, pTilesY = &TilesY) {
+            __spanned[idx] = (new IntParam(new Ptr<int>(pTilesX)));
+            ++idx;
+            __spanned[idx] = (new IntParam(new Ptr<int>(pTilesY)));
+            obj_0.ProcessEvent(name_0, __inputs, out _result_0);
+        }
         // Assumes the engine returns a boolean result; any other result type makes the cast throw.
         return ((BoolParam)_result_0).Value;        
     }
@@ -145,10 +147,12 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         int idx = 0;
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Component)));
         ++idx;
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref SizeX))));
-        ++idx;
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref SizeY))));
-        obj_0.ProcessEvent(name_0, __inputs, out _result_0);        
+        fixed (int* pSizeX = &SizeX, pSizeY = &SizeY) {
+            __spanned[idx] = (new IntParam(new Ptr<int>(pSizeX)));
+            ++idx;
+            __spanned[idx] = (new IntParam(new Ptr<int>(pSizeY)));
+            obj_0.ProcessEvent(name_0, __inputs, out _result_0);
+        }
     }
 
     /// <summary>
@@ -167,10 +171,12 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         int idx = 0;
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Component)));
         ++idx;
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref SizeX))));
-        ++idx;
-        __spanned[idx] = (new IntParam(new Ptr<int>((int*)Unsafe.AsPointer(ref SizeY))));
-        obj_0.ProcessEvent(name_0, __inputs, out _result_0);        
+        fixed (int* pSizeX = &SizeX, pSizeY = &SizeY) {
+            __spanned[idx] = (new IntParam(new Ptr<int>(pSizeX)));
+            ++idx;
+            __spanned[idx] = (new IntParam(new Ptr<int>(pSizeY)));
+            obj_0.ProcessEvent(name_0, __inputs, out _result_0);
+        }
     }
 
 }

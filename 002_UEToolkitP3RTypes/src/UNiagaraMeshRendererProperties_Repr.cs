@@ -19,37 +19,37 @@ namespace UE.Toolkit.P3RTypes
         [FieldOffset(0x78)] public TArray<FNiagaraMeshRendererMeshProperties> Meshes;
 
         /// <summary>
-        /// SourceMode, SortMode and the seven flags all share offset 0x88, so these fields overlap
-        /// in this view; the managed class reads the flags by bit.
+        /// SourceMode and SortMode take one byte each; the seven flags share offset 0x8A, so these
+        /// flags overlap in this view; the managed class reads the flags by bit.
         /// </summary>
         [FieldOffset(0x88)] public ENiagaraRendererSourceDataMode SourceMode;
 
-        [FieldOffset(0x88)] public ENiagaraSortMode SortMode;
+        [FieldOffset(0x89)] public ENiagaraSortMode SortMode;
 
-        [FieldOffset(0x88)] public bool bOverrideMaterials;
+        [FieldOffset(0x8A)] public bool bOverrideMaterials;
 
-        [FieldOffset(0x88)] public bool bSortOnlyWhenTranslucent;
+        [FieldOffset(0x8A)] public bool bSortOnlyWhenTranslucent;
 
-        [FieldOffset(0x88)] public bool bGpuLowLatencyTranslucency;
+        [FieldOffset(0x8A)] public bool bGpuLowLatencyTranslucency;
 
-        [FieldOffset(0x88)] public bool bSubImageBlend;
+        [FieldOffset(0x8A)] public bool bSubImageBlend;
 
-        [FieldOffset(0x88)] public bool bEnableFrustumCulling;
+        [FieldOffset(0x8A)] public bool bEnableFrustumCulling;
 
-        [FieldOffset(0x88)] public bool bEnableCameraDistanceCulling;
+        [FieldOffset(0x8A)] public bool bEnableCameraDistanceCulling;
 
-        [FieldOffset(0x88)] public bool bEnableMeshFlipbook;
+        [FieldOffset(0x8A)] public bool bEnableMeshFlipbook;
 
         [FieldOffset(0x90)] public TArray<FNiagaraMeshMaterialOverride> OverrideMaterials;
 
         [FieldOffset(0xA0)] public FVector2D SubImageSize;
 
         /// <summary>
-        /// FacingMode and bLockedAxisEnable share 0xA8.
+        /// FacingMode is at 0xA8 and bLockedAxisEnable follows at 0xA9.
         /// </summary>
         [FieldOffset(0xA8)] public ENiagaraMeshFacingMode FacingMode;
 
-        [FieldOffset(0xA8)] public bool bLockedAxisEnable;
+        [FieldOffset(0xA9)] public bool bLockedAxisEnable;
 
         [FieldOffset(0xAC)] public FVector LockedAxis;
 

@@ -92,27 +92,27 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
     public FVector2D* RenderTransformPivot => &Repr->RenderTransformPivot;
     public bool bIsVariable {
         get =>
-            Repr->bIsVariable != true;
+            Repr->bIsVariable;
         set =>
-            Repr->bIsVariable = !value;
+            Repr->bIsVariable = value;
     }
     public bool bCreatedByConstructionScript {
         get =>
-            Repr->bCreatedByConstructionScript != true;
+            Repr->bCreatedByConstructionScript;
         set =>
-            Repr->bCreatedByConstructionScript = !value;
+            Repr->bCreatedByConstructionScript = value;
     }
     public bool bIsEnabled_2 {
         get =>
-            Repr->bIsEnabled_2 != true;
+            Repr->bIsEnabled_2;
         set =>
-            Repr->bIsEnabled_2 = !value;
+            Repr->bIsEnabled_2 = value;
     }
     public bool bOverride_Cursor {
         get =>
-            Repr->bOverride_Cursor != true;
+            Repr->bOverride_Cursor;
         set =>
-            Repr->bOverride_Cursor = !value;
+            Repr->bOverride_Cursor = value;
     }
     public USlateAccessibleWidgetData AccessibleWidgetData {
         get =>
@@ -122,9 +122,9 @@ public unsafe class UWidget : UE.Toolkit.P3RTypes.UVisual, ITypeRepr<UWidget_Rep
     }
     public bool bIsVolatile {
         get =>
-            Repr->bIsVolatile != true;
+            Repr->bIsVolatile;
         set =>
-            Repr->bIsVolatile = !value;
+            Repr->bIsVolatile = value;
     }
     /// <summary>
     /// Plain field reads and writes. These bypass the engine's setter functions, so any side

@@ -32,7 +32,7 @@ public class UNetworkSettings : UDeveloperSettings, ITypeRepr<UNetworkSettings_R
 
     public unsafe bool bVerifyPeer {
         // Bit 0 of its byte holds this flag.
-        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bVerifyPeer")) << 31 == 0;
+        get => *(byte*)(this.Inner.Ptr + GetFieldOffset("bVerifyPeer")) << 31 != 0;
         set => *(byte*)(this.Inner.Ptr + GetFieldOffset("bVerifyPeer")) ^= Convert.ToByte(bVerifyPeer != value);
     }
 

@@ -206,9 +206,8 @@ public class UStereoLayerComponent : USceneComponent, ITypeRepr<UStereoLayerComp
 }
 
     public unsafe void SetLeftTexture(UTexture inTexture) {
-    // A null texture throws here, so this call cannot clear the texture; use the LeftTexture
-    // property to write zero.
-    var inTexture_ts = inTexture.Inner.Ptr;
+    // A null texture is passed as a zero pointer.
+    var inTexture_ts = inTexture?.Inner.Ptr ?? 0;
     var fParams = new List<IFunctionParam>() {
         new FunctionParam.ObjectParam(new Ptr<nint>(&inTexture_ts))
     };
@@ -230,7 +229,7 @@ public class UStereoLayerComponent : USceneComponent, ITypeRepr<UStereoLayerComp
 }
 
     public unsafe void SetTexture(UTexture inTexture) {
-    var inTexture_ts = inTexture.Inner.Ptr;
+    var inTexture_ts = inTexture?.Inner.Ptr ?? 0;
     var fParams = new List<IFunctionParam>() {
         new FunctionParam.ObjectParam(new Ptr<nint>(&inTexture_ts))
     };

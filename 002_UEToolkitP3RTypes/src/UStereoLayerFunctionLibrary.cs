@@ -46,8 +46,8 @@ public class UStereoLayerFunctionLibrary : UBlueprintFunctionLibrary, ITypeRepr<
     /// as 12.
     /// </summary>
     public unsafe void SetSplashScreen(UTexture Texture, FVector2D Scale, FVector Offset, bool bShowLoadingMovie, bool bShowOnSet) {
-    // Texture must be non-null, as its pointer is dereferenced before the call.
-    var Texture_ts = Texture.Inner.Ptr;
+    // A null Texture is passed as a zero pointer.
+    var Texture_ts = Texture?.Inner.Ptr ?? 0;
     var fParams = new List<IFunctionParam>() {
         new FunctionParam.ObjectParam(new Ptr<nint>(&Texture_ts)),
         new FunctionParam.StructParam(new IntPtr(&Scale), 8),

@@ -41,6 +41,16 @@ public unsafe class P3RTypesTests
         Assert.Equal((2.5f, (byte)16, blackboard.Inner.Ptr), (At<float>(controller.Inner, "InitialLifeSpan"), At<byte>(controller.Inner, "bAllowStrafe"), At<nint>(controller.Inner, "Blackboard")));
         Assert.Equal((2.5f, true, blackboard.Inner.Ptr), (controller.InitialLifeSpan, controller.bAllowStrafe, controller.Blackboard.Inner.Ptr));
         Assert.Equal((nint)(&controller.Repr->ReceiveMoveCompleted), (nint)controller.ReceiveMoveCompleted); // in place
+
+        var toggle = new UMaterialExpressionStaticSwitch(engine.NewObject<UMaterialExpressionStaticSwitch_Repr>());
+        var parameter = new UMaterialExpressionStaticBoolParameter(engine.NewObject<UMaterialExpressionStaticBoolParameter_Repr>());
+        var coordinate = new UMaterialExpressionTextureCoordinate(engine.NewObject<UMaterialExpressionTextureCoordinate_Repr>());
+        var collision = new UNavCollisionBase(engine.NewObject<UNavCollisionBase_Repr>());
+        var widget = new UWidget(engine.NewObject<UWidget_Repr>());
+        Assert.Equal((false, false, false, false, false), (toggle.DefaultValue, parameter.DefaultValue, coordinate.UnMirrorV, collision.bIsDynamicObstacle, widget.bIsVariable));
+        toggle.DefaultValue = parameter.DefaultValue = coordinate.UnMirrorV = collision.bIsDynamicObstacle = widget.bIsVariable = true;
+        Assert.Equal(((byte)1, (byte)1, (byte)2, (byte)1, (byte)1), (At<byte>(toggle.Inner, "DefaultValue"), At<byte>(parameter.Inner, "DefaultValue"), At<byte>(coordinate.Inner, "UnMirrorV"), At<byte>(collision.Inner, "bIsDynamicObstacle"), At<byte>(widget.Inner, "bIsVariable")));
+        Assert.Equal((true, true, true, true, true), (toggle.DefaultValue, parameter.DefaultValue, coordinate.UnMirrorV, collision.bIsDynamicObstacle, widget.bIsVariable));
     }
 
     [Fact]
@@ -84,6 +94,10 @@ public unsafe class P3RTypesTests
         Assert.Equal((nint)repr, (nint)(&repr->Super.Super.Super));
         var again = repr->ToManaged(engine);
         Assert.Equal((controller.Inner.Ptr, 4f), (again.Inner.Ptr, again.InitialLifeSpan));
+
+        var force = new FRootMotionSource_ConstantForce { Force = new FVector(1, 2, 3) };
+        force.Super = default;
+        Assert.Equal(new FVector(1, 2, 3), force.Force);
     }
 
     [Fact]
@@ -178,6 +192,10 @@ public unsafe class P3RTypesTests
         engine.ClassOf<ABP_BtlTopUI_C_Repr>().Register("ObjectList2Update", (self, f) =>
             seen.Add((f.Get<FVector2D>(0).Y, f.Get<float>(1), f.Get<int>(2), f.Get<int>(3), f.Get<int>(4), f.Get<int>(5), f.GetObject(6).Ptr, f.Get<bool>(7))));
         var index = 2;
+        engine.ClassOf<ABP_BtlTacticsCheck_C_Repr>().Register("GetNextSize", (self, f) => f.Set(1, f.GetObject(0) is null ? 1f : 2f));
+        engine.ClassOf<UKismetSystemLibrary_Repr>().Register("SetFieldPathPropertyByName", (self, f) => seen.Add((f.Count, f.Get<long>(2))));
+        var (size, path) = (0f, default(FFieldPath));
+        *(long*)&path = 42;
 
         database.SetUnitHP(actor, 321);
         database.SetUnitSP(null, 45);
@@ -185,9 +203,11 @@ public unsafe class P3RTypesTests
         gui.SetPartyPanelVisible(true);
         new UGameplayStatics(engine.NewObject<UGameplayStatics_Repr>()).UnRetainAllSoundsInSoundClass(sounds);
         new ABP_BtlTopUI_C(engine.NewObject<ABP_BtlTopUI_C_Repr>()).ObjectList2Update(new FVector2D { X = 1, Y = 2 }, 3, 4, 5, 6, 7, item, true);
+        new ABP_BtlTacticsCheck_C(engine.NewObject<ABP_BtlTacticsCheck_C_Repr>()).GetNextSize(null, ref size, 0, null, false, false, false, default, 0, 0, default, default, false, 0);
+        new UKismetSystemLibrary(engine.NewObject<UKismetSystemLibrary_Repr>()).SetFieldPathPropertyByName(null, default, ref path);
 
-        Assert.Equal(9, index);
-        Assert.Equal([(actor.Inner.Ptr, 321), ((nint)0, 45), true, sounds.Inner.Ptr, (2f, 3f, 4, 5, 6, 7, item.Inner.Ptr, true)], seen);
+        Assert.Equal((9, 1f), (index, size));
+        Assert.Equal([(actor.Inner.Ptr, 321), ((nint)0, 45), true, sounds.Inner.Ptr, (2f, 3f, 4, 5, 6, 7, item.Inner.Ptr, true), (3, 42L)], seen);
     }
 
     [Fact]

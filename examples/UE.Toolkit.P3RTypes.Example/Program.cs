@@ -13,7 +13,7 @@ unsafe
     var blackboard = new UBlackboardComponent(engine.NewObject<UBlackboardComponent_Repr>());
     Console.WriteLine($"Made {controller.Inner}, {controller.Inner.ClassPrivate.PropertyLink.Count()} properties");
 
-    // Job 3: a float, two bit flags of one byte, an object reference.
+    // Properties: a float, two bit flags of one byte, an object reference.
     var flagByte = (byte*)&controller.Repr->bLOSflag;
     string Bits() => "0b" + Convert.ToString(*flagByte, 2).PadLeft(8, '0');
     controller.InitialLifeSpan = lifeSpan;
@@ -28,7 +28,7 @@ unsafe
     controller.Blackboard = null;
     Console.WriteLine($"Blackboard = null: reads {controller.Blackboard?.Inner.ToString() ?? "null"}, field holds 0x{(nint)controller.Repr->Blackboard:X}");
 
-    // Job 4: the host's bodies for two engine functions, called through the wrapper.
+    // Functions: the host's bodies for two engine functions, called through the wrapper.
     var type = engine.ClassOf<AAIController_Repr>();
     type.Register("RunBehaviorTree", (self, frame) => frame.Return(frame.GetObject(0) is not null));
     type.Register("GetAIPerceptionComponent", (self, frame) => frame.Return((nint)((AAIController_Repr*)self.Ptr)->PerceptionComponent));
@@ -38,7 +38,7 @@ unsafe
     controller.PerceptionComponent = new UAIPerceptionComponent(engine.NewObject<UAIPerceptionComponent_Repr>());
     Console.WriteLine($"PerceptionComponent set: GetAIPerceptionComponent() = {controller.GetAIPerceptionComponent()?.Inner}");
 
-    // Job 5: the same fields through the layout, and a wrapper made from the layout.
+    // Layouts: the same fields through the layout, and a wrapper made from the layout.
     var repr = controller.Repr;
     Console.WriteLine($"Repr: InitialLifeSpan = {repr->Super.Super.InitialLifeSpan}, flag byte = {*(byte*)&repr->bLOSflag}, PerceptionComponent = 0x{(nint)repr->PerceptionComponent:X}, Super at +{(nint)(&repr->Super) - (nint)repr}");
     var again = repr->ToManaged(engine);

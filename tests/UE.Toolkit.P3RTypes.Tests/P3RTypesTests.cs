@@ -29,7 +29,7 @@ public unsafe class P3RTypesTests
     }
 
     [Fact]
-    public void Job3_properties_read_and_write_the_object_at_its_class_offsets()
+    public void Properties_read_and_write_the_object_at_its_class_offsets()
     {
         var controller = NewController();
         var blackboard = new UBlackboardComponent(engine.NewObject<UBlackboardComponent_Repr>());
@@ -54,7 +54,7 @@ public unsafe class P3RTypesTests
     }
 
     [Fact]
-    public void Job4_functions_get_their_params_in_order_and_give_back_the_return_value()
+    public void Functions_get_their_params_in_order_and_give_back_the_return_value()
     {
         var (controller, goal) = (NewController(), NewController());
         var type = engine.ClassOf<AAIController_Repr>();
@@ -80,7 +80,7 @@ public unsafe class P3RTypesTests
     }
 
     [Fact]
-    public void Job5_Repr_views_the_same_memory_and_ToManaged_wraps_its_address()
+    public void Repr_views_the_same_memory_and_ToManaged_wraps_its_address()
     {
         var controller = NewController();
         var repr = controller.Repr;

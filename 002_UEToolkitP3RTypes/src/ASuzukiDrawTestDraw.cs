@@ -156,31 +156,31 @@ namespace UE.Toolkit.P3RTypes {
         public unsafe void FromBPDraw(float X, float Y, float Angle) {
             // The list is presized to three slots so each index below can be assigned directly;
             // order must match the engine function's parameter order.
-            IFunctionParam returnValue; var _______parameters = new List<IFunctionParam>(new IFunctionParam[3]);
+            IFunctionParam returnValue; var parameters = new List<IFunctionParam>(new IFunctionParam[3]);
             // Parameters point at the method's own locals, so they are valid only for the duration
             // of the ProcessEvent call.
-            _______parameters[0] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&X), null);
-            _______parameters[1] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&Y), null);
-            _______parameters[2] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&Angle), null);
-            Inner.ProcessEvent("FromBPDraw", _______parameters, out returnValue);
+            parameters[0] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&X), null);
+            parameters[1] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&Y), null);
+            parameters[2] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&Angle), null);
+            Inner.ProcessEvent("FromBPDraw", parameters, out returnValue);
         }
 
         public unsafe bool SyncModelCapture(FTransform modelTransform, FVector NewGazeOffset) {
-            IFunctionParam returnValue; var _______parameters = new List<IFunctionParam>(new IFunctionParam[2]);
+            IFunctionParam returnValue; var parameters = new List<IFunctionParam>(new IFunctionParam[2]);
             // Sizes are the byte sizes of the engine structs: 48 for the transform, 12 for a
             // vector of three floats.
-            _______parameters[0] = new StructParam(new IntPtr(&modelTransform), 48, null);
-            _______parameters[1] = new StructParam(new IntPtr(&NewGazeOffset), 12, null);
-            Inner.ProcessEvent("SyncModelCapture", _______parameters, out returnValue);
+            parameters[0] = new StructParam(new IntPtr(&modelTransform), 48, null);
+            parameters[1] = new StructParam(new IntPtr(&NewGazeOffset), 12, null);
+            Inner.ProcessEvent("SyncModelCapture", parameters, out returnValue);
             // The cast assumes the engine reports a boolean return; any other return kind throws
             // InvalidCastException.
             return ((BoolParam)returnValue).Value;
         }
 
         public unsafe void Update(float inDeltaTime) {
-            IFunctionParam returnValue; var _______parameters = new List<IFunctionParam>(new IFunctionParam[1]);
-            _______parameters[0] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&inDeltaTime), null);
-            Inner.ProcessEvent("Update", _______parameters, out returnValue);
+            IFunctionParam returnValue; var parameters = new List<IFunctionParam>(new IFunctionParam[1]);
+            parameters[0] = new UE.Toolkit.Core.Types.Unreal.Common.FunctionParam.FloatParam(new Ptr<float>(&inDeltaTime), null);
+            Inner.ProcessEvent("Update", parameters, out returnValue);
         }
 
     }

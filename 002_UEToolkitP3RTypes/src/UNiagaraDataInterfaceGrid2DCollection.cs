@@ -78,11 +78,11 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         var obj_0 = Inner;
         string name_0 = "FillRawTexture2D";
         IFunctionParam _result_0 = null!;
-        int char_size = 4;
+        int paramCount = 4;
         // The list is sized up front and filled through a span, so the order of the slots must
         // match the engine function's parameter order.
-        List<IFunctionParam> __inputs = new List<IFunctionParam>(char_size);
-        CollectionsMarshal.SetCount(__inputs, char_size);
+        List<IFunctionParam> __inputs = new List<IFunctionParam>(paramCount);
+        CollectionsMarshal.SetCount(__inputs, paramCount);
         Span<IFunctionParam> __spanned = CollectionsMarshal.AsSpan(__inputs);
         int idx = 0;
         // The parameters hold pointers to these locals, so the locals must stay alive until
@@ -114,9 +114,9 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         var obj_0 = Inner;
         string name_0 = "FillTexture2D";
         IFunctionParam _result_0 = null!;
-        int char_size = 3;
-        List<IFunctionParam> __inputs = new List<IFunctionParam>(char_size);
-        CollectionsMarshal.SetCount(__inputs, char_size);
+        int paramCount = 3;
+        List<IFunctionParam> __inputs = new List<IFunctionParam>(paramCount);
+        CollectionsMarshal.SetCount(__inputs, paramCount);
         Span<IFunctionParam> __spanned = CollectionsMarshal.AsSpan(__inputs);
         int idx = 0;
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Component)));
@@ -140,9 +140,9 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         var obj_0 = Inner;
         string name_0 = "GetRawTextureSize";
         IFunctionParam _result_0 = null!;
-        int char_size = 3;
-        List<IFunctionParam> __inputs = new List<IFunctionParam>(char_size);
-        CollectionsMarshal.SetCount(__inputs, char_size);
+        int paramCount = 3;
+        List<IFunctionParam> __inputs = new List<IFunctionParam>(paramCount);
+        CollectionsMarshal.SetCount(__inputs, paramCount);
         Span<IFunctionParam> __spanned = CollectionsMarshal.AsSpan(__inputs);
         int idx = 0;
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Component)));
@@ -164,9 +164,9 @@ public class UNiagaraDataInterfaceGrid2DCollection : UNiagaraDataInterfaceGrid2D
         var obj_0 = Inner;
         string name_0 = "GetTextureSize";
         IFunctionParam _result_0 = null!;
-        int char_size = 3;
-        List<IFunctionParam> __inputs = new List<IFunctionParam>(char_size);
-        CollectionsMarshal.SetCount(__inputs, char_size);
+        int paramCount = 3;
+        List<IFunctionParam> __inputs = new List<IFunctionParam>(paramCount);
+        CollectionsMarshal.SetCount(__inputs, paramCount);
         Span<IFunctionParam> __spanned = CollectionsMarshal.AsSpan(__inputs);
         int idx = 0;
         __spanned[idx] = (new ObjectParam(new Ptr<nint>(&local_Component)));

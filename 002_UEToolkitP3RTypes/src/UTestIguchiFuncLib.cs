@@ -37,8 +37,8 @@ namespace UE.Toolkit.P3RTypes {
         /// Takes no parameters, so an empty list is passed; any return value is ignored.
         /// </summary>
         public void StartReplaceCostumeID() {
-            IFunctionParam returnValue; var _______parameters = new List<IFunctionParam>();
-            Inner.ProcessEvent("StartReplaceCostumeID", _______parameters, out returnValue);
+            IFunctionParam returnValue; var parameters = new List<IFunctionParam>();
+            Inner.ProcessEvent("StartReplaceCostumeID", parameters, out returnValue);
         }
     }
 

@@ -44,8 +44,8 @@ namespace UE.Toolkit.P3RTypes
         [FieldOffset(0)]
         public UMovieSceneNameableTrack_Repr Super;
         /// <summary>
-        /// Same array as Sections, typed as raw addresses; starts after the 152-byte nameable-track
-        /// base.
+        /// Same array as Sections, typed as raw addresses; starts at 152, eight bytes after the
+        /// nameable-track base, as in the other tracks.
         /// </summary>
         [FieldOffset(152)]
         public TArray<nint> Sections;

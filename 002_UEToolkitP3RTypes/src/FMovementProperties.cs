@@ -3,22 +3,21 @@ using System.Runtime.InteropServices;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// Every flag shares byte zero; they are separate bits of one byte rather than separate bytes.
+/// Every flag is one bit of byte zero, in declaration order from bit 0; each one reads and writes
+/// only its own bit.
 /// </summary>
 [StructLayout(LayoutKind.Explicit, Pack = 1, Size = 0x1)]
 public struct FMovementProperties
 {
-    /// <summary>
-    /// Writing any one of these bools writes the whole byte, so setting one can also change the
-    /// others.
-    /// </summary>
-    [FieldOffset(0x0)] public bool bCanCrouch;
+    [FieldOffset(0x0)] private byte Flags;
+
+    public bool bCanCrouch { get => (Flags & 0x1) != 0; set => Flags = (byte)(value ? Flags | 0x1 : Flags & ~0x1); }
     
-    [FieldOffset(0x0)] public bool bCanJump;
+    public bool bCanJump { get => (Flags & 0x2) != 0; set => Flags = (byte)(value ? Flags | 0x2 : Flags & ~0x2); }
     
-    [FieldOffset(0x0)] public bool bCanWalk;
+    public bool bCanWalk { get => (Flags & 0x4) != 0; set => Flags = (byte)(value ? Flags | 0x4 : Flags & ~0x4); }
     
-    [FieldOffset(0x0)] public bool bCanSwim;
+    public bool bCanSwim { get => (Flags & 0x8) != 0; set => Flags = (byte)(value ? Flags | 0x8 : Flags & ~0x8); }
     
-    [FieldOffset(0x0)] public bool bCanFly;
+    public bool bCanFly { get => (Flags & 0x10) != 0; set => Flags = (byte)(value ? Flags | 0x10 : Flags & ~0x10); }
 }

@@ -11,11 +11,12 @@ public struct FRepMovement
     [FieldOffset(0x18)] public FVector Location;
     [FieldOffset(0x24)] public FRotator Rotation;
     /// <summary>
-    /// Both bools read the same byte at 0x30, so they always show the same value and a write to one
-    /// changes the other.
+    /// Both flags are bits of the byte at 0x30 (bit 0, then bit 1); each reads and writes only its
+    /// own bit.
     /// </summary>
-    [FieldOffset(0x30)] public bool bSimulatedPhysicSleep;
-    [FieldOffset(0x30)] public bool bRepPhysics;
+    [FieldOffset(0x30)] private byte Flags;
+    public bool bSimulatedPhysicSleep { get => (Flags & 0x1) != 0; set => Flags = (byte)(value ? Flags | 0x1 : Flags & ~0x1); }
+    public bool bRepPhysics { get => (Flags & 0x2) != 0; set => Flags = (byte)(value ? Flags | 0x2 : Flags & ~0x2); }
     /// <summary>
     /// Quantization levels are one byte each at 0x31 to 0x33, closing Size 52.
     /// </summary>

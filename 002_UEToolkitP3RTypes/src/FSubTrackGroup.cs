@@ -9,8 +9,10 @@ public struct FSubTrackGroup
     [FieldOffset(0x0)] public FString GroupName;
     [FieldOffset(0x10)] public TArray<int> TrackIndices;
     /// <summary>
-    /// Both flags alias the byte at 0x20, so writing either one replaces the other.
+    /// Both flags are bits of the byte at 0x20 (bit 0, then bit 1); each reads and writes only its
+    /// own bit.
     /// </summary>
-    [FieldOffset(0x20)] public bool bIsCollapsed;
-    [FieldOffset(0x20)] public bool bIsSelected;
+    [FieldOffset(0x20)] private byte Flags;
+    public bool bIsCollapsed { get => (Flags & 0x1) != 0; set => Flags = (byte)(value ? Flags | 0x1 : Flags & ~0x1); }
+    public bool bIsSelected { get => (Flags & 0x2) != 0; set => Flags = (byte)(value ? Flags | 0x2 : Flags & ~0x2); }
 }

@@ -5,9 +5,9 @@ using UE.Toolkit.Core.Types;
 namespace UE.Toolkit.P3RTypes;
 
 /// <summary>
-/// Month, Day and ArcanaID are ints at 0, 4 and 8. Size 0x14 reserves 20 bytes.
+/// Month, Day and ArcanaID are ints at 0, 4 and 8, so an entry is 12 bytes (0xC).
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 0x14, Pack = 0x4)]
+[StructLayout(LayoutKind.Explicit, Size = 0xC, Pack = 0x4)]
 public unsafe struct FHolidayScheduleData
 {
     /// <summary>

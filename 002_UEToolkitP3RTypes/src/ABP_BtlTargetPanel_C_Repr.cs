@@ -21,8 +21,8 @@ public struct ABP_BtlTargetPanel_C_Repr
         fixed (ABP_BtlTargetPanel_C_Repr* thisPtr = &this)
         {
             // The address is passed as a native object pointer, so every field offset below has to
-            // match the game's in-memory layout exactly. ownsObject is set to true for the wrapper
-            // created from it.
+            // match the game's in-memory layout exactly. The wrapper created from it builds its
+            // offset table (genOffsets true); it takes no ownership of the memory.
             return new ABP_BtlTargetPanel_C(factory.CreateUObject((nint)thisPtr), true);
         }
     }

@@ -58,7 +58,7 @@ set
         
     
     /// <summary>
-    /// Size 56 is the 48-byte UObject_Repr plus one 8-byte pointer at 48.
+    /// Size 56: the 40-byte UObject_Repr, eight more bytes, then one 8-byte pointer at 48.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Pack = 8, Size = 56)]
     public struct UEvtManagerStateBase_Repr

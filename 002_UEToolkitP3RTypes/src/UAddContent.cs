@@ -48,8 +48,8 @@ public struct UAddContent_Repr
 {
     [FieldOffset(0)] public UObject_Repr Super; // UObject
     /// <summary>
-    /// The fields begin at 56, right after the 56-byte base; the two pointers plus the 16-byte
-    /// array fill out the 88-byte size.
+    /// The fields begin at 56, 16 bytes past the 40-byte UObject base; the two pointers plus the
+    /// 16-byte array fill out the 88-byte size.
     /// </summary>
     [FieldOffset(56)] public unsafe ADLCManager_Repr *mDlcManager; // ADLCManager
     [FieldOffset(64)] public unsafe AAddContentDialog_Repr *mAdcDialog; // AAddContentDialog

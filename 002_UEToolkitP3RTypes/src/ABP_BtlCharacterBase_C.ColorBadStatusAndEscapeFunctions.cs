@@ -105,7 +105,7 @@ namespace UE.Toolkit.P3RTypes
         }
 
         /// <summary>
-        /// SocketName is passed by ref so the caller's storage is the one handed to the engine.
+        /// SocketName is passed by ref so the engine's write to it reaches the caller's storage.
         /// </summary>
         public unsafe void GetBadStatusSocket(EBtlBadStatusIcon Type, ref FName SocketName, FName Work, bool CallFunc_EqualEqual_ByteByte_ReturnValue, bool CallFunc_EqualEqual_ByteByte_ReturnValue_1, bool CallFunc_BooleanOR_ReturnValue)
         {
@@ -114,13 +114,10 @@ namespace UE.Toolkit.P3RTypes
             var data = CollectionsMarshal.AsSpan(functionData);
             var idx = 0;
             data[idx++] = new EnumParam((nint)(&Type), 1, null);
-            // The pointer escapes the fixed block, so SocketName is not pinned during
-            // ProcessEvent; this relies on the ref target not being moved by the GC before the
-            // call returns.
-            fixed (FName* param_SocketName_Ptr = &SocketName)
-            {
-                data[idx++] = new NameParam((Ptr<FName>)param_SocketName_Ptr, null);
-            }
+            // SocketName is copied into a local so its address stays valid while ProcessEvent
+            // runs; the engine's write is copied back to the caller's SocketName afterwards.
+            var localSocketName = SocketName;
+            data[idx++] = new NameParam((Ptr<FName>)(&localSocketName), null);
 
             // Work is a by-value copy; changes the engine makes to it are not seen by the caller.
             data[idx++] = new NameParam((Ptr<FName>)(&Work), null);
@@ -128,6 +125,7 @@ namespace UE.Toolkit.P3RTypes
             data[idx++] = new BoolParam((Ptr<bool>)(&CallFunc_EqualEqual_ByteByte_ReturnValue_1), 255, null);
             data[idx++] = new BoolParam((Ptr<bool>)(&CallFunc_BooleanOR_ReturnValue), 255, null);
             Inner.ProcessEvent("GetBadStatusSocket", functionData, out _);
+            SocketName = localSocketName;
         }
 
         public void ShiftEscape()

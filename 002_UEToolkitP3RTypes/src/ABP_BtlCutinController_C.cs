@@ -1510,17 +1510,13 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         var span = CollectionsMarshal.AsSpan(Params);
         // The slot index.
         int i;
-        // The ref target is pinned only inside this block, but its pointer is stored and then used
-        // by ProcessEvent after the block ends. For a ref to a stack local the address does not
-        // move, but a ref into a managed heap object is not pinned during the call.
-        fixed (void* IdPtr = &ID) {
-            // The engine writes ID back through this pointer.
-            var InnerID = (int*) IdPtr;
-            // Slot 0 is ID.
-            i = 0;
-            // Int param over the caller's ID storage.
-            span[i] = new IntParam(new Ptr<int>(InnerID), null);
-        }
+        // ID is copied into a local, which stays put while ProcessEvent runs. The engine writes
+        // the local, and it is copied back to ID after the call.
+        var localID = ID;
+        // Slot 0 is ID.
+        i = 0;
+        // Int param over the local copy of ID.
+        span[i] = new IntParam(new Ptr<int>(&localID), null);
         // Address of the local int.
         var InnerCallFunc_GetCharacterID_ReturnValue = &CallFunc_GetCharacterID_ReturnValue;
         // Slot 1.
@@ -1531,6 +1527,8 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         IFunctionParam CallFunc_MontageJumpToSection_blendOutTriggerObj;
         // The name contains spaces.
         Inner.ProcessEvent("Get Character ID", Params, out CallFunc_MontageJumpToSection_blendOutTriggerObj);
+        // Copy the engine's write back to the caller's ID.
+        ID = localID;
     }
     
     /// <summary>
@@ -1548,19 +1546,18 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         var span = CollectionsMarshal.AsSpan(Params);
         // The slot index.
         int i;
-        // The pin ends before the call, the same as in Get Character ID.
-        fixed (void* IdPtr = &ID) {
-            // The engine writes ID back through this pointer.
-            var InnerID = (int*) IdPtr;
-            // Slot 0.
-            i = 0;
-            // Int param over the caller's storage.
-            span[i] = new IntParam(new Ptr<int>(InnerID), null);
-        }
+        // ID is copied into a local and back after the call, the same as in Get Character ID.
+        var localID = ID;
+        // Slot 0.
+        i = 0;
+        // Int param over the local copy.
+        span[i] = new IntParam(new Ptr<int>(&localID), null);
         // The out value is discarded.
         IFunctionParam CallFunc_Array_Get_ItemObj;
         // The result is delivered through ID.
         Inner.ProcessEvent("Get Stage ID", Params, out CallFunc_Array_Get_ItemObj);
+        // Copy the engine's write back to the caller's ID.
+        ID = localID;
     }
     
     /// <summary>
@@ -1578,19 +1575,18 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         var span = CollectionsMarshal.AsSpan(Params);
         // The slot index.
         int i;
-        // The pin ends before the call, the same as in the other ID getters.
-        fixed (void* SizeIdPtr = &SizeId) {
-            // The engine writes SizeId back through this pointer.
-            var InnerSizeId = (int*) SizeIdPtr;
-            // Slot 0.
-            i = 0;
-            // Int param over the caller's storage.
-            span[i] = new IntParam(new Ptr<int>(InnerSizeId), null);
-        }
+        // SizeId is copied into a local and back after the call, the same as in the ID getters.
+        var localSizeId = SizeId;
+        // Slot 0.
+        i = 0;
+        // Int param over the local copy.
+        span[i] = new IntParam(new Ptr<int>(&localSizeId), null);
         // The out value is discarded.
         IFunctionParam Add_IntInt_A_ReturnValueObj;
         // The result is delivered through SizeId.
         Inner.ProcessEvent("Get Persona Size", Params, out Add_IntInt_A_ReturnValueObj);
+        // Copy the engine's write back to the caller's SizeId.
+        SizeId = localSizeId;
     }
     
     /// <summary>
@@ -2268,15 +2264,12 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         var span = CollectionsMarshal.AsSpan(Params);
         // The slot index.
         int i;
-        // The pin ends before ProcessEvent runs, the same as in the other ID getters.
-        fixed (void* IdPtr = &ID) {
-            // The engine writes ID back through this pointer.
-            var InnerID = (int*) IdPtr;
-            // Slot 0.
-            i = 0;
-            // Int param over the caller's storage.
-            span[i] = new IntParam(new Ptr<int>(InnerID), null);
-        }
+        // ID is copied into a local and back after the call, the same as in the other ID getters.
+        var localID = ID;
+        // Slot 0.
+        i = 0;
+        // Int param over the local copy.
+        span[i] = new IntParam(new Ptr<int>(&localID), null);
         // Address of the local int.
         var InnerCallFunc_GetID_ReturnValue = &CallFunc_GetID_ReturnValue;
         // Slot 1.
@@ -2287,5 +2280,7 @@ public class ABP_BtlCutinController_C : AAppActor, ITypeRepr<ABP_BtlCutinControl
         IFunctionParam K2Node_CreateDelegate_OutputDelegateObj;
         // The result reaches the caller only through ID.
         Inner.ProcessEvent("GetId", Params, out K2Node_CreateDelegate_OutputDelegateObj);
+        // Copy the engine's write back to the caller's ID.
+        ID = localID;
     }
 }

@@ -266,14 +266,12 @@ namespace UE.Toolkit.P3RTypes
             CollectionsMarshal.SetCount(___Parms,1);
             var ___ParmsSpan = CollectionsMarshal.AsSpan(___Parms);
             var idx = 0;
-            // The pointer is taken from the caller's ref argument, so the parameter refers to the
-            // caller's own variable.
-            fixed (FPoseLink* AnimGraph_ptr = &AnimGraph)
-            {
-                var AnimGraph_parm = new IntPtr(AnimGraph_ptr);
-                ___ParmsSpan[idx] = new StructParam(AnimGraph_parm, 16);
-            }
+            // AnimGraph is copied into a local, which stays put while ProcessEvent runs; the
+            // engine's write is copied back to the caller's variable afterwards.
+            var localAnimGraph = AnimGraph;
+            ___ParmsSpan[idx] = new StructParam(new IntPtr(&localAnimGraph), 16);
             Func.ProcessEvent(FuncName,___Parms,out _);
+            AnimGraph = localAnimGraph;
 
         }
 
@@ -293,12 +291,10 @@ namespace UE.Toolkit.P3RTypes
                 ___ParmsSpan[idx] = new StructParam(InPose_parm, 16);
             }
             idx++;
-            fixed (FPoseLink* CustomAdditiveLayer_ptr = &CustomAdditiveLayer)
-            {
-                var CustomAdditiveLayer_parm = new IntPtr(CustomAdditiveLayer_ptr);
-                ___ParmsSpan[idx] = new StructParam(CustomAdditiveLayer_parm, 16);
-            }
+            var localCustomAdditiveLayer = CustomAdditiveLayer;
+            ___ParmsSpan[idx] = new StructParam(new IntPtr(&localCustomAdditiveLayer), 16);
             Func.ProcessEvent(FuncName,___Parms,out _);
+            CustomAdditiveLayer = localCustomAdditiveLayer;
 
         }
 
@@ -316,12 +312,10 @@ namespace UE.Toolkit.P3RTypes
                 ___ParmsSpan[idx] = new StructParam(InPhysicsPose_parm, 16);
             }
             idx++;
-            fixed (FPoseLink* CostumePhysLayer_ptr = &CostumePhysLayer)
-            {
-                var CostumePhysLayer_parm = new IntPtr(CostumePhysLayer_ptr);
-                ___ParmsSpan[idx] = new StructParam(CostumePhysLayer_parm, 16);
-            }
+            var localCostumePhysLayer = CostumePhysLayer;
+            ___ParmsSpan[idx] = new StructParam(new IntPtr(&localCostumePhysLayer), 16);
             Func.ProcessEvent(FuncName,___Parms,out _);
+            CostumePhysLayer = localCostumePhysLayer;
 
         }
 
@@ -339,12 +333,10 @@ namespace UE.Toolkit.P3RTypes
                 ___ParmsSpan[idx] = new StructParam(InMeshPose_parm, 16);
             }
             idx++;
-            fixed (FPoseLink* CostumeAdjustLayer_ptr = &CostumeAdjustLayer)
-            {
-                var CostumeAdjustLayer_parm = new IntPtr(CostumeAdjustLayer_ptr);
-                ___ParmsSpan[idx] = new StructParam(CostumeAdjustLayer_parm, 16);
-            }
+            var localCostumeAdjustLayer = CostumeAdjustLayer;
+            ___ParmsSpan[idx] = new StructParam(new IntPtr(&localCostumeAdjustLayer), 16);
             Func.ProcessEvent(FuncName,___Parms,out _);
+            CostumeAdjustLayer = localCostumeAdjustLayer;
 
         }
 

@@ -32,6 +32,12 @@ namespace UE.Toolkit.P3RTypes
             var IntPtr_CallFunc_BreakHitResult_PhysMat = CallFunc_BreakHitResult_PhysMat != null ? ((IPtr)CallFunc_BreakHitResult_PhysMat.Inner).Ptr : IntPtr.Zero;
             var IntPtr_CallFunc_BreakHitResult_HitActor = CallFunc_BreakHitResult_HitActor != null ? ((IPtr)CallFunc_BreakHitResult_HitActor.Inner).Ptr : IntPtr.Zero;
             var IntPtr_CallFunc_BreakHitResult_HitComponent = CallFunc_BreakHitResult_HitComponent != null ? ((IPtr)CallFunc_BreakHitResult_HitComponent.Inner).Ptr : IntPtr.Zero;
+            // The ref arguments are copied into locals so the engine gets addresses that cannot move.
+            var OutActorSinking_local = OutActorSinking;
+            var OutFootL_Distance_local = OutFootL_Distance;
+            var OutFootR_Distance_local = OutFootR_Distance;
+            var OutFootL_Rotation_local = OutFootL_Rotation;
+            var OutFootR_Rotation_local = OutFootR_Rotation;
             // Copied once so the same engine object receives the call.
             var classInnerObject = Inner;
             // Looked up by name at runtime, so this text must match the blueprint function's name
@@ -63,13 +69,13 @@ namespace UE.Toolkit.P3RTypes
                 funcParams[i] = new BoolParam(new Ptr<bool>((bool*) Unsafe.AsPointer(ref IsUpdate_Foot_R)), 0xFF, null); i++;
                 // From here through the two rotations are the routine's outputs, the only values
                 // the caller sees after the call.
-                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutActorSinking)), null); i++;
-                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutFootL_Distance)), null); i++;
-                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutFootR_Distance)), null); i++;
+                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutActorSinking_local)), null); i++;
+                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutFootL_Distance_local)), null); i++;
+                funcParams[i] = new FloatParam(new Ptr<float>((float*) Unsafe.AsPointer(ref OutFootR_Distance_local)), null); i++;
                 // The byte size given to StructParam must match the engine's layout of the struct.
                 // Rotators and vectors here are passed as 12 bytes.
-                funcParams[i] = new StructParam((IntPtr) Unsafe.AsPointer(ref OutFootL_Rotation), 12, null); i++;
-                funcParams[i] = new StructParam((IntPtr) Unsafe.AsPointer(ref OutFootR_Rotation), 12, null); i++;
+                funcParams[i] = new StructParam((IntPtr) Unsafe.AsPointer(ref OutFootL_Rotation_local), 12, null); i++;
+                funcParams[i] = new StructParam((IntPtr) Unsafe.AsPointer(ref OutFootR_Rotation_local), 12, null); i++;
                 // The remaining parameters are the routine's own locals and intermediate results.
                 // The engine still expects a slot for each, even though their values are of no use
                 // to the caller.
@@ -153,6 +159,11 @@ namespace UE.Toolkit.P3RTypes
             
             // The return value is discarded; outputs come back only through the ref parameters.
             classInnerObject.ProcessEvent(eventName, paramList, out var ret);
+            OutActorSinking = OutActorSinking_local;
+            OutFootL_Distance = OutFootL_Distance_local;
+            OutFootR_Distance = OutFootR_Distance_local;
+            OutFootL_Rotation = OutFootL_Rotation_local;
+            OutFootR_Rotation = OutFootR_Rotation_local;
         }
 
     }

@@ -13,9 +13,9 @@ namespace UE.Toolkit.P3RTypes
     public partial class UGameplayStatics : UBlueprintFunctionLibrary, ITypeRepr<UGameplayStatics_Repr> { 
 
 /// <summary>
-/// Context is passed by ref and its address is taken with Unsafe.AsPointer, so the engine reads the
-/// caller's 24-byte struct in place. The pointer is only valid because ProcessEvent runs
-/// synchronously inside this call.
+/// Context is passed by ref and copied into the local __Context, so the engine reads a 24-byte copy
+/// that cannot move, and the copy is written back to Context afterwards. The pointer is only valid
+/// because ProcessEvent runs synchronously inside this call.
 /// </summary>
 unsafe public void PlayDialogueAtLocation( UObject WorldContextObject,  UDialogueWave Dialogue, ref FDialogueContext Context,  FVector Location,  FRotator Rotation,  float VolumeMultiplier,  float PitchMultiplier,  float StartTime,  USoundAttenuation AttenuationSettings)
 {
@@ -24,6 +24,7 @@ unsafe public void PlayDialogueAtLocation( UObject WorldContextObject,  UDialogu
 var __WorldContextObject = WorldContextObject != null ? WorldContextObject.Inner.Ptr : System.IntPtr.Zero;
 var __Dialogue = Dialogue != null ? Dialogue.Inner.Ptr : System.IntPtr.Zero;
 var __AttenuationSettings = AttenuationSettings != null ? AttenuationSettings.Inner.Ptr : System.IntPtr.Zero;
+var __Context = Context;
 var funcName = "PlayDialogueAtLocation";
 // Parameter order and byte sizes must match the engine function's signature exactly. ProcessEvent
 // lays the values out in list order. FVector and FRotator are passed as 12 bytes each, that is,
@@ -31,7 +32,7 @@ var funcName = "PlayDialogueAtLocation";
 List<IFunctionParam> funcParams = [
 new FunctionParam.ObjectParam(new Ptr<nint>(&__WorldContextObject)),
 new FunctionParam.ObjectParam(new Ptr<nint>(&__Dialogue)),
-new FunctionParam.StructParam(new IntPtr(Unsafe.AsPointer(ref Context)), 24),
+new FunctionParam.StructParam(new IntPtr(&__Context), 24),
 new FunctionParam.StructParam(new IntPtr(&Location), 12),
 new FunctionParam.StructParam(new IntPtr(&Rotation), 12),
 new FunctionParam.FloatParam(new Ptr<float>(&VolumeMultiplier)),
@@ -40,6 +41,7 @@ new FunctionParam.FloatParam(new Ptr<float>(&StartTime)),
 new FunctionParam.ObjectParam(new Ptr<nint>(&__AttenuationSettings))
 ];
 Inner.ProcessEvent(funcName, funcParams, out var retval);
+Context = __Context;
 }
 /// <summary>
 /// All parameters are addresses of locals or by-value arguments on this stack frame. They are valid
@@ -140,21 +142,25 @@ new FunctionParam.ObjectParam(new Ptr<nint>(&__InSound))
 Inner.ProcessEvent(funcName, funcParams, out var retval);
 }
 /// <summary>
-/// WorldPosition and ScreenPosition are passed by ref and pinned through Unsafe.AsPointer. Both
-/// struct params point straight at the caller's storage instead of at a copy. The bool result comes
-/// from the return parameter, not from ScreenPosition.
+/// WorldPosition and ScreenPosition are passed by ref and copied into locals, so both struct params
+/// point at copies that cannot move, and the copies are written back after the call. The bool result
+/// comes from the return parameter, not from ScreenPosition.
 /// </summary>
 unsafe public bool ProjectWorldToScreen( APlayerController Player, ref FVector WorldPosition, ref FVector2D ScreenPosition,  bool bPlayerViewportRelative)
 {
 var __Player = Player != null ? Player.Inner.Ptr : System.IntPtr.Zero;
+var __WorldPosition = WorldPosition;
+var __ScreenPosition = ScreenPosition;
 var funcName = "ProjectWorldToScreen";
 List<IFunctionParam> funcParams = [
 new FunctionParam.ObjectParam(new Ptr<nint>(&__Player)),
-new FunctionParam.StructParam(new IntPtr(Unsafe.AsPointer(ref WorldPosition)), 12),
-new FunctionParam.StructParam(new IntPtr(Unsafe.AsPointer(ref ScreenPosition)), 8),
+new FunctionParam.StructParam(new IntPtr(&__WorldPosition), 12),
+new FunctionParam.StructParam(new IntPtr(&__ScreenPosition), 8),
 new FunctionParam.BoolParam(new Ptr<bool>(&bPlayerViewportRelative), 255)
 ];
 Inner.ProcessEvent(funcName, funcParams, out var retval);
+WorldPosition = __WorldPosition;
+ScreenPosition = __ScreenPosition;
 // The cast assumes ProcessEvent hands back a BoolParam as retval for this function. Any other
 // return parameter type would throw InvalidCastException here.
 return((FunctionParam.BoolParam)retval).Value;

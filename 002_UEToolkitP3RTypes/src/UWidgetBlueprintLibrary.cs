@@ -66,8 +66,9 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
     }
 
     /// <summary>
-    /// Calls CaptureJoystick and returns a new reply. The engine is handed the address of the
-    /// caller's Reply, so it sees the caller's current reply state rather than a copy.
+    /// Calls CaptureJoystick and returns a new reply. The engine is handed the address of a copy of
+    /// the caller's Reply made just before the call, so it sees the caller's current reply state.
+    /// The copy is written back to Reply afterwards.
     /// </summary>
     public FEventReply CaptureJoystick(
         ref FEventReply Reply,
@@ -90,9 +91,10 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         // argsInd advances once per parameter. The number of stores must equal the count passed to
         // SetCount, or a trailing entry stays null.
         int argsInd = 0;
-        // The reply is pinned so the garbage collector cannot move it while its address is being
-        // taken.
-        fixed (FEventReply* Reply_local = &Reply)
+        // The reply is copied into a local, which lives on this method's stack, so its address
+        // stays valid while the engine runs.
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             // The second argument is the struct's size in bytes: 0xB8 is 184 bytes for
             // FEventReply. It must stay in step with the engine's layout of that struct.
@@ -109,6 +111,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("CaptureJoystick", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         // The result struct is written straight into this uninitialised local from the returned
         // parameter's buffer. The struct type must match the declared return type of the engine
         // function.
@@ -132,7 +135,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -144,6 +148,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("CaptureMouse", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -162,7 +167,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -174,6 +180,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("ClearUserFocus", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -196,8 +203,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         List<IFunctionParam> args = new(3);
         CollectionsMarshal.SetCount(args, 3);
         var args_span = CollectionsMarshal.AsSpan(args);
-        // These three arguments are plain locals, so no pinning block is needed. The braces only
-        // keep the layout the same as in the methods that do pin.
+        // These three arguments are plain locals, so no copy is needed. The braces only keep the
+        // layout the same as in the methods that copy a ref argument.
         int argsInd = 0;
         {
             args_span[argsInd++] = new FunctionParam.ObjectParam(
@@ -265,7 +272,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 3);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -281,6 +289,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DetectDrag", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -302,7 +311,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 3);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPointerEvent* PointerEvent_local = &PointerEvent)
+        var PointerEvent_copy = PointerEvent;
+        var PointerEvent_local = &PointerEvent_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(PointerEvent_local),
@@ -318,6 +328,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DetectDragIfPressed", args, out IFunctionParam ret);
+        PointerEvent = PointerEvent_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -347,9 +358,10 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 5);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        // Only the paint context is pinned, because it is a ref parameter. The by-value structs
-        // already live on this method's stack.
-        fixed (FPaintContext* Context_local = &Context)
+        // Only the paint context is copied into a local, because it is a ref parameter. The
+        // by-value structs already live on this method's stack.
+        var Context_copy = Context;
+        var Context_local = &Context_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Context_local),
@@ -373,6 +385,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DrawBox", args, out IFunctionParam ret);
+        Context = Context_copy;
     }
 
     /// <summary>
@@ -392,7 +405,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 6);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPaintContext* Context_local = &Context)
+        var Context_copy = Context;
+        var Context_local = &Context_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Context_local),
@@ -419,6 +433,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DrawLine", args, out IFunctionParam ret);
+        Context = Context_copy;
     }
 
     /// <summary>
@@ -437,8 +452,10 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 5);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPaintContext* Context_local = &Context)
-        fixed (TArray<FVector2D>* Points_local = &Points)
+        var Context_copy = Context;
+        var Context_local = &Context_copy;
+        var Points_copy = Points;
+        var Points_local = &Points_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Context_local),
@@ -463,6 +480,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DrawLines", args, out IFunctionParam ret);
+        Context = Context_copy;
+        Points = Points_copy;
     }
 
     /// <summary>
@@ -480,7 +499,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 4);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPaintContext* Context_local = &Context)
+        var Context_copy = Context;
+        var Context_local = &Context_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Context_local),
@@ -500,6 +520,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DrawText", args, out IFunctionParam ret);
+        Context = Context_copy;
     }
 
     /// <summary>
@@ -522,8 +543,10 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 7);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPaintContext* Context_local = &Context)
-        fixed (UE.Toolkit.Core.Types.Unreal.UE4_27_2.FText* Text_local = &Text)
+        var Context_copy = Context;
+        var Context_local = &Context_copy;
+        var Text_copy = Text;
+        var Text_local = &Text_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Context_local),
@@ -557,6 +580,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("DrawTextFormatted", args, out IFunctionParam ret);
+        Context = Context_copy;
+        Text = Text_copy;
     }
 
     /// <summary>
@@ -569,7 +594,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -578,15 +604,16 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("EndDragDrop", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
     }
 
     /// <summary>
-    /// FoundWidgets is both input and output. The engine fills the array header the caller passed
-    /// in, so the results are visible through the ref after the call. The method itself returns
-    /// nothing.
+    /// FoundWidgets is both input and output. The engine fills a copy of the caller's array
+    /// header, which is copied back, so the results are visible through the ref after the call.
+    /// The method itself returns nothing.
     /// </summary>
     public void GetAllWidgetsOfClass(
         UObject WorldContextObject,
@@ -602,7 +629,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 4);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (TArray<Ptr<UUserWidget_Repr>>* FoundWidgets_local = &FoundWidgets)
+        var FoundWidgets_copy = FoundWidgets;
+        var FoundWidgets_local = &FoundWidgets_copy;
         {
             args_span[argsInd++] = new FunctionParam.ObjectParam(
                 new Ptr<nint>(&WorldContextObject_local)
@@ -621,6 +649,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetAllWidgetsOfClass", args, out IFunctionParam ret);
+        FoundWidgets = FoundWidgets_copy;
     }
 
     /// <summary>
@@ -641,7 +670,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 4);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (TArray<Ptr<UUserWidget_Repr>>* FoundWidgets_local = &FoundWidgets)
+        var FoundWidgets_copy = FoundWidgets;
+        var FoundWidgets_local = &FoundWidgets_copy;
         {
             args_span[argsInd++] = new FunctionParam.ObjectParam(
                 new Ptr<nint>(&WorldContextObject_local)
@@ -658,6 +688,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetAllWidgetsWithInterface", args, out IFunctionParam ret);
+        FoundWidgets = FoundWidgets_copy;
     }
 
     /// <summary>
@@ -673,7 +704,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -682,6 +714,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetBrushResource", args, out IFunctionParam ret);
+        Brush = Brush_copy;
         if ((ret as FunctionParam.ObjectParam).Value == IntPtr.Zero) return null;
         return new UObject(
             Inner.GetFactory().CreateUObject((ret as FunctionParam.ObjectParam).Value)
@@ -701,7 +734,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -710,6 +744,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetBrushResourceAsMaterial", args, out IFunctionParam ret);
+        Brush = Brush_copy;
         if ((ret as FunctionParam.ObjectParam).Value == IntPtr.Zero) return null;
         return new UMaterialInterface(
             Inner.GetFactory().CreateUObject((ret as FunctionParam.ObjectParam).Value)
@@ -729,7 +764,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -738,6 +774,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetBrushResourceAsTexture2D", args, out IFunctionParam ret);
+        Brush = Brush_copy;
         if ((ret as FunctionParam.ObjectParam).Value == IntPtr.Zero) return null;
         return new UTexture2D(
             Inner.GetFactory().CreateUObject((ret as FunctionParam.ObjectParam).Value)
@@ -758,8 +795,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
     }
 
     /// <summary>
-    /// Passes the 136-byte brush by pinned reference and wraps any non-zero result as a dynamic
-    /// material instance.
+    /// Passes the 136-byte brush by the address of a local copy and wraps any non-zero result as a
+    /// dynamic material instance.
     /// </summary>
     public UMaterialInstanceDynamic GetDynamicMaterial(
         ref FSlateBrush Brush
@@ -770,7 +807,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -779,6 +817,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetDynamicMaterial", args, out IFunctionParam ret);
+        Brush = Brush_copy;
         if ((ret as FunctionParam.ObjectParam).Value == IntPtr.Zero) return null;
         return new UMaterialInstanceDynamic(
             Inner.GetFactory().CreateUObject((ret as FunctionParam.ObjectParam).Value)
@@ -798,7 +837,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FCharacterEvent* Event_local = &Event)
+        var Event_copy = Event;
+        var Event_local = &Event_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Event_local),
@@ -807,6 +847,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetInputEventFromCharacterEvent", args, out IFunctionParam ret);
+        Event = Event_copy;
         FInputEvent outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -824,7 +865,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FKeyEvent* Event_local = &Event)
+        var Event_copy = Event;
+        var Event_local = &Event_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Event_local),
@@ -833,6 +875,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetInputEventFromKeyEvent", args, out IFunctionParam ret);
+        Event = Event_copy;
         FInputEvent outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -850,7 +893,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FNavigationEvent* Event_local = &Event)
+        var Event_copy = Event;
+        var Event_local = &Event_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Event_local),
@@ -859,6 +903,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetInputEventFromNavigationEvent", args, out IFunctionParam ret);
+        Event = Event_copy;
         FInputEvent outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -876,7 +921,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FPointerEvent* Event_local = &Event)
+        var Event_copy = Event;
+        var Event_local = &Event_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Event_local),
@@ -885,6 +931,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetInputEventFromPointerEvent", args, out IFunctionParam ret);
+        Event = Event_copy;
         FInputEvent outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -902,7 +949,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FAnalogInputEvent* Event_local = &Event)
+        var Event_copy = Event;
+        var Event_local = &Event_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Event_local),
@@ -911,14 +959,15 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetKeyEventFromAnalogInputEvent", args, out IFunctionParam ret);
+        Event = Event_copy;
         FKeyEvent outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
     }
 
     /// <summary>
-    /// The three ref parameters are outputs. Each is pinned and passed by address so the engine can
-    /// write into the caller's variables. Sizes are 16, 8 and 16 bytes.
+    /// The three ref parameters are outputs. Each is copied into a local passed by address, and the
+    /// engine's writes are copied back into the caller's variables. Sizes are 16, 8 and 16 bytes.
     /// </summary>
     public void GetSafeZonePadding(
         UObject WorldContextObject,
@@ -933,11 +982,14 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 4);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        // The three fixed statements pin all outputs at once. Their order is independent of the
+        // The three outputs are copied into locals up front. Their order is independent of the
         // argument order set below.
-        fixed (FVector4* SafePadding_local = &SafePadding)
-        fixed (FVector2D* SafePaddingScale_local = &SafePaddingScale)
-        fixed (FVector4* SpillOverPadding_local = &SpillOverPadding)
+        var SafePadding_copy = SafePadding;
+        var SafePadding_local = &SafePadding_copy;
+        var SafePaddingScale_copy = SafePaddingScale;
+        var SafePaddingScale_local = &SafePaddingScale_copy;
+        var SpillOverPadding_copy = SpillOverPadding;
+        var SpillOverPadding_local = &SpillOverPadding_copy;
         {
             args_span[argsInd++] = new FunctionParam.ObjectParam(
                 new Ptr<nint>(&WorldContextObject_local)
@@ -957,6 +1009,9 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("GetSafeZonePadding", args, out IFunctionParam ret);
+        SafePadding = SafePadding_copy;
+        SafePaddingScale = SafePaddingScale_copy;
+        SpillOverPadding = SpillOverPadding_copy;
     }
 
     /// <summary>
@@ -996,7 +1051,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1008,6 +1064,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("LockMouse", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -1139,7 +1196,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1151,6 +1209,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("ReleaseJoystickCapture", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -1165,7 +1224,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1174,6 +1234,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("ReleaseMouseCapture", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -1186,8 +1247,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
     }
 
     /// <summary>
-    /// The brush is passed by pinned reference, so any change the engine makes to it is visible in
-    /// the caller's brush.
+    /// The brush is passed through a local copy that is copied back after the call, so any change
+    /// the engine makes to it is visible in the caller's brush.
     /// </summary>
     public void SetBrushResourceToMaterial(
         ref FSlateBrush Brush,
@@ -1200,7 +1261,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -1212,6 +1274,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("SetBrushResourceToMaterial", args, out IFunctionParam ret);
+        Brush = Brush_copy;
     }
 
     public void SetBrushResourceToTexture(
@@ -1225,7 +1288,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FSlateBrush* Brush_local = &Brush)
+        var Brush_copy = Brush;
+        var Brush_local = &Brush_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Brush_local),
@@ -1237,6 +1301,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("SetBrushResourceToTexture", args, out IFunctionParam ret);
+        Brush = Brush_copy;
     }
 
     /// <summary>
@@ -1479,7 +1544,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 2);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1492,6 +1558,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("SetMousePosition", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -1512,7 +1579,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 3);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1527,6 +1595,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("SetUserFocus", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;
@@ -1632,7 +1701,8 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         CollectionsMarshal.SetCount(args, 1);
         var args_span = CollectionsMarshal.AsSpan(args);
         int argsInd = 0;
-        fixed (FEventReply* Reply_local = &Reply)
+        var Reply_copy = Reply;
+        var Reply_local = &Reply_copy;
         {
             args_span[argsInd++] = new FunctionParam.StructParam(
                 new IntPtr(Reply_local),
@@ -1641,6 +1711,7 @@ public unsafe class UWidgetBlueprintLibrary : UBlueprintFunctionLibrary, ITypeRe
         }
         
         Inner.ProcessEvent("UnlockMouse", args, out IFunctionParam ret);
+        Reply = Reply_copy;
         FEventReply outReply;
         (ret as FunctionParam.StructParam).Write((nint)(&outReply));
         return outReply;

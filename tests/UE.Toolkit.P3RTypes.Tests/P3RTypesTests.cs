@@ -98,6 +98,11 @@ public unsafe class P3RTypesTests
         var force = new FRootMotionSource_ConstantForce { Force = new FVector(1, 2, 3) };
         force.Super = default;
         Assert.Equal(new FVector(1, 2, 3), force.Force);
+
+        controller.ReplicatedMovement->bRepPhysics = true; // bit 1 of the struct's flag byte
+        Assert.Equal((false, true), (repr->Super.Super.ReplicatedMovement.bSimulatedPhysicSleep, controller.ReplicatedMovement->bRepPhysics));
+        var schedule = stackalloc int[] { 1, 2, 3, 4, 5, 6 };
+        Assert.Equal(6, ((FHolidayScheduleData*)schedule)[1].ArcanaID); // entries follow each other in a table
     }
 
     [Fact]
@@ -172,6 +177,11 @@ public unsafe class P3RTypesTests
         Assert.Null(component);
         controller.MoveToLocation(ref dest, 1, false, false, false, false, null, false);
         Assert.Equal(new FVector(1, 2, 0), dest);
+
+        engine.ClassOf<ABP_BtlCutinController_C_Repr>().Register("Get Stage ID", (self, f) => { GC.Collect(2, GCCollectionMode.Forced, true, true); f.Set(0, 7); });
+        var moved = new List<int[]> { new int[1] }; // an array slot that the collection may move
+        new ABP_BtlCutinController_C(engine.NewObject<ABP_BtlCutinController_C_Repr>()).Get_Stage_ID(ref moved[0][0]);
+        Assert.Equal(7, moved[0][0]);
     }
 
     [Fact]
